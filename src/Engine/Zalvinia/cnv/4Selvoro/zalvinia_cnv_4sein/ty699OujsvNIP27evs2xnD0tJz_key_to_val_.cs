@@ -1,0 +1,930 @@
+using System;
+using App.Text;
+
+namespace Reporting {
+    internal partial class Report {
+        internal partial class Records4 {
+            internal partial class Account {
+                internal partial class Formatter {
+                    internal static string Format(object q) {
+                        string r = "";
+                        r = (string)StringTable.dya();
+                        r = Append(r, Report.FormatField((string)StringTable.dqy(), -1));
+                        r = AppendPart1(r, Report.lk(((Account)q).AccountId, -1));
+                        r = AppendPart2(r, Describe(((Account)q).Balance));
+                        r = AppendPart3(r, (string)StringTable.dyb());
+                        r = AppendPart4(r, Report.lk(((Account)q).Deposits, -1));
+                        r = AppendPart5(r, Report.lk(((Account)q).Withdrawals, -1));
+                        r = AppendPart6(r, (string)StringTable.drq());
+                        r = AppendPart7(r, (string)StringTable.dyc());
+                        r = AppendPart8(r, Report.lk(((Account)q).Fees, -1));
+                        r = AppendPart9(r, (string)StringTable.drq());
+                        r = AppendPart10(r, (string)StringTable.dyd());
+                        r = AppendPart11(r, Report.lk(System.Linq.Enumerable.Count<Item>(((Account)q).Entries), -1));
+                        r = AppendPart12(r, (string)StringTable.drq());
+                        for (int s = 0; s < System.Linq.Enumerable.Count<Item>(((Account)q).Entries); s++) {
+                            r = AppendPart13(r, RenderAccount(((Account)q).Entries[s]));
+                        }
+                        return r;
+                    }
+                }
+            }
+            internal class Order2 {
+                internal int Quantity;
+                internal Details Details;
+                internal int Status;
+                internal int Priority;
+                internal int Region;
+                internal Geometry Options;
+                internal int Revision;
+                internal Sample[] Samples;
+                internal Order2() {
+                    Quantity = 0;
+                    Details = new Details();
+                    Status = 0;
+                    Priority = 0;
+                    Region = 0;
+                    Options = new Geometry();
+                    Revision = 0;
+                    Samples = new Sample[0];
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeDetails(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeOptions(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart11(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart12(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeSample(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart13(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        string r = "";
+                        r = (string)StringTable.dxy();
+                        r = Append(r, Report.FormatField((string)StringTable.dqy(), -1));
+                        r = AppendPart1(r, Report.lk(((Order2)q).Quantity, -1));
+                        r = AppendPart2(r, DescribeDetails(((Order2)q).Details));
+                        r = AppendPart3(r, (string)StringTable.dxz());
+                        r = AppendPart4(r, Report.lk(((Order2)q).Status, -1));
+                        r = AppendPart5(r, Report.lk(((Order2)q).Priority, -1));
+                        r = AppendPart6(r, Report.lk(((Order2)q).Region, -1));
+                        r = AppendPart7(r, (string)StringTable.drq());
+                        r = AppendPart8(r, (string)StringTable.dwv());
+                        r = AppendPart9(r, DescribeOptions(((Order2)q).Options));
+                        r = AppendPart10(r, (string)StringTable.dxt());
+                        r = AppendPart11(r, Report.lk(System.Linq.Enumerable.Count<Sample>(((Order2)q).Samples), -1));
+                        r = AppendPart12(r, (string)StringTable.drq());
+                        for (int s = 0; s < System.Linq.Enumerable.Count<Sample>(((Order2)q).Samples); s++) {
+                            r = AppendPart13(r, DescribeSample(((Order2)q).Samples[s]));
+                        }
+                        return r;
+                    }
+                }
+            }
+            internal class Shipment2 {
+                internal int Code;
+                internal Details Details;
+                internal Geometry Options;
+                internal int Width;
+                internal int Height;
+                internal Shipment2() {
+                    Code = 0;
+                    Details = new Details();
+                    Options = new Geometry();
+                    Width = 0;
+                    Height = 0;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeDetails(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeOptions(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxu(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Shipment2)q).Code, -1)), DescribeDetails(((Shipment2)q).Details)), (string)StringTable.dxv()), (string)StringTable.drq()), (string)StringTable.dxw()), DescribeOptions(((Shipment2)q).Options)), (string)StringTable.dxx()), Report.lk(((Shipment2)q).Width, -1)), Report.lk(((Shipment2)q).Height, -1)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Statement {
+                internal int Code;
+                internal Details Details;
+                internal int Status;
+                internal double Total;
+                internal double Tax;
+                internal Geometry Options;
+                internal int Priority;
+                internal Sample[] Samples;
+                internal Statement() {
+                    Code = 0;
+                    Details = new Details();
+                    Status = 0;
+                    Total = 0d;
+                    Tax = 0d;
+                    Options = new Geometry();
+                    Priority = 0;
+                    Samples = new Sample[0];
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeDetails(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeOptions(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart11(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart12(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart13(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart14(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart15(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart16(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart17(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeSample(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart18(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        string r = "";
+                        r = (string)StringTable.dxo();
+                        r = Append(r, Report.FormatField((string)StringTable.dqy(), -1));
+                        r = AppendPart1(r, Report.lk(((Statement)q).Code, -1));
+                        r = AppendPart2(r, DescribeDetails(((Statement)q).Details));
+                        r = AppendPart3(r, (string)StringTable.dxp());
+                        r = AppendPart4(r, Report.lk(((Statement)q).Status, -1));
+                        r = AppendPart5(r, (string)StringTable.drq());
+                        r = AppendPart6(r, (string)StringTable.dxq());
+                        r = AppendPart7(r, Report.lk(((Statement)q).Total, (string)StringTable.dqs(), -1, false));
+                        r = AppendPart8(r, Report.lk(((Statement)q).Tax, (string)StringTable.dqs(), -1, false));
+                        r = AppendPart9(r, (string)StringTable.drq());
+                        r = AppendPart10(r, (string)StringTable.dxr());
+                        r = AppendPart11(r, DescribeOptions(((Statement)q).Options));
+                        r = AppendPart12(r, (string)StringTable.dxs());
+                        r = AppendPart13(r, Report.lk(((Statement)q).Priority, -1));
+                        r = AppendPart14(r, (string)StringTable.drq());
+                        r = AppendPart15(r, (string)StringTable.dxt());
+                        r = AppendPart16(r, Report.lk(System.Linq.Enumerable.Count<Sample>(((Statement)q).Samples), -1));
+                        r = AppendPart17(r, (string)StringTable.drq());
+                        for (int s = 0; s < System.Linq.Enumerable.Count<Sample>(((Statement)q).Samples); s++) {
+                            r = AppendPart18(r, DescribeSample(((Statement)q).Samples[s]));
+                        }
+                        return r;
+                    }
+                }
+            }
+            internal class Receipt {
+                internal int Code;
+                internal Attributes Attributes;
+                internal Receipt() {
+                    Code = 0;
+                    Attributes = new Attributes();
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeAttributes(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart2(AppendPart1(Append((string)StringTable.dxn(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Receipt)q).Code, -1)), DescribeAttributes(((Receipt)q).Attributes));
+                    }
+                }
+            }
+            internal class Ticket {
+                internal int Code;
+                internal Attributes Attributes;
+                internal Ticket() {
+                    Code = 0;
+                    Attributes = new Attributes();
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeAttributes(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart2(AppendPart1(Append((string)StringTable.dxm(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Ticket)q).Code, -1)), DescribeAttributes(((Ticket)q).Attributes));
+                    }
+                }
+            }
+            internal class Voucher {
+                internal int Code;
+                internal Attributes Attributes;
+                internal Voucher() {
+                    Code = 0;
+                    Attributes = new Attributes();
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string DescribeAttributes(object q) {
+                        return q.ToString();
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart2(AppendPart1(Append((string)StringTable.dxl(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Voucher)q).Code, -1)), DescribeAttributes(((Voucher)q).Attributes));
+                    }
+                }
+            }
+            internal class Summary {
+                internal int Count;
+                internal int Version;
+                internal int Limit;
+                internal int Offset;
+                internal Summary() {
+                    Count = 0;
+                    Version = 0;
+                    Limit = 0;
+                    Offset = 0;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxk(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Summary)q).Count, -1)), Report.lk(((Summary)q).Limit, -1)), Report.lk(((Summary)q).Offset, -1)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Metrics2 {
+                internal int Width;
+                internal int Height;
+                internal int Depth;
+                internal int Layers;
+                internal int Pixels;
+                internal int Tiles;
+                internal int Rows;
+                internal int Columns;
+                internal int Cells;
+                internal int Slots;
+                internal int Sequence;
+                internal Metrics2() {
+                    Width = 0;
+                    Height = 0;
+                    Depth = 0;
+                    Layers = 0;
+                    Pixels = 0;
+                    Tiles = 0;
+                    Rows = 0;
+                    Columns = 0;
+                    Cells = 0;
+                    Slots = 0;
+                    Sequence = 0;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart11(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart12(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart13(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxi(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Metrics2)q).Width, -1)), Report.lk(((Metrics2)q).Depth, -1)), Report.lk(((Metrics2)q).Layers, -1)), (string)StringTable.drq()), (string)StringTable.dxj()), Report.lk(((Metrics2)q).Pixels, -1)), Report.lk(((Metrics2)q).Tiles, -1)), Report.lk(((Metrics2)q).Rows, -1)), Report.lk(((Metrics2)q).Columns, -1)), Report.lk(((Metrics2)q).Cells, -1)), Report.lk(((Metrics2)q).Slots, -1)), Report.lk(((Metrics2)q).Sequence, -1)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Totals {
+                internal int Alpha;
+                internal int Beta;
+                internal int Gamma;
+                internal int Delta;
+                internal int Epsilon;
+                internal double Mean;
+                internal double Variance;
+                internal int Count;
+                internal double Minimum;
+                internal double Maximum;
+                internal int Checksum;
+                internal Totals() {
+                    Alpha = 0;
+                    Beta = 0;
+                    Gamma = 0;
+                    Delta = 0;
+                    Epsilon = 0;
+                    Mean = 0d;
+                    Variance = 0d;
+                    Count = 0;
+                    Minimum = 0d;
+                    Maximum = 0d;
+                    Checksum = 0;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart11(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart12(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart13(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart14(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart14(AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxg(), Report.FormatField((string)StringTable.dqy(), -1)), Report.lk(((Totals)q).Alpha, -1)), Report.lk(((Totals)q).Beta, -1)), Report.lk(((Totals)q).Gamma, -1)), Report.lk(((Totals)q).Delta, -1)), Report.lk(((Totals)q).Epsilon, -1)), (string)StringTable.drq()), (string)StringTable.dxh()), Report.lk(((Totals)q).Mean, (string)StringTable.dqs(), -1, false)), Report.lk(((Totals)q).Variance, (string)StringTable.dqs(), -1, false)), Report.lk(((Totals)q).Count, -1)), Report.lk(((Totals)q).Minimum, (string)StringTable.dqs(), -1, false)), Report.lk(((Totals)q).Maximum, (string)StringTable.dqs(), -1, false)), Report.lk(((Totals)q).Checksum, -1)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Bucket {
+                internal int Count;
+                internal double Rate;
+                internal double Ratio;
+                internal int Scale;
+                internal Bucket() {
+                    Count = 0;
+                    Rate = 0d;
+                    Ratio = 0d;
+                    Scale = 0;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.lk(((Bucket)q).Count, -1)), Report.lk(((Bucket)q).Rate, (string)StringTable.dqs(), -1, false)), Report.lk(((Bucket)q).Ratio, (string)StringTable.dqs(), -1, false)), Report.lk(((Bucket)q).Scale, -1)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Item {
+                internal int Quantity;
+                internal int Number;
+                internal int Index;
+                internal int Level;
+                internal double Weight;
+                internal Item() {
+                    Quantity = 0;
+                    Number = 0;
+                    Index = 0;
+                    Level = 0;
+                    Weight = 0d;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.lk(((Item)q).Quantity, -1)), Report.lk(((Item)q).Number, -1)), Report.lk(((Item)q).Index, -1)), Report.lk(((Item)q).Level, -1)), Report.lk(((Item)q).Weight, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Sample {
+                internal int Width;
+                internal int Height;
+                internal double Scale;
+                internal double Offset;
+                internal int Flags;
+                internal Sample() {
+                    Width = 0;
+                    Height = 0;
+                    Scale = 0d;
+                    Offset = 0d;
+                    Flags = 0;
+                }
+                public override string ToString() {
+                    return SampleFormatter.Describe(this);
+                }
+                internal class SampleFormatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.lk(((Sample)q).Width, -1)), Report.lk(((Sample)q).Height, -1)), Report.lk(((Sample)q).Scale, (string)StringTable.dqs(), -1, false)), Report.lk(((Sample)q).Offset, (string)StringTable.dqs(), -1, false)), Report.lk(((Sample)q).Flags, -1)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Contact {
+                internal int Bins;
+                internal int Minimum;
+                internal int Maximum;
+                internal int Step;
+                internal int Count;
+                internal double[] Values;
+                internal Contact() {
+                    Bins = 0;
+                    Minimum = 0;
+                    Maximum = 0;
+                    Step = 0;
+                    Count = 0;
+                    Values = new double[0];
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        string r = "";
+                        r = Append(r, Report.lk(((Contact)q).Bins, -1));
+                        r = AppendPart1(r, Report.lk(((Contact)q).Minimum, -1));
+                        r = AppendPart2(r, Report.lk(((Contact)q).Maximum, -1));
+                        r = AppendPart3(r, Report.lk(((Contact)q).Step, -1));
+                        r = AppendPart4(r, (string)StringTable.drq());
+                        r = AppendPart5(r, (string)StringTable.dxf());
+                        r = AppendPart6(r, Report.lk(((Contact)q).Count, -1));
+                        r = AppendPart7(r, (string)StringTable.drq());
+                        for (int s = 0; s < ((Contact)q).Count; s++) {
+                            r = AppendPart8(r, Report.lk(((Contact)q).Values[s], (string)StringTable.dqs(), -1, false));
+                        }
+                        r = AppendPart9(r, (string)StringTable.drq());
+                        return r;
+                    }
+                }
+            }
+            internal class Interval {
+                internal double X12;
+                internal double Y11;
+                internal double Z9;
+                internal double Scale;
+                internal Interval() {
+                    X12 = 0d;
+                    Y11 = 0d;
+                    Z9 = 0d;
+                    Scale = 0d;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart3(AppendPart2(AppendPart1(Append("", Report.lk(((Interval)q).X12, (string)StringTable.dqs(), -1, false)), Report.lk(((Interval)q).Y11, (string)StringTable.dqs(), -1, false)), Report.lk(((Interval)q).Z9, (string)StringTable.dqs(), -1, false)), Report.lk(((Interval)q).Scale, (string)StringTable.dqs(), -1, false));
+                    }
+                }
+            }
+            internal class Profile {
+                internal int Level;
+                internal int Rank;
+                internal int Tier;
+                internal double Ratio;
+                internal double Weight;
+                internal int Score;
+                internal double Mean;
+                internal double Deviation;
+                internal int Bonus;
+                internal double Margin;
+                internal Profile() {
+                    Level = 0;
+                    Rank = 0;
+                    Tier = 0;
+                    Ratio = 0d;
+                    Weight = 0d;
+                    Score = 0;
+                    Mean = 0d;
+                    Deviation = 0d;
+                    Bonus = 0;
+                    Margin = 0d;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.lk(((Profile)q).Level, -1)), Report.lk(((Profile)q).Rank, -1)), Report.lk(((Profile)q).Tier, -1)), Report.lk(((Profile)q).Ratio, (string)StringTable.dqs(), -1, false)), Report.lk(((Profile)q).Weight, (string)StringTable.dqs(), -1, false)), Report.lk(((Profile)q).Score, -1)), Report.lk(((Profile)q).Mean, (string)StringTable.dqs(), -1, false)), Report.lk(((Profile)q).Deviation, (string)StringTable.dqs(), -1, false)), Report.lk(((Profile)q).Bonus, -1)), Report.lk(((Profile)q).Margin, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal class Span {
+                internal int Start;
+                internal int End;
+                internal int Width;
+                internal double Low;
+                internal double High;
+                internal int Steps;
+                internal double Center;
+                internal double Spread;
+                internal Span() {
+                    Start = 0;
+                    End = 0;
+                    Width = 0;
+                    Low = 0d;
+                    High = 0d;
+                    Steps = 0;
+                    Center = 0d;
+                    Spread = 0d;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.lk(((Span)q).Start, -1)), Report.lk(((Span)q).End, -1)), Report.lk(((Span)q).Width, -1)), Report.lk(((Span)q).Low, (string)StringTable.dqs(), -1, false)), Report.lk(((Span)q).High, (string)StringTable.dqs(), -1, false)), Report.lk(((Span)q).Steps, -1)), Report.lk(((Span)q).Center, (string)StringTable.dqs(), -1, false)), Report.lk(((Span)q).Spread, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                    }
+                }
+            }
+            internal partial class Coordinate {
+                internal int Left;
+                internal int Right;
+                internal Coordinate() {
+                    Left = 0;
+                    Right = 0;
+                }
+                public override string ToString() {
+                    return Formatter.Describe(this);
+                }
+                internal partial class Formatter {
+                }
+            }
+        }
+    }
+}

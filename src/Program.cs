@@ -1,0 +1,603 @@
+using App.Text;
+using StatusBar;
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace Reporting
+{
+    internal static class RecordFileReader
+    {
+        internal static bool TryLoadFile(string dosyaAdi, ref string message, string yeniDerleyici = "")
+        {
+            bool sonuc = false;
+            string dosyaYolu = "";
+            if (yeniDerleyici == "")
+            {
+                dosyaYolu = dosyaAdi + (string)StringTable.ReadSlice97524Len20();
+                if (!File.Exists(dosyaYolu))
+                {
+                    message = (string)StringTable.ReadSlice120600Len34() + dosyaYolu;
+                    return false;
+                }
+            }
+
+            try
+            {
+                int i;
+                string[] satirlar;
+                if (yeniDerleyici == "")
+                {
+                    var metinEncoding = Encoding.GetEncoding((string)StringTable.ReadSlice146418Len18());
+                    satirlar = File.ReadAllLines(dosyaYolu, metinEncoding);
+                }
+                else
+                {
+                    satirlar = yeniDerleyici.Split(new[] { (string)StringTable.LineBreak() }, StringSplitOptions.None);
+                }
+                for (i = 0; i < satirlar.Count(); i++)
+                {
+                    var satirBasi = SectionLoader.SplitRecords(satirlar[i])[0].Trim();
+                    if (satirBasi == (string)StringTable.RecordHeaderTag())
+                    {
+                        if (ReadRecordHeaders(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReportBlockTag())
+                    {
+                        if (ReadReportBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ArcTag())
+                    {
+                        if (ReadArcs(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice21158Len14())
+                    {
+                        if (ReadHinges(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.DetailBlockTag())
+                    {
+                        if (ReadDetailBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.LedgerBlockTag())
+                    {
+                        if (ReadLedgerBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice17922Len34())
+                    {
+                        if (ReadSlabs(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice15950Len28())
+                    {
+                        if (ReadAccountBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice50174Len26())
+                    {
+                        if (ReadBrackets(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice94646Len26())
+                    {
+                        if (ReadCovers(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice94076Len16())
+                    {
+                        if (ReadChartBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice93744Len14())
+                    {
+                        if (ReadLugs(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice94064Len28())
+                    {
+                        if (ReadInvoiceBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                    else if (satirBasi == (string)StringTable.ReadSlice93732Len26())
+                    {
+                        if (ReadReceiptBlocks(ref satirlar, satirBasi, ref i, ref message) == false) return false;
+                    }
+                }
+                sonuc = true;
+            }
+            catch (IOException ex)
+            {
+                message = ex.Message;
+            }
+            return sonuc;
+        }
+
+        static bool ReadRecordHeaders(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.RecordHeader kayit = new Report.CacheStore.RecordHeader();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 6, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Kind, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Name, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Code, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[7], ref kayit.Area, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[10], ref kayit.Group, ref message) == false) return sonuc;
+                if (kayit.Group == 0)
+                {
+                    if (FieldParser.Parse(parcalar[8], ref kayit.Inertia, ref message) == false) return sonuc;
+                }
+                else
+                {
+                    if (FieldParser.Parse(parcalar[9], ref kayit.Inertia, ref message) == false) return sonuc;
+                }
+                if (FieldParser.Parse(parcalar[13], ref kayit.Rank, ref message) == false) return sonuc;
+                if (kayit.Rank == 0)
+                {
+                    if (FieldParser.Parse(parcalar[11], ref kayit.Mass, ref message) == false) return sonuc;
+                }
+                else
+                {
+                    if (FieldParser.Parse(parcalar[12], ref kayit.Mass, ref message) == false) return sonuc;
+                }
+                if (FieldParser.Parse(parcalar[16], ref kayit.Flags, ref message) == false) return sonuc;
+                if (kayit.Flags == 0)
+                {
+                    if (FieldParser.Parse(parcalar[14], ref kayit.Height, ref message) == false) return sonuc;
+                }
+                else
+                {
+                    if (FieldParser.Parse(parcalar[15], ref kayit.Height, ref message) == false) return sonuc;
+                }
+                if (FieldParser.Parse(parcalar[19], ref kayit.Variant, ref message) == false) return sonuc;
+                if (kayit.Variant == 0)
+                {
+                    if (FieldParser.Parse(parcalar[17], ref kayit.Weight, ref message) == false) return sonuc;
+                }
+                else
+                {
+                    if (FieldParser.Parse(parcalar[18], ref kayit.Weight, ref message) == false) return sonuc;
+                }
+                for (int x = 0; x < 2; x++)
+                {
+                    int i = 20 + x * 24;
+                    var sinir = kayit.Segments[x];
+                    if (FieldParser.Parse(parcalar[i + 2], ref sinir.SubtotalKind, ref message) == false) return sonuc;
+                    if (kayit.Segments[x].SubtotalKind == 0)
+                    {
+                        if (FieldParser.Parse(parcalar[i + 0], ref sinir.Subtotal, ref message) == false) return sonuc;
+                    }
+                    else
+                    {
+                        if (FieldParser.Parse(parcalar[i + 1], ref sinir.Subtotal, ref message) == false) return sonuc;
+                    }
+                    if (FieldParser.Parse(parcalar[i + 5], ref sinir.DiscountKind, ref message) == false) return sonuc;
+                    if (sinir.DiscountKind == 0)
+                    {
+                        if (FieldParser.Parse(parcalar[i + 3], ref sinir.Discount, ref message) == false) return sonuc;
+                    }
+                    else
+                    {
+                        if (FieldParser.Parse(parcalar[i + 4], ref sinir.Discount, ref message) == false) return sonuc;
+                    }
+                    if (FieldParser.Parse(parcalar[i + 8], ref sinir.TaxKind, ref message) == false) return sonuc;
+                    if (sinir.TaxKind == 0)
+                    {
+                        if (FieldParser.Parse(parcalar[i + 6], ref sinir.Tax, ref message) == false) return sonuc;
+                    }
+                    else
+                    {
+                        if (FieldParser.Parse(parcalar[i + 7], ref sinir.Tax, ref message) == false) return sonuc;
+                    }
+                    for (int y = 0; y < 5; y++)
+                    {
+                        int ii = i + 9 + y * 3;
+                        var kalem = sinir.Items[y];
+                        if (FieldParser.Parse(parcalar[ii + 2], ref kalem.AmountKind, ref message) == false) return sonuc;
+                        if (kalem.AmountKind == 0)
+                        {
+                            if (FieldParser.Parse(parcalar[ii + 0], ref kalem.Amount, ref message) == false) return sonuc;
+                        }
+                        else
+                        {
+                            if (FieldParser.Parse(parcalar[ii + 1], ref kalem.Amount, ref message) == false) return sonuc;
+                        }
+                    }
+                }
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadReportBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.ReportBlock kayit = new Report.CacheStore.ReportBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 3, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Revision, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Title, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Total, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadArcs(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.Arc kayit = new Report.CacheStore.Arc();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 89, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Year, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Description, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Flags, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Layout, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Status, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[7], ref kayit.Opening, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[8], ref kayit.Debits, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[9], ref kayit.Credits, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[10], ref kayit.Closing, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[11], ref kayit.Interest, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[12], ref kayit.Term, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[13], ref kayit.Fee, ref message) == false) return sonuc;
+                for (int g = 0; g < 3; g++)
+                {
+                    int baslangic = 14 + g * 25;
+                    if (FieldParser.Parse(parcalar[baslangic], ref kayit.Groups[g].Header, ref message) == false) return sonuc;
+                    for (int l = 0; l < 2; l++)
+                    {
+                        int b = baslangic + 1 + l * 12;
+                        if (FieldParser.Parse(parcalar[b + 0], ref kayit.Groups[g].Lines[l].Code, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 1], ref kayit.Groups[g].Lines[l].Name, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 2], ref kayit.Groups[g].Lines[l].Quantity, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 3], ref kayit.Groups[g].Lines[l].Unit, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 4], ref kayit.Groups[g].Lines[l].Price, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 5], ref kayit.Groups[g].Lines[l].Net, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 6], ref kayit.Groups[g].Lines[l].Rate, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 7], ref kayit.Groups[g].Lines[l].Tax, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 8], ref kayit.Groups[g].Lines[l].Gross, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 9], ref kayit.Groups[g].Lines[l].Discount, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 10], ref kayit.Groups[g].Lines[l].Total, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 11], ref kayit.Groups[g].Lines[l].Note, ref message) == false) return sonuc;
+                    }
+                }
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadDetailBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.DetailBlock kayit = new Report.CacheStore.DetailBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 3, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Depth, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Label, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadHinges(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.Hinge kayit = new Report.CacheStore.Hinge();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 3, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Level, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Caption, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadLedgerBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.LedgerBlock kayit = new Report.CacheStore.LedgerBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 6, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Number, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Batch, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Memo, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Account, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Branch, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadSlabs(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.Slab kayit = new Report.CacheStore.Slab();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 9, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Id, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Kind, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Description, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Status, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Priority, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[7], ref kayit.Attempts, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[8], ref kayit.Amount, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[9], ref kayit.Charge, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadAccountBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.AccountBlock kayit = new Report.CacheStore.AccountBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 8, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Id, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Type, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Name, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Status, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Tier, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[7], ref kayit.Region, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[8], ref kayit.Limit, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadBrackets(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.Bracket kayit = new Report.CacheStore.Bracket();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 6, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Width, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Height, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Text, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Alignment, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Padding, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadCovers(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.Cover kayit = new Report.CacheStore.Cover();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 5, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Left, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Top, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Right, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Bottom, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadChartBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.ChartBlock kayit = new Report.CacheStore.ChartBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 5, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Kind, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Caption, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Scale, ref message) == false) return sonuc;
+                for (int s2 = 0; s2 < kayit.Series.Count(); s2++)
+                {
+                    var seri = new Report.CacheStore.ChartBlock.ChartSeries();
+                    if (FieldParser.Parse(parcalar[s2 * 2 + 5], ref seri.Index, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 2 + 6], ref seri.Weight, ref message) == false) return sonuc;
+                    kayit.Series[s2] = seri;
+                }
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadLugs(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.Lug kayit = new Report.CacheStore.Lug();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 5, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Rows, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Caption, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Scale, ref message) == false) return sonuc;
+                for (int s2 = 0; s2 < kayit.Columns.Count(); s2++)
+                {
+                    var sutun = new Report.CacheStore.Lug.TableColumn();
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 5], ref sutun.Name, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 6], ref sutun.Kind, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 7], ref sutun.Min, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 8], ref sutun.Max, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 9], ref sutun.Mean, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 10], ref sutun.Sigma, ref message) == false) return sonuc;
+                    kayit.Columns[s2] = sutun;
+                }
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadInvoiceBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.InvoiceBlock kayit = new Report.CacheStore.InvoiceBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 5, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Number, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Version, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Customer, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Terms, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Status, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        static bool ReadReceiptBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        {
+            bool sonuc = false;
+            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            for (int s = 0; s < bolumSatirlari.Count(); s++)
+            {
+                Report.CacheStore.ReceiptBlock kayit = new Report.CacheStore.ReceiptBlock();
+                var parcalar = SectionLoader.SplitRecords(bolumSatirlari[s]);
+                if (SectionLoader.CheckMinimumCount(ref parcalar, 5, ref message) == false) return sonuc;
+                if (SectionLoader.CheckCountRange(ref parcalar, 0, ref message) == false) return sonuc;
+
+                if (FieldParser.Parse(parcalar[2], ref kayit.Number, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[3], ref kayit.Version, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[4], ref kayit.Payer, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[5], ref kayit.Method, ref message) == false) return sonuc;
+                if (FieldParser.Parse(parcalar[6], ref kayit.Status, ref message) == false) return sonuc;
+                SectionLoader.Model.Cache.Add(kayit);
+            }
+            sonuc = true;
+            return sonuc;
+        }
+
+        private static string SectionControl(string[] output, string firstSectionWord, ref int sectionWordCount)
+        {
+            StringBuilder sectionBorders = new StringBuilder();
+            sectionBorders.Clear();
+            bool exitSectionControl = false;
+            int i = sectionWordCount;
+            for (; i < output.Count(); i++)
+            {
+                var satirBasiKelimesi = FieldParser.ReadField(output[i], 1, 1, (string)StringTable.ReadText9282Len2());
+                if (output[i] != "" && (output[i].Length < 2 || output[i].Substring(0, 2) != (string)StringTable.ReadSlice2104Len4()))
+                {
+                    if (satirBasiKelimesi == (string)StringTable.RecordHeaderTag()
+                        || satirBasiKelimesi == (string)StringTable.ReportBlockTag()
+                        || satirBasiKelimesi == (string)StringTable.ArcTag()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice21158Len14()
+                        || satirBasiKelimesi == (string)StringTable.LedgerBlockTag()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice17922Len34()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice15950Len28()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice50174Len26()
+                        || satirBasiKelimesi == (string)StringTable.DetailBlockTag()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice94646Len26()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice94076Len16()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice93744Len14()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice94064Len28()
+                        || satirBasiKelimesi == (string)StringTable.ReadSlice93732Len26())
+                    {
+                        if (firstSectionWord == satirBasiKelimesi)
+                        {
+                            if (sectionBorders.Length == 0)
+                            {
+                                sectionBorders.Append(output[i]);
+                            }
+                            else
+                            {
+                                sectionBorders.Append((string)StringTable.ReadSlice516Len2());
+                                sectionBorders.Append(output[i]);
+                            }
+                        }
+                        else
+                        {
+                            exitSectionControl = true;
+                        }
+                    }
+                    else if (satirBasiKelimesi == (string)StringTable.ReadSlice93332Len42())
+                    {
+                        exitSectionControl = true;
+                    }
+                    else if (sectionBorders.Length != 0)
+                    {
+                        if (!satirBasiKelimesi.Contains((string)StringTable.ReadSlice2104Len4()))
+                        {
+                            sectionBorders.Append(output[i]);
+                        }
+                    }
+                    if (exitSectionControl && sectionBorders.Length != 0)
+                    {
+                        sectionWordCount = i - 1;
+                        break;
+                    }
+                }
+            }
+            if (i == output.Count())
+            {
+                sectionWordCount = i - 1;
+            }
+            return sectionBorders.ToString();
+        }
+    }
+}

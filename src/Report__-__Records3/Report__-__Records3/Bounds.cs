@@ -1,0 +1,77 @@
+using App.Text;
+
+namespace Reporting
+{
+	internal partial class Report
+	{
+		internal partial class Records3
+		{
+			internal class Bounds
+			{
+				internal double X7;
+
+				internal double Y6;
+
+				internal double Z6;
+
+				internal double Width;
+
+				internal double Height;
+
+				internal double Depth;
+
+				internal Bounds()
+				{
+					this.X7 = 0;
+					this.Y6 = 0;
+					this.Z6 = 0;
+					this.Width = 0;
+					this.Height = 0;
+					this.Depth = 0;
+				}
+				public override string ToString()
+				{
+					return BoundsFormatter.Format(this);
+				}
+				public string FormatBounds(bool flag)
+				{
+					return BoundsFormatter.AppendPart5(BoundsFormatter.AppendPart4(BoundsFormatter.AppendPart3(BoundsFormatter.AppendPart2(BoundsFormatter.AppendPart1(BoundsFormatter.Append("", Report.lk(this.X7, StringTable.dqs(), -(1), flag)), Report.lk(this.Y6, StringTable.dqs(), -(1), flag)), Report.lk(this.Z6, StringTable.dqs(), -(1), flag)), Report.lk(this.Width, StringTable.dqs(), -(1), flag)), Report.lk(this.Height, StringTable.dqs(), -(1), flag)), Report.lk(this.Depth, StringTable.dqs(), -(1), flag));
+				}
+				internal class BoundsFormatter
+				{
+					public BoundsFormatter()
+					{
+					}
+					internal static string Append(string text, string part)
+					{
+						return text + part;
+					}
+					internal static string AppendPart1(string text, string part)
+					{
+						return text + part;
+					}
+					internal static string AppendPart2(string text, string part)
+					{
+						return text + part;
+					}
+					internal static string AppendPart3(string text, string part)
+					{
+						return text + part;
+					}
+					internal static string AppendPart4(string text, string part)
+					{
+						return text + part;
+					}
+					internal static string AppendPart5(string text, string part)
+					{
+						return text + part;
+					}
+					internal static string Format(object item)
+					{
+						return ((Bounds)item).FormatBounds(false);
+					}
+				}
+			}
+		}
+	}
+}

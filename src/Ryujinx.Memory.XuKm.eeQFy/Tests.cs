@@ -1,0 +1,724 @@
+using System;
+using System.Linq;
+using App.Text;
+
+namespace Reporting
+{
+    internal partial class Report
+    {
+        internal partial class Records2
+        {
+            internal partial class Paragraph
+            {
+                internal partial class ParagraphSerializer
+                {
+                    internal static string Serialize(object obj)
+                    {
+                        string text = "";
+                        if (((Paragraph)obj).Cells.Length != 0)
+                        {
+                            text = (string)StringTable.ReadText54328Len16();
+                            int num = 0;
+                            while (num < ((Paragraph)obj).Cells.Length)
+                            {
+                                text += ((Paragraph)obj).Cells[num].ToString();
+                                text += (string)StringTable.drh();
+                                num++;
+                            }
+                        }
+                        if (((Paragraph)obj).Rows.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText169968Len18();
+                            for (int i = 0; i < ((Paragraph)obj).Rows.Length; i++)
+                            {
+                                text += ItemToText1((object)((Paragraph)obj).Rows[i]);
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Paragraph)obj).Columns.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText169738Len28();
+                            for (int j = 0; j < ((Paragraph)obj).Columns.Length; j++)
+                            {
+                                text += ItemToText2((object)((Paragraph)obj).Columns[j]);
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Paragraph)obj).Labels.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText169380Len20();
+                            for (int k = 0; k < ((Paragraph)obj).Labels.Length; k++)
+                            {
+                                text += ItemToText3((object)((Paragraph)obj).Labels[k]);
+                                text += (string)StringTable.ReadText122590Len10();
+                            }
+                        }
+                        if (((Paragraph)obj).Sections.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText169116Len22();
+                            for (int l = 0; l < ((Paragraph)obj).Sections.Length; l++)
+                            {
+                                text += ItemToText4((object)((Paragraph)obj).Sections[l]);
+                                text += (string)StringTable.ReadText122590Len10();
+                            }
+                        }
+                        if (((Paragraph)obj).Groups.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText168808Len16();
+                            for (int m = 0; m < ((Paragraph)obj).Groups.Length; m++)
+                            {
+                                text += ItemToText5((object)((Paragraph)obj).Groups[m]);
+                                text += (string)StringTable.drh();
+                            }
+                        }
+                        if (((Paragraph)obj).Tags.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText95688Len20();
+                            for (int n = 0; n < ((Paragraph)obj).Tags.Length; n++)
+                            {
+                                text += ItemToText6((object)((Paragraph)obj).Tags[n]);
+                            }
+                            text += (string)StringTable.drh();
+                        }
+                        if (((Paragraph)obj).Blocks.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText168464Len24();
+                            for (int num2 = 0; num2 < ((Paragraph)obj).Blocks.Length; num2++)
+                            {
+                                text += ItemToText7((object)((Paragraph)obj).Blocks[num2]);
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        return text;
+                    }
+                }
+            }
+
+            internal class SecondaryBlock
+            {
+                private int slotCount;
+                internal MarkRecord[] Rows;
+                internal Note[] Columns;
+                internal Tag[] Cells;
+                internal Box[] Images;
+                internal Grid[] Links;
+                internal Grid[] Notes;
+
+                internal SecondaryBlock()
+                {
+                    this.Rows = new MarkRecord[0];
+                    this.Columns = new Note[0];
+                    this.Cells = new Tag[0];
+                    this.Images = new Box[0];
+                    this.Links = new Grid[0];
+                    this.Notes = new Grid[0];
+                }
+
+                internal void AddItems(MarkRecord row = null, Note column = null, Tag cell = null, Box image = null, Grid link = null, Grid note = null)
+                {
+                    if (row != null)
+                    {
+                        this.slotCount = this.Rows.Length + 1;
+                        Array.Resize<MarkRecord>(ref this.Rows, this.slotCount);
+                        int num = this.slotCount - 1;
+                        this.Rows[num] = row;
+                    }
+                    if (column != null)
+                    {
+                        this.slotCount = this.Columns.Length + 1;
+                        Array.Resize<Note>(ref this.Columns, this.slotCount);
+                        int num2 = this.slotCount - 1;
+                        this.Columns[num2] = column;
+                    }
+                    if (cell != null)
+                    {
+                        this.slotCount = this.Cells.Length + 1;
+                        Array.Resize<Tag>(ref this.Cells, this.slotCount);
+                        int num3 = this.slotCount - 1;
+                        this.Cells[num3] = cell;
+                    }
+                    if (image != null)
+                    {
+                        this.slotCount = this.Images.Length + 1;
+                        Array.Resize<Box>(ref this.Images, this.slotCount);
+                        int num4 = this.slotCount - 1;
+                        this.Images[num4] = image;
+                    }
+                    if (link != null)
+                    {
+                        this.slotCount = this.Links.Length + 1;
+                        Array.Resize<Grid>(ref this.Links, this.slotCount);
+                        int num5 = this.slotCount - 1;
+                        this.Links[num5] = link;
+                    }
+                    if (note != null)
+                    {
+                        this.slotCount = this.Notes.Length + 1;
+                        Array.Resize<Grid>(ref this.Notes, this.slotCount);
+                        int num6 = this.slotCount - 1;
+                        this.Notes[num6] = note;
+                    }
+                }
+
+                public override string ToString()
+                {
+                    return SectionFormatter.FormatSection(this);
+                }
+
+                internal class SectionFormatter
+                {
+                    internal static string FormatSection(object obj)
+                    {
+                        string text = "";
+                        if (((SecondaryBlock)obj).Rows.Length != 0)
+                        {
+                            text = (string)StringTable.ReadText46046Len26();
+                            int num = 0;
+                            while (num < ((SecondaryBlock)obj).Rows.Length)
+                            {
+                                text += ((SecondaryBlock)obj).Rows[num].ToString();
+                                text += (string)StringTable.drq();
+                                num++;
+                            }
+                        }
+                        if (((SecondaryBlock)obj).Columns.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText167930Len24();
+                            for (int i = 0; i < ((SecondaryBlock)obj).Columns.Length; i++)
+                            {
+                                text += ((SecondaryBlock)obj).Columns[i].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((SecondaryBlock)obj).Cells.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText167618Len24();
+                            for (int j = 0; j < ((SecondaryBlock)obj).Cells.Length; j++)
+                            {
+                                text += ((SecondaryBlock)obj).Cells[j].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((SecondaryBlock)obj).Images.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText167322Len24();
+                            for (int k = 0; k < ((SecondaryBlock)obj).Images.Length; k++)
+                            {
+                                text += ((SecondaryBlock)obj).Images[k].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((SecondaryBlock)obj).Links.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText167098Len32();
+                            for (int l = 0; l < ((SecondaryBlock)obj).Links.Length; l++)
+                            {
+                                text += ((SecondaryBlock)obj).Links[l].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((SecondaryBlock)obj).Notes.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText166794Len32();
+                            for (int m = 0; m < ((SecondaryBlock)obj).Notes.Length; m++)
+                            {
+                                text += ((SecondaryBlock)obj).Notes[m].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        return text;
+                    }
+                }
+            }
+
+            internal class Document
+            {
+                private int slotCount;
+                internal Marker2[] Sections;
+                internal SummaryRecord[] Headers;
+                internal TrackRecord[] Tracks;
+                internal TotalsRecord[] Totals;
+                internal MetricRecord[] Metrics;
+                internal BucketRecord[] Buckets;
+                internal IndexRecord[] Indexes;
+                internal ChannelRecord[] Channels;
+                internal RateRecord[] Rates;
+                internal ListRecord[] Lists;
+                internal LinkRecord[] Links;
+                internal ScoreRecord[] Scores;
+                internal SlotRecord[] Slots;
+                internal SelectionRecord[] Selections;
+                internal SelectionRecord[] SecondarySelections;
+                internal LimitRecord[] Limits;
+                internal BoundsRecord[] Bounds;
+
+                internal Document()
+                {
+                    this.Sections = new Marker2[0];
+                    this.Headers = new SummaryRecord[0];
+                    this.Tracks = new TrackRecord[0];
+                    this.Totals = new TotalsRecord[0];
+                    this.Metrics = new MetricRecord[0];
+                    this.Buckets = new BucketRecord[0];
+                    this.Indexes = new IndexRecord[0];
+                    this.Channels = new ChannelRecord[0];
+                    this.Rates = new RateRecord[0];
+                    this.Lists = new ListRecord[0];
+                    this.Links = new LinkRecord[0];
+                    this.Scores = new ScoreRecord[0];
+                    this.Slots = new SlotRecord[0];
+                    this.Selections = new SelectionRecord[0];
+                    this.SecondarySelections = new SelectionRecord[0];
+                    this.Limits = new LimitRecord[0];
+                    this.Bounds = new BoundsRecord[0];
+                }
+
+                internal void AddEntries(Marker2 section = null, SummaryRecord header = null, TrackRecord track = null, TotalsRecord total = null, MetricRecord metric = null, BucketRecord bucket = null, IndexRecord index = null, ChannelRecord channel = null, RateRecord rate = null, ListRecord list = null, LinkRecord link = null, ScoreRecord score = null, SlotRecord slot = null, SelectionRecord selection = null, SelectionRecord secondarySelection = null, LimitRecord limit = null, BoundsRecord bounds = null)
+                {
+                    if (section != null)
+                    {
+                        this.slotCount = this.Sections.Length + 1;
+                        Array.Resize<Marker2>(ref this.Sections, this.slotCount);
+                        int num = this.slotCount - 1;
+                        this.Sections[num] = section;
+                    }
+                    if (header != null)
+                    {
+                        this.slotCount = this.Headers.Length + 1;
+                        Array.Resize<SummaryRecord>(ref this.Headers, this.slotCount);
+                        int num2 = this.slotCount - 1;
+                        this.Headers[num2] = header;
+                    }
+                    if (track != null)
+                    {
+                        this.slotCount = this.Tracks.Length + 1;
+                        Array.Resize<TrackRecord>(ref this.Tracks, this.slotCount);
+                        int num3 = this.slotCount - 1;
+                        this.Tracks[num3] = track;
+                    }
+                    if (total != null)
+                    {
+                        this.slotCount = this.Totals.Length + 1;
+                        Array.Resize<TotalsRecord>(ref this.Totals, this.slotCount);
+                        int num4 = this.slotCount - 1;
+                        this.Totals[num4] = total;
+                    }
+                    if (metric != null)
+                    {
+                        this.slotCount = this.Metrics.Length + 1;
+                        Array.Resize<MetricRecord>(ref this.Metrics, this.slotCount);
+                        int num5 = this.slotCount - 1;
+                        this.Metrics[num5] = metric;
+                    }
+                    if (bucket != null)
+                    {
+                        this.slotCount = this.Buckets.Length + 1;
+                        Array.Resize<BucketRecord>(ref this.Buckets, this.slotCount);
+                        int num6 = this.slotCount - 1;
+                        this.Buckets[num6] = bucket;
+                    }
+                    if (index != null)
+                    {
+                        this.slotCount = this.Indexes.Length + 1;
+                        Array.Resize<IndexRecord>(ref this.Indexes, this.slotCount);
+                        int num7 = this.slotCount - 1;
+                        this.Indexes[num7] = index;
+                    }
+                    if (channel != null)
+                    {
+                        this.slotCount = this.Channels.Length + 1;
+                        Array.Resize<ChannelRecord>(ref this.Channels, this.slotCount);
+                        int num8 = this.slotCount - 1;
+                        this.Channels[num8] = channel;
+                    }
+                    if (rate != null)
+                    {
+                        this.slotCount = this.Rates.Length + 1;
+                        Array.Resize<RateRecord>(ref this.Rates, this.slotCount);
+                        int num9 = this.slotCount - 1;
+                        this.Rates[num9] = rate;
+                    }
+                    if (list != null)
+                    {
+                        this.slotCount = this.Lists.Length + 1;
+                        Array.Resize<ListRecord>(ref this.Lists, this.slotCount);
+                        int num10 = this.slotCount - 1;
+                        this.Lists[num10] = list;
+                    }
+                    if (link != null)
+                    {
+                        this.slotCount = this.Links.Length + 1;
+                        Array.Resize<LinkRecord>(ref this.Links, this.slotCount);
+                        int num11 = this.slotCount - 1;
+                        this.Links[num11] = link;
+                    }
+                    if (score != null)
+                    {
+                        this.slotCount = this.Scores.Length + 1;
+                        Array.Resize<ScoreRecord>(ref this.Scores, this.slotCount);
+                        int num12 = this.slotCount - 1;
+                        this.Scores[num12] = score;
+                    }
+                    if (slot != null)
+                    {
+                        this.slotCount = this.Slots.Length + 1;
+                        Array.Resize<SlotRecord>(ref this.Slots, this.slotCount);
+                        int num13 = this.slotCount - 1;
+                        this.Slots[num13] = slot;
+                    }
+                    if (selection != null)
+                    {
+                        this.slotCount = this.Selections.Length + 1;
+                        Array.Resize<SelectionRecord>(ref this.Selections, this.slotCount);
+                        int num14 = this.slotCount - 1;
+                        this.Selections[num14] = selection;
+                    }
+                    if (secondarySelection != null)
+                    {
+                        this.slotCount = this.SecondarySelections.Length + 1;
+                        Array.Resize<SelectionRecord>(ref this.SecondarySelections, this.slotCount);
+                        int num15 = this.slotCount - 1;
+                        this.SecondarySelections[num15] = secondarySelection;
+                    }
+                    if (limit != null)
+                    {
+                        this.slotCount = this.Limits.Length + 1;
+                        Array.Resize<LimitRecord>(ref this.Limits, this.slotCount);
+                        int num16 = this.slotCount - 1;
+                        this.Limits[num16] = limit;
+                    }
+                    if (bounds != null)
+                    {
+                        this.slotCount = this.Bounds.Length + 1;
+                        Array.Resize<BoundsRecord>(ref this.Bounds, this.slotCount);
+                        int num17 = this.slotCount - 1;
+                        this.Bounds[num17] = bounds;
+                    }
+                }
+
+                public override string ToString()
+                {
+                    return DocumentFormatter.FormatDocument(this);
+                }
+
+                internal bool TryFindEntry(int ID, out Marker2 R)
+                {
+                    bool flag = false;
+                    R = new Marker2();
+                    for (int i = 0; i < this.Sections.Count<Marker2>(); i++)
+                    {
+                        if (this.Sections[i].Code == ID)
+                        {
+                            R = this.Sections[i];
+                            flag = true;
+                            break;
+                        }
+                    }
+                    return flag;
+                }
+
+                internal class DocumentFormatter
+                {
+                    internal static string FormatDocument(object obj)
+                    {
+                        string text = "";
+                        if (((Document)obj).Sections.Length != 0)
+                        {
+                            text = (string)StringTable.ReadText166436Len18();
+                            for (int i = 0; i < ((Document)obj).Sections.Length; i++)
+                            {
+                                text += ((Document)obj).Sections[i].ToString();
+                                text += (string)StringTable.drh();
+                            }
+                        }
+                        if (((Document)obj).Headers.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText166212Len26();
+                            for (int j = 0; j < ((Document)obj).Headers.Length; j++)
+                            {
+                                text += ((Document)obj).Headers[j].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Tracks.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText165934Len24();
+                            for (int k = 0; k < ((Document)obj).Tracks.Length; k++)
+                            {
+                                text += ((Document)obj).Tracks[k].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Totals.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText165758Len24();
+                            for (int l = 0; l < ((Document)obj).Totals.Length; l++)
+                            {
+                                text += ((Document)obj).Totals[l].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Metrics.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText165512Len30();
+                            for (int m = 0; m < ((Document)obj).Metrics.Length; m++)
+                            {
+                                text += ((Document)obj).Metrics[m].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Buckets.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText165130Len24();
+                            for (int n = 0; n < ((Document)obj).Buckets.Length; n++)
+                            {
+                                text += ((Document)obj).Buckets[n].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Indexes.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText164870Len26();
+                            for (int num = 0; num < ((Document)obj).Indexes.Length; num++)
+                            {
+                                text += ((Document)obj).Indexes[num].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Channels.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText164588Len30();
+                            for (int num2 = 0; num2 < ((Document)obj).Channels.Length; num2++)
+                            {
+                                text += ((Document)obj).Channels[num2].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Rates.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText164218Len28();
+                            for (int num3 = 0; num3 < ((Document)obj).Rates.Length; num3++)
+                            {
+                                text += ((Document)obj).Rates[num3].ToString();
+                                text += (string)StringTable.drh();
+                            }
+                        }
+                        if (((Document)obj).Lists.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText163898Len26();
+                            for (int num4 = 0; num4 < ((Document)obj).Lists.Length; num4++)
+                            {
+                                text += ((Document)obj).Lists[num4].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Links.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText163662Len28();
+                            for (int num5 = 0; num5 < ((Document)obj).Links.Length; num5++)
+                            {
+                                text += ((Document)obj).Links[num5].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Scores.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText163370Len28();
+                            for (int num6 = 0; num6 < ((Document)obj).Scores.Length; num6++)
+                            {
+                                text += ((Document)obj).Scores[num6].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Slots.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText163050Len28();
+                            for (int num7 = 0; num7 < ((Document)obj).Slots.Length; num7++)
+                            {
+                                text += ((Document)obj).Slots[num7].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Selections.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText162758Len28();
+                            for (int num8 = 0; num8 < ((Document)obj).Selections.Length; num8++)
+                            {
+                                text += ((Document)obj).Selections[num8].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).SecondarySelections.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText170326Len28();
+                            for (int num9 = 0; num9 < ((Document)obj).SecondarySelections.Length; num9++)
+                            {
+                                text += ((Document)obj).SecondarySelections[num9].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        if (((Document)obj).Limits.Length != 0)
+                        {
+                            text += (string)StringTable.ReadText161986Len26();
+                            for (int num10 = 0; num10 < ((Document)obj).Limits.Length; num10++)
+                            {
+                                text += ((Document)obj).Limits[num10].ToString();
+                                text += (string)StringTable.drq();
+                            }
+                        }
+                        return text;
+                    }
+                }
+            }
+
+            internal partial class Catalog
+            {
+                private int slotCount;
+                internal ConfigRecord[] Entries;
+                internal Options[] Groups;
+                internal IndexLists[] Indexes;
+                internal LinkLists[] Links;
+                internal Summary[] Markers;
+                internal CoefficientTable[] Coefficients;
+                internal Schedule[] Schedules;
+                internal Container2[] Containers;
+                internal Series[] SeriesItems;
+                internal Tuning Summary;
+
+                internal Catalog()
+                {
+                    this.Entries = new ConfigRecord[0];
+                    this.Groups = new Options[0];
+                    this.Markers = new Summary[0];
+                    this.Summary = new Tuning();
+                    this.Indexes = new IndexLists[0];
+                    this.Links = new LinkLists[0];
+                    this.SeriesItems = new Series[0];
+                    this.Coefficients = new CoefficientTable[0];
+                    this.Schedules = new Schedule[0];
+                    this.Containers = new Container2[0];
+                }
+
+                internal void AddItems(ConfigRecord entry = null, Options group = null, Summary marker = null, Tuning tuning = null, IndexLists indexList = null, LinkLists linkList = null, Series series = null, CoefficientTable coefficients = null, Schedule schedule = null, Container2 container = null)
+                {
+                    if (entry != null)
+                    {
+                        this.slotCount = this.Entries.Length + 1;
+                        Array.Resize<ConfigRecord>(ref this.Entries, this.slotCount);
+                        int num = this.slotCount - 1;
+                        this.Entries[num] = entry;
+                    }
+                    if (group != null)
+                    {
+                        this.slotCount = this.Groups.Length + 1;
+                        Array.Resize<Options>(ref this.Groups, this.slotCount);
+                        int num2 = this.slotCount - 1;
+                        this.Groups[num2] = group;
+                    }
+                    if (marker != null)
+                    {
+                        this.slotCount = this.Markers.Length + 1;
+                        Array.Resize<Summary>(ref this.Markers, this.slotCount);
+                        int num3 = this.slotCount - 1;
+                        this.Markers[num3] = marker;
+                    }
+                    if (tuning != null)
+                    {
+                        this.Summary = tuning;
+                    }
+                    if (indexList != null)
+                    {
+                        this.slotCount = this.Indexes.Length + 1;
+                        Array.Resize<IndexLists>(ref this.Indexes, this.slotCount);
+                        int num4 = this.slotCount - 1;
+                        this.Indexes[num4] = indexList;
+                    }
+                    if (linkList != null)
+                    {
+                        this.slotCount = this.Links.Length + 1;
+                        Array.Resize<LinkLists>(ref this.Links, this.slotCount);
+                        int num5 = this.slotCount - 1;
+                        this.Links[num5] = linkList;
+                    }
+                    if (series != null)
+                    {
+                        this.slotCount = this.SeriesItems.Length + 1;
+                        Array.Resize<Series>(ref this.SeriesItems, this.slotCount);
+                        int num6 = this.slotCount - 1;
+                        this.SeriesItems[num6] = series;
+                    }
+                    if (coefficients != null)
+                    {
+                        this.slotCount = this.Coefficients.Length + 1;
+                        Array.Resize<CoefficientTable>(ref this.Coefficients, this.slotCount);
+                        int num7 = this.slotCount - 1;
+                        this.Coefficients[num7] = coefficients;
+                    }
+                    if (schedule != null)
+                    {
+                        this.slotCount = this.Schedules.Length + 1;
+                        Array.Resize<Schedule>(ref this.Schedules, this.slotCount);
+                        int num8 = this.slotCount - 1;
+                        this.Schedules[num8] = schedule;
+                    }
+                    if (container != null)
+                    {
+                        this.slotCount = this.Containers.Length + 1;
+                        Array.Resize<Container2>(ref this.Containers, this.slotCount);
+                        int num9 = this.slotCount - 1;
+                        this.Containers[num9] = container;
+                    }
+                }
+
+                public override string ToString()
+                {
+                    return CatalogFormatter.Serialize(this);
+                }
+
+                internal bool TryFindMarker(int ID, out Summary TableG)
+                {
+                    for (int i = 0; i < this.Markers.Count<Summary>(); i++)
+                    {
+                        if (this.Markers[i].Kind == ID)
+                        {
+                            TableG = this.Markers[i];
+                            return true;
+                        }
+                    }
+                    TableG = new Summary();
+                    return false;
+                }
+
+                internal string ResolveLabel(Summary group, string lang, int prop_id)
+                {
+                    string text = "";
+                    if (CatalogFormatter.IsSame(lang, (string)StringTable.ReadText62Len2()))
+                    {
+                        Options data;
+                        if (this.TryFind(group, (string)StringTable.ReadText62Len2(), prop_id, out data))
+                        {
+                            text = data.Identifier;
+                        }
+                    }
+                    else if (CatalogFormatter.IsEqualText(lang, (string)StringTable.ReadText154Len2()))
+                    {
+                        Options data2;
+                        if (this.TryFind(group, (string)StringTable.ReadText154Len2(), prop_id, out data2))
+                        {
+                            text = data2.Identifier;
+                        }
+                    }
+                    else if (CatalogFormatter.MatchesText(lang, (string)StringTable.ReadText55754Len2()))
+                    {
+                        ConfigRecord data3;
+                        if (this.TryFind(group, prop_id, out data3))
+                        {
+                            text = data3.Label;
+                        }
+                    }
+                    return text;
+                }
+            }
+        }
+    }
+}

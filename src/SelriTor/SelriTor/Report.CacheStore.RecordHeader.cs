@@ -1,0 +1,102 @@
+using System;
+
+namespace Reporting
+{
+	internal partial class Report
+	{
+		internal partial class CacheStore
+		{
+			internal partial class RecordHeader
+			{
+				internal int Id;
+				internal int Kind;
+				internal string Name;
+				internal int Code;
+				internal double Area;
+				internal double Inertia;
+				internal int Group;
+				internal double Mass;
+				internal int Rank;
+				internal double Height;
+				internal int Flags;
+				internal double Weight;
+				internal int Level;
+				internal Report.CacheStore.Segment[] Segments;
+
+				internal RecordHeader()
+				{
+					Id = 0;
+					Kind = 0;
+					Name = "";
+					Code = 0;
+					Area = 0d;
+					Inertia = 0d;
+					Mass = 0d;
+					Height = 0d;
+					Weight = 0d;
+					Segments = new Report.CacheStore.Segment[2];
+					Segments[0] = new Report.CacheStore.Segment();
+					Segments[1] = new Report.CacheStore.Segment();
+				}
+
+				public override string ToString()
+				{
+					return Report.CacheStore.RecordHeader.RecordHeaderFormatter.FormatHeader(this);
+				}
+
+				internal partial class RecordHeaderFormatter
+				{
+					internal static string Concat(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string AppendSegmentId(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string AppendSegmentKind(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string AppendSegmentLength(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string AppendSegmentRatio(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string AppendSegmentShape(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string AppendSegmentTail(string h, string i)
+					{
+						return h + i;
+					}
+
+					internal static string Concat(string h, string i, string j)
+					{
+						return h + i + j;
+					}
+
+					internal static string JoinSegmentParts(string h, string i, string j)
+					{
+						return h + i + j;
+					}
+
+					internal static string AppendSegmentEnd(string h, string i)
+					{
+						return h + i;
+					}
+				}
+			}
+		}
+	}
+}

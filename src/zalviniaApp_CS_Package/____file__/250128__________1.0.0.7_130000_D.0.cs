@@ -1,0 +1,464 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using App.Text;
+
+namespace Reporting
+{
+	internal partial class Report
+	{
+		internal partial class Records3
+		{
+			internal partial class Dimensions
+			{
+				internal partial class DimensionsFormatter
+				{
+					internal static string Format(object j)
+					{
+						return string.Concat(new string[] { StringTable.ReadText91914Len30(), Report.FormatField(StringTable.dqy(), -1), Report.FormatField(((Dimensions)j).Rows, -1), Report.FormatField(((Dimensions)j).Columns, -1), StringTable.drq(), StringTable.ReadText88804Len10(), Report.FormatField(((Dimensions)j).Scale, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Ratio, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Factor, StringTable.dqs(), -1, false), StringTable.drq() });
+					}
+				}
+			}
+
+			internal partial class SheetMark
+			{
+				internal int Width;
+				internal int Height;
+				internal int Depth;
+				internal int Layer;
+				internal int RowCount;
+				internal int ColumnCount;
+				internal int[] RowValues;
+				internal int[] ColumnValues;
+				internal int Mode;
+				internal int Style;
+				internal int Precision;
+				internal int Rotation;
+				internal double OriginX;
+				internal double OriginY;
+				internal int FirstKind;
+				internal double FirstMin;
+				internal double FirstMax;
+				internal int SecondKind;
+				internal double SecondMin;
+				internal double SecondMax;
+				internal double Step;
+				internal int ThirdKind;
+				internal Summary[] Cells;
+
+				internal SheetMark()
+				{
+					this.Width = 0;
+					this.Height = 0;
+					this.Depth = 0;
+					this.Layer = 0;
+					this.RowCount = 0;
+					this.ColumnCount = 0;
+					this.RowValues = new int[0];
+					this.ColumnValues = new int[0];
+					this.Mode = 0;
+					this.Style = 0;
+					this.Precision = 6;
+					this.Rotation = 0;
+					this.OriginX = 0.0;
+					this.OriginY = 0.0;
+					this.FirstKind = 0;
+					this.FirstMin = 0.0;
+					this.FirstMax = 0.0;
+					this.SecondKind = 0;
+					this.SecondMin = 0.0;
+					this.SecondMax = 0.0;
+					this.Step = 0.0;
+					this.ThirdKind = 0;
+					this.Cells = new Summary[4];
+					for (int i = 0; i < 4; i++)
+					{
+						this.Cells[i] = new Summary();
+					}
+				}
+
+				public override string ToString()
+				{
+					return SheetMarkFormatter.Format(this);
+				}
+			}
+
+			internal class Session
+			{
+				internal int Title;
+				internal Counts Tally;
+				internal int Kind;
+				internal int State;
+				internal Profile Details;
+				internal Window2 Window;
+				internal int StartPage;
+				internal int EndPage;
+				internal int PageCount;
+				internal Indexes Footer;
+				internal int Reserved1;
+				internal int Reserved2;
+				internal int Reserved3;
+				internal int Reserved4;
+				internal int Reserved5;
+				internal int Reserved6;
+
+				internal Session()
+				{
+					this.Title = 0;
+					this.Tally = new Counts();
+					this.Kind = 0;
+					this.State = 0;
+					this.Details = new Profile();
+					this.Window = new Window2();
+					this.StartPage = 0;
+					this.EndPage = 0;
+					this.PageCount = 0;
+					this.Footer = new Indexes();
+					this.Reserved1 = -1;
+					this.Reserved2 = -1;
+					this.Reserved3 = -1;
+					this.Reserved4 = -1;
+					this.Reserved5 = -1;
+					this.Reserved6 = -1;
+				}
+
+				public override string ToString()
+				{
+					return new StringBuilder(StringTable.ReadText22358Len24() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Title, -1) + this.Tally.ToString() + Report.FormatField(this.Kind, -1) + Report.FormatField(this.State, -1) + StringTable.drq() + StringTable.ReadText131714Len22() + this.Details.ToString() + StringTable.ReadText86558Len26() + this.Window.ToString() + StringTable.ReadText54638Len16() + Report.FormatField(this.StartPage, -1) + Report.FormatField(this.EndPage, -1) + Report.FormatField(this.PageCount, -1) + StringTable.drq() + this.Footer.ToString()).ToString();
+				}
+			}
+
+			internal class Placeholder
+			{
+				internal int Index;
+				internal Counts Tally;
+
+				internal Placeholder()
+				{
+					this.Index = 0;
+					this.Tally = new Counts();
+				}
+
+				public override string ToString()
+				{
+					return "";
+				}
+			}
+
+			internal class SheetShape
+			{
+				internal int Caption;
+				internal Counts Tally;
+				internal Profile Details;
+				internal Window2 Window;
+				internal int Value1;
+				internal int Value2;
+				internal int Value3;
+				internal int Value4;
+				internal int Value5;
+				internal int Value6;
+				internal int Value7;
+				internal Indexes Footer;
+				internal int Reserved1;
+				internal int Reserved2;
+				internal int Reserved3;
+				internal int Reserved4;
+				internal int Reserved5;
+				internal int Reserved6;
+
+				internal SheetShape()
+				{
+					this.Caption = 0;
+					this.Tally = new Counts();
+					this.Details = new Profile();
+					this.Window = new Window2();
+					this.Value1 = 0;
+					this.Value2 = 0;
+					this.Value3 = 0;
+					this.Value4 = 0;
+					this.Value5 = 0;
+					this.Value6 = 0;
+					this.Value7 = 0;
+					this.Footer = new Indexes();
+					this.Reserved1 = -1;
+					this.Reserved2 = -1;
+					this.Reserved3 = -1;
+					this.Reserved4 = -1;
+					this.Reserved5 = -1;
+					this.Reserved6 = -1;
+				}
+
+				public override string ToString()
+				{
+					return new StringBuilder(StringTable.ReadText33000Len24() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Caption, -1) + this.Tally.ToString() + StringTable.drq() + StringTable.ReadText131714Len22() + this.Details.ToString() + StringTable.ReadText86558Len26() + this.Window.ToString() + StringTable.ReadText54638Len16() + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1) + Report.FormatField(this.Value3, -1) + Report.FormatField(this.Value4, -1) + Report.FormatField(this.Value5, -1) + Report.FormatField(this.Value6, -1) + Report.FormatField(this.Value7, -1) + StringTable.drq() + this.Footer.ToString()).ToString();
+				}
+			}
+
+			internal class SheetTag
+			{
+				internal int Offset;
+				internal Counts Tally;
+				internal double PositionX;
+				internal double PositionY;
+				internal int Status;
+				internal int Reserved1;
+				internal int Reserved2;
+				internal int Reserved3;
+				internal int Reserved4;
+				internal int Reserved5;
+				internal int Reserved6;
+
+				internal SheetTag()
+				{
+					this.Offset = 0;
+					this.Tally = new Counts();
+					this.PositionX = 0.0;
+					this.PositionY = 0.0;
+					this.Status = 0;
+					this.Reserved1 = -1;
+					this.Reserved2 = -1;
+					this.Reserved3 = -1;
+					this.Reserved4 = -1;
+					this.Reserved5 = -1;
+					this.Reserved6 = -1;
+				}
+
+				public override string ToString()
+				{
+					return new StringBuilder(StringTable.ReadText90426Len22() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Offset, -1) + this.Tally.ToString() + StringTable.drq() + StringTable.ReadText86558Len26() + Report.FormatField(this.PositionX, StringTable.dqs(), -1, false) + Report.FormatField(this.PositionY, StringTable.dqs(), -1, false) + Report.FormatField(this.Status, -1) + StringTable.drq()).ToString();
+				}
+			}
+
+			internal class Ledger
+			{
+				internal int Sequence;
+				internal Counts Tally;
+
+				internal Ledger()
+				{
+					this.Sequence = 0;
+					this.Tally = new Counts();
+				}
+
+				public override string ToString()
+				{
+					return new StringBuilder(StringTable.ReadText89044Len24() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Sequence, -1) + this.Tally.ToString() + StringTable.drq()).ToString();
+				}
+			}
+
+			internal class Document
+			{
+				internal int Version;
+				internal Section Body;
+				internal int Value1;
+				internal int Value2;
+				internal int Value3;
+				internal int Value4;
+				internal int Value5;
+				internal Layout[] Layouts;
+
+				internal Document()
+				{
+					this.Version = 0;
+					this.Body = new Section();
+					this.Value1 = 0;
+					this.Value2 = 0;
+					this.Value3 = 0;
+					this.Value4 = 0;
+					this.Layouts = new Layout[0];
+				}
+
+				public override string ToString()
+				{
+					string text = "";
+					text = StringTable.ReadText11262Len20();
+					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Version, -1);
+					text = text + this.Body.ToString() + StringTable.dzi();
+					text = text + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1);
+					text = text + Report.FormatField(this.Value3, -1) + Report.FormatField(this.Value4, -1);
+					text = text + StringTable.drq();
+					text = text + StringTable.ReadText84144Len16() + Report.FormatField(Enumerable.Count<Layout>(this.Layouts), -1);
+					for (int i = 0; i < Enumerable.Count<Layout>(this.Layouts); i++)
+					{
+						text = text + this.Layouts[i].ToString();
+					}
+					return text + StringTable.drq();
+				}
+			}
+
+			internal class Receipt
+			{
+				internal int Code;
+				internal int Status;
+				internal int Mode;
+				internal int Level;
+				internal int Count;
+				internal int Margin;
+				internal int Offset;
+				internal double Width;
+				internal double Height;
+				internal int Option1;
+				internal int Option2;
+				internal int Option3;
+				internal int Option4;
+				internal int Option5;
+				internal int Option6;
+				internal double Left;
+				internal double Top;
+				internal Bounds Frame;
+				internal Bounds InnerStart;
+				internal Bounds InnerEnd;
+				internal Bounds OuterStart;
+				internal Bounds OuterEnd;
+
+				internal Receipt()
+				{
+					this.Code = 0;
+					this.Status = 0;
+					this.Mode = 0;
+					this.Level = 0;
+					this.Count = 0;
+					this.Margin = 5410;
+					this.Offset = 0;
+					this.Width = 0.0;
+					this.Height = 0.0;
+					this.Option1 = 0;
+					this.Option2 = 0;
+					this.Option3 = 0;
+					this.Option4 = 0;
+					this.Option5 = 0;
+					this.Option6 = 0;
+					this.Left = 0.0;
+					this.Top = 0.0;
+					this.Frame = new Bounds();
+					this.InnerStart = new Bounds();
+					this.InnerEnd = new Bounds();
+					this.OuterStart = new Bounds();
+					this.OuterEnd = new Bounds();
+				}
+
+				public override string ToString()
+				{
+					return new StringBuilder(StringTable.ReadText91588Len36() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Code, -1) + Report.FormatField(this.Status, -1) + Report.FormatField(this.Mode, -1) + Report.FormatField(this.Level, -1) + Report.FormatField(this.Count, -1) + Report.FormatField(this.Margin, -1) + Report.FormatField(this.Offset, -1) + Report.FormatField(this.Width, StringTable.dqs(), -1, false) + Report.FormatField(this.Height, StringTable.dqs(), -1, false) + StringTable.drq() + StringTable.ReadText88144Len14() + Report.FormatField(this.Option1, -1) + Report.FormatField(this.Option2, -1) + Report.FormatField(this.Option3, -1) + Report.FormatField(this.Option4, -1) + Report.FormatField(this.Option5, -1) + Report.FormatField(this.Option6, -1) + StringTable.drq() + StringTable.ReadText87934Len22() + Report.FormatField(this.Left, StringTable.dqs(), -1, false) + Report.FormatField(this.Top, StringTable.dqs(), -1, false) + StringTable.drq() + StringTable.ReadText87626Len24() + this.Frame.ToString() + StringTable.drq() + StringTable.ReadText87392Len26() + this.InnerStart.ToString() + this.InnerEnd.ToString() + StringTable.drq() + StringTable.ReadText87112Len34() + this.OuterStart.ToString() + this.OuterEnd.ToString() + StringTable.ReadText9282Len2() + StringTable.drh()).ToString();
+				}
+			}
+
+			internal class Batch
+			{
+				internal int Rows;
+				internal int Key;
+				internal int Start;
+				internal int End;
+				internal int Step;
+				internal int Limit;
+				internal Coordinate[] Points;
+				internal int[] PointFlags;
+				internal int[] PointLevels;
+				internal int SubCount;
+				internal Coordinate[] SubPoints;
+				internal int[] SubFlags;
+				internal int[] SubLevels;
+				internal double Scale;
+				internal double Offset;
+				internal double Angle;
+
+				internal Batch()
+				{
+					this.Rows = 0;
+					this.Key = 0;
+					this.Start = 0;
+					this.End = 0;
+					this.Step = 0;
+					this.Points = new Coordinate[0];
+					this.SubPoints = new Coordinate[0];
+				}
+
+				public override string ToString()
+				{
+					string text = "";
+					text = StringTable.ReadText82128Len20();
+					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Rows, -1);
+					text = text + Report.FormatField(this.Key, -1) + Report.FormatField(this.Start, -1);
+					text = text + Report.FormatField(this.End, -1) + Report.FormatField(this.Step, -1);
+					text = text + StringTable.drq();
+					text = text + StringTable.ReadText88804Len10();
+					text = text + Report.FormatField(Enumerable.Count<Coordinate>(this.Points), -1);
+					for (int i = 0; i < Enumerable.Count<Coordinate>(this.Points); i++)
+					{
+						text = text + this.Points[i].ToString();
+					}
+					return text + StringTable.drq() + StringTable.ReadText77700Len8() + StringTable.drq();
+				}
+
+				internal Report.Records2.RateRecord Primary
+				{
+					get
+					{
+						return SectionLoader.Model.Records.TertiaryPart.ayk.ToList<Report.Records2.RateRecord>().Find(a => a.Remainder == this.Key);
+					}
+				}
+
+				internal Report.Records2.BlockRecord Secondary
+				{
+					get
+					{
+						return SectionLoader.Model.Records.PrimaryPart.Blocks.ToList<Report.Records2.BlockRecord>().Find(this.MatchesPrimary);
+					}
+				}
+
+				private bool MatchesPrimary(Report.Records2.BlockRecord a)
+				{
+					Report.Records2.RateRecord primary = this.Primary;
+					return a.Version == ((primary != null) ? primary.Baseline : -1);
+				}
+			}
+
+			internal class Chart
+			{
+				internal int Code;
+				internal int Status;
+				internal int Mode;
+				internal int Level;
+				internal int Total;
+				internal Coordinate[] Points;
+				internal double Ratio;
+				internal double Scale;
+				internal string Label;
+
+				internal Chart()
+				{
+					this.Code = 0;
+					this.Status = 0;
+					this.Mode = 0;
+					this.Level = 0;
+					this.Total = 0;
+					this.Points = new Coordinate[0];
+					this.Ratio = 0.0;
+					this.Scale = 0.0;
+					this.Label = "";
+				}
+
+				public override string ToString()
+				{
+					string text = "";
+					text = StringTable.ReadText82128Len32();
+					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Code, -1);
+					text = text + Report.FormatField(this.Status, -1) + Report.FormatField(this.Mode, -1);
+					text = text + Report.FormatField(this.Level, -1) + Report.FormatField(this.Total, -1) + StringTable.drq();
+					text = text + StringTable.ReadText88804Len10();
+					text = text + Report.FormatField(Enumerable.Count<Coordinate>(this.Points), -1);
+					for (int i = 0; i < Enumerable.Count<Coordinate>(this.Points); i++)
+					{
+						text = text + this.Points[i].ToString();
+					}
+					text = text + StringTable.drq() + StringTable.ReadText157610Len18();
+					text = text + Report.FormatField(this.Ratio, StringTable.dqs(), -1, false);
+					text = text + Report.FormatField(this.Scale, StringTable.dqs(), -1, false);
+					text = text + Report.FormatField(this.Label, -1);
+					return text + StringTable.drq();
+				}
+			}
+		}
+	}
+}
