@@ -78,14 +78,14 @@ namespace Licensing
 
         internal static bool IsClientInstalled()
         {
-            if (FindInstalledClient((string)App.Text.StringTable.GetStringAt106412()))
+            if (FindInstalledClient(UninstallKey))
             {
                 return true;
             }
 
             try
             {
-                if (FindInstalledClient((string)App.Text.StringTable.GetStringAt41078()))
+                if (FindInstalledClient(UninstallKeyWow64))
                 {
                     return true;
                 }
@@ -109,10 +109,10 @@ namespace Licensing
                 string[] valueNames = yearKey1.GetValueNames();
                 for (int i = 0; i < valueNames.Length; i++)
                 {
-                    if (valueNames[i] == (string)App.Text.StringTable.GetStringAt39928())
+                    if (valueNames[i] == DisplayNameValue)
                     {
                         object obj = yearKey1.GetValue(valueNames[i], null);
-                        if (obj != null && obj.ToString().ToUpper() == ((string)App.Text.StringTable.GetStringAt39656()).ToUpper())
+                        if (obj != null && obj.ToString().ToUpper() == ClientDisplayName.ToUpper())
                         {
                             result = true;
                             break;

@@ -65,6 +65,30 @@ namespace Licensing
 		public static int LastResult;                   //ライセンス取得結果
 
         //------------------------------------------------------------------------------------
+        // 初期化：顧客情報と予約ID（先頭はアプリケーション自身）を格納
+        //------------------------------------------------------------------------------------
+        internal static bool Initialize(long aClientCode, string aClientApplicationName, int aApplicationVersion, int aApplicationRevision, int aApplicationOption, bool aApplicationInstallFlag, string aClientInstallDir, string aBaseKey, string aPlatformKey, bool aSilentFlag)
+        {
+            applicationInfo = new ApplicationInfo();
+            applicationInfo.ApplicationId = aClientCode;
+            applicationInfo.ApplicationName = aClientApplicationName;
+            applicationInfo.ApplicationVersion = aApplicationVersion;
+            applicationInfo.ApplicationRevision = aApplicationRevision;
+            applicationInfo.OptionExist = (aApplicationOption != 0);
+            applicationInfo.ApplicationInstallationDir = aClientInstallDir;
+            applicationInfo.RegistrationKey = aBaseKey;
+            applicationInfo.RegistrationCode = aPlatformKey;
+            applicationInfo.AllowPrompt = !aSilentFlag;
+
+            Options.Clear();
+            AddOption(aClientCode, aBaseKey, aApplicationOption);
+            OptionCount = 0;
+
+            return (true);
+        }
+
+
+        //------------------------------------------------------------------------------------
         // オプション登録
         //------------------------------------------------------------------------------------
         internal static bool AddOption(long aClientID, string aClientKey, int aClientOpt = 0)

@@ -1,0 +1,46 @@
+using System;
+using System.Text;
+
+namespace App.Text
+{
+    // StringTable のデータ: UTF-16 (Encoding.Unicode) の文字列を、そのバイト位置に並べたもの。
+    // 規則:
+    // - 各メンバーは位置 offset から length/2 文字をそのまま返す。バイトを共有・重複するメンバーは一致させる。
+    // - 名前が位置を示すメンバー (ReadSliceNNNLenMM, GetStringAtNNN) はその位置を読む。名前だけのメンバー
+    //   (dqs, drq, RecordHeaderTag …) は使用中の最大位置より後ろの空き位置を、近くのメンバーと同じ書き方で読む。
+    // - 値は呼び出し側の使い方（タグ、ファイル名、区切り、数値書式、メッセージ）から決める。メッセージは日本語。
+    //   フォルダのパスに付けるファイル名は "/" で始める（Mono と Windows の両方で通る）。
+    //   ReadSlice146418Len18 はデータファイルの文字コード "shift_jis"。
+    // - 同じ文字列を持つ未使用の定数（Report.LineBreak など）があれば、呼び出し側はそれを使ってよい。
+    // - 呼び出し側が (string) キャストなしで ==/!= 比較するメンバーは string を返す（または呼び出し側でキャストする）。
+    internal sealed partial class StringTable
+    {
+        private static readonly object textEncoding = Encoding.Unicode;
+
+        private static readonly object encodedBytes = Lay(
+            34508, "ライセンスキー「",
+            37922, "/",
+            44458, "」が無効です。",
+            49214, ".skydat",
+            62012, "\r\nライセンスクライアントを確認してください。",
+            176770, "ライセンスキーが未登録です。"
+        );
+
+        internal static object GetStringAt34508() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 34508, 16); }
+        internal static object GetStringAt44458() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 44458, 14); }
+        internal static object GetStringAt49214() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 49214, 14); }
+        internal static object GetStringAt62012() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 62012, 46); }
+        internal static object GetStringAt176770() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 176770, 28); }
+        internal static object ReadSlice37922Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 2); }
+
+        // 位置と文字列の組を並べたバイト列
+        private static byte[] Lay(params object[] a)
+        {
+            int d = 0;
+            for (int b = 0; b < a.Length; b += 2) { d = Math.Max(d, (int)a[b] + ((string)a[b + 1]).Length * 2); }
+            byte[] c = new byte[d];
+            for (int b = 0; b < a.Length; b += 2) { Encoding.Unicode.GetBytes((string)a[b + 1], 0, ((string)a[b + 1]).Length, c, (int)a[b]); }
+            return c;
+        }
+    }
+}
