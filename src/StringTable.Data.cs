@@ -18,12 +18,25 @@ namespace App.Text
         private static readonly object textEncoding = Encoding.Unicode;
 
         private static readonly object encodedBytes = Lay(
+            9282, ",",
+            16616, ", ",
             34508, "ライセンスキー「",
             37922, "/",
             44458, "」が無効です。",
             49214, ".skydat",
             62012, "\r\nライセンスクライアントを確認してください。",
-            176770, "ライセンスキーが未登録です。"
+            176770, "ライセンスキーが未登録です。",
+            182400, "0.###",
+            182412, "\r\n",
+            182416, "\r\n",
+            182420, "1",
+            182424, "0",
+            182428, ",",
+            182432, "SAMPLES",
+            182448, "WEIGHTS",
+            182464, "COLUMNS",
+            182480, "0.###",
+            182492, "0.###"
         );
 
         internal static object GetStringAt34508() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 34508, 16); }
@@ -32,6 +45,19 @@ namespace App.Text
         internal static object GetStringAt62012() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 62012, 46); }
         internal static object GetStringAt176770() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 176770, 28); }
         internal static object ReadSlice37922Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 2); }
+
+        internal static string dqs() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182400, 10); }
+        internal static string drq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182412, 4); }
+        internal static string drh() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182416, 4); }
+        internal static string dqy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182420, 2); }
+        internal static string dxa() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182424, 2); }
+        internal static string drc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182428, 2); }
+        internal static string dsk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182432, 14); }
+        internal static string drw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182448, 14); }
+        internal static string dtg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182464, 14); }
+        internal static string NumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182480, 10); }
+        internal static string ReadNumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182492, 10); }
+        internal static string ReadSlice16616Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 16616, 4); }
 
         // 位置と文字列の組を並べたバイト列
         private static byte[] Lay(params object[] a)

@@ -46,7 +46,7 @@ namespace Reporting
 			string result;
 			if (width == -1)
 			{
-				result = Joiner.JoinStringsA((string)StringTable.ReadText9282Len2(), value);
+				result = Joiner.JoinStrings((string)StringTable.ReadText9282Len2(), value);
 			}
 			else if (width == 0)
 			{
@@ -54,7 +54,45 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsC((string)StringTable.ReadText9282Len2(), Joiner.JoinStringsA((object)value, width));
+				result = Joiner.JoinStringsC((string)StringTable.ReadText9282Len2(), Joiner.PadRightText((object)value, width));
+			}
+			return result;
+		}
+
+		private static string FormatField(int value, int width = -1)
+		{
+			string result;
+			if (width == -1)
+			{
+				result = Joiner.JoinStringsD((string)StringTable.ReadText9282Len2(), value.ToString());
+			}
+			else if (width == 0)
+			{
+				result = Joiner.JoinStringsE((string)StringTable.ReadSlice16616Len4(), value.ToString());
+			}
+			else
+			{
+				result = Joiner.JoinStringsF((string)StringTable.ReadText9282Len2(), Joiner.PadLeftText((object)value.ToString(), width));
+			}
+			return result;
+		}
+
+		// flag: 値が 0 のときは空欄
+		private static string FormatField(double value, string format, int width = -1, bool flag = false)
+		{
+			string result;
+			string text = (flag && value == 0.0) ? "" : value.ToString(format);
+			if (width == -1)
+			{
+				result = Joiner.JoinStringsG((string)StringTable.ReadText9282Len2(), text);
+			}
+			else if (width == 0)
+			{
+				result = Joiner.JoinStringsH((string)StringTable.ReadSlice16616Len4(), text);
+			}
+			else
+			{
+				result = Joiner.JoinStringsI((string)StringTable.ReadText9282Len2(), Joiner.PadLeftTextB((object)text, width));
 			}
 			return result;
 		}

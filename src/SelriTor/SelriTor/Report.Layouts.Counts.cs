@@ -41,7 +41,7 @@ namespace Reporting
 
 					internal static string Format(object d)
 					{
-						return CountsFormatter.AppendLayers(CountsFormatter.AppendColumns(CountsFormatter.Concat("", Report.lk(((Report.Layouts.Counts)d).Rows, -1)), Report.lk(((Report.Layouts.Counts)d).Columns, -1)), Report.lk(((Report.Layouts.Counts)d).Layers, -1));
+						return CountsFormatter.AppendLayers(CountsFormatter.AppendColumns(CountsFormatter.Concat("", Report.FormatField(((Report.Layouts.Counts)d).Rows, -1)), Report.FormatField(((Report.Layouts.Counts)d).Columns, -1)), Report.FormatField(((Report.Layouts.Counts)d).Layers, -1));
 					}
 				}
 			}

@@ -41,7 +41,7 @@ namespace Reporting
 
 					internal static string FormatHeader(object d)
 					{
-						return Join(HeaderFormatter.Concat("", Report.lk(((Report.Layouts.Header)d).Version, -1)), HeaderFormatter.Describe(((Report.Layouts.Header)d).Payload));
+						return Join(HeaderFormatter.Concat("", Report.FormatField(((Report.Layouts.Header)d).Version, -1)), HeaderFormatter.Describe(((Report.Layouts.Header)d).Payload));
 					}
 				}
 			}

@@ -73,18 +73,18 @@ namespace Reporting
 					internal static string Format(object d)
 					{
 						string text = "";
-						text = OptionsFormatter.Concat(text, Report.lk(((Report.Layouts.Options)d).Code, -1));
-						text = OptionsFormatter.AppendSequence(text, Report.lk(((Report.Layouts.Options)d).Sequence, -1));
-						text = OptionsFormatter.AppendLevel(text, Report.lk(((Report.Layouts.Options)d).Level, -1));
-						text = OptionsFormatter.AppendClass(text, Report.lk(((Report.Layouts.Options)d).Class, -1));
-						text = OptionsFormatter.AppendRatio(text, Report.lk(((Report.Layouts.Options)d).Ratio, (string)App.Text.StringTable.dqs(), -1, false));
+						text = OptionsFormatter.Concat(text, Report.FormatField(((Report.Layouts.Options)d).Code, -1));
+						text = OptionsFormatter.AppendSequence(text, Report.FormatField(((Report.Layouts.Options)d).Sequence, -1));
+						text = OptionsFormatter.AppendLevel(text, Report.FormatField(((Report.Layouts.Options)d).Level, -1));
+						text = OptionsFormatter.AppendClass(text, Report.FormatField(((Report.Layouts.Options)d).Class, -1));
+						text = OptionsFormatter.AppendRatio(text, Report.FormatField(((Report.Layouts.Options)d).Ratio, (string)App.Text.StringTable.dqs(), -1, false));
 						if (((Report.Layouts.Options)d).HasExtra == 1)
 						{
-							text = OptionsFormatter.AppendExtra(text, Report.lk(((Report.Layouts.Options)d).Extra, -1));
+							text = OptionsFormatter.AppendExtra(text, Report.FormatField(((Report.Layouts.Options)d).Extra, -1));
 						}
 						if (((Report.Layouts.Options)d).HasSecondary == 1)
 						{
-							text = OptionsFormatter.AppendSecondary(text, Report.lk(((Report.Layouts.Options)d).Secondary, -1));
+							text = OptionsFormatter.AppendSecondary(text, Report.FormatField(((Report.Layouts.Options)d).Secondary, -1));
 						}
 						return text;
 					}
