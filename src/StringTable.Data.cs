@@ -18,6 +18,8 @@ namespace App.Text
         private static readonly object textEncoding = Encoding.Unicode;
 
         private static readonly object encodedBytes = Lay(
+            516, "\n",
+            2104, "//",
             9282, ",",
             16616, ", ",
             34508, "ライセンスキー「",
@@ -25,6 +27,9 @@ namespace App.Text
             44458, "」が無効です。",
             49214, ".skydat",
             62012, "\r\nライセンスクライアントを確認してください。",
+            120600, "ファイルが見つかりません：ファイル",
+            146418, "shift_jis",
+            146730, "SS7データファイルが見つかりません。",
             176770, "ライセンスキーが未登録です。",
             182400, "0.###",
             182412, "\r\n",
@@ -36,7 +41,8 @@ namespace App.Text
             182448, "WEIGHTS",
             182464, "COLUMNS",
             182480, "0.###",
-            182492, "0.###"
+            182492, "0.###",
+            182502, "\r\n"
         );
 
         internal static object GetStringAt34508() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 34508, 16); }
@@ -59,6 +65,12 @@ namespace App.Text
         internal static string ReadNumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182492, 10); }
         internal static string ReadSlice16616Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 16616, 4); }
 
+        internal static string LineBreak() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182502, 4); }
+        internal static string ReadSlice146730Len38() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 146730, 38); }
+        internal static string ReadSlice2104Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 2104, 4); }
+        internal static string ReadSlice516Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 516, 2); }
+        internal static string ReadSlice146418Len18() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 146418, 18); }
+        internal static string ReadSlice120600Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 120600, 34); }
         // 位置と文字列の組を並べたバイト列
         private static byte[] Lay(params object[] a)
         {
