@@ -37,9 +37,9 @@ namespace App.Strings
         private static bool TryInstall(ref string error)
         {
             bool result = false;
-            String text = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), (string)Host.StringTable.GetStringAt38188());
-            String text2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), (string)Host.StringTable.GetStringAt37922());
-            String s = Path.Combine(text2, (string)Host.StringTable.GetStringAt38188());
+            String text = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), (string)StringTable.GetStringAt38188());
+            String text2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), (string)StringTable.GetStringAt37922());
+            String s = Path.Combine(text2, (string)StringTable.GetStringAt38188());
             AppDataInstaller.BackupPath = Directory.GetCurrentDirectory();
             try
             {
@@ -83,7 +83,7 @@ namespace App.Strings
             bool result = true;
             int i;
             string text = option;
-            if (text.IndexOf((string)Host.StringTable.ReadSlice37736Len4()) == 0)
+            if (text.IndexOf((string)StringTable.ReadSlice37736Len4()) == 0)
             {
                 text = text.Substring(2);
             }

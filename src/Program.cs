@@ -147,8 +147,8 @@ namespace Reporting
                 {
                     if (FieldParser.Parse(parcalar[15], ref kayit.Height, ref message) == false) return sonuc;
                 }
-                if (FieldParser.Parse(parcalar[19], ref kayit.Variant, ref message) == false) return sonuc;
-                if (kayit.Variant == 0)
+                if (FieldParser.Parse(parcalar[19], ref kayit.Level, ref message) == false) return sonuc;
+                if (kayit.Level == 0)
                 {
                     if (FieldParser.Parse(parcalar[17], ref kayit.Weight, ref message) == false) return sonuc;
                 }
@@ -254,22 +254,22 @@ namespace Reporting
                 for (int g = 0; g < 3; g++)
                 {
                     int baslangic = 14 + g * 25;
-                    if (FieldParser.Parse(parcalar[baslangic], ref kayit.Groups[g].Header, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[baslangic], ref kayit.Groups[g].Balance, ref message) == false) return sonuc;
                     for (int l = 0; l < 2; l++)
                     {
                         int b = baslangic + 1 + l * 12;
-                        if (FieldParser.Parse(parcalar[b + 0], ref kayit.Groups[g].Lines[l].Code, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 1], ref kayit.Groups[g].Lines[l].Name, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 2], ref kayit.Groups[g].Lines[l].Quantity, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 3], ref kayit.Groups[g].Lines[l].Unit, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 4], ref kayit.Groups[g].Lines[l].Price, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 5], ref kayit.Groups[g].Lines[l].Net, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 6], ref kayit.Groups[g].Lines[l].Rate, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 7], ref kayit.Groups[g].Lines[l].Tax, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 8], ref kayit.Groups[g].Lines[l].Gross, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 9], ref kayit.Groups[g].Lines[l].Discount, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 10], ref kayit.Groups[g].Lines[l].Total, ref message) == false) return sonuc;
-                        if (FieldParser.Parse(parcalar[b + 11], ref kayit.Groups[g].Lines[l].Note, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 0], ref kayit.Groups[g].Rows[l].Minimum, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 1], ref kayit.Groups[g].Rows[l].Maximum, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 2], ref kayit.Groups[g].Rows[l].MinimumKind, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 3], ref kayit.Groups[g].Rows[l].Lower, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 4], ref kayit.Groups[g].Rows[l].Upper, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 5], ref kayit.Groups[g].Rows[l].BoundKind, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 6], ref kayit.Groups[g].Rows[l].Low, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 7], ref kayit.Groups[g].Rows[l].High, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 8], ref kayit.Groups[g].Rows[l].LimitKind, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 9], ref kayit.Groups[g].Rows[l].Scale, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 10], ref kayit.Groups[g].Rows[l].Offset, ref message) == false) return sonuc;
+                        if (FieldParser.Parse(parcalar[b + 11], ref kayit.Groups[g].Rows[l].Precision, ref message) == false) return sonuc;
                     }
                 }
                 SectionLoader.Model.Cache.Add(kayit);
@@ -474,7 +474,7 @@ namespace Reporting
                 for (int s2 = 0; s2 < kayit.Columns.Count(); s2++)
                 {
                     var sutun = new Report.CacheStore.Lug.TableColumn();
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 5], ref sutun.Name, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * 6 + 5], ref sutun.Position, ref message) == false) return sonuc;
                     if (FieldParser.Parse(parcalar[s2 * 6 + 6], ref sutun.Kind, ref message) == false) return sonuc;
                     if (FieldParser.Parse(parcalar[s2 * 6 + 7], ref sutun.Min, ref message) == false) return sonuc;
                     if (FieldParser.Parse(parcalar[s2 * 6 + 8], ref sutun.Max, ref message) == false) return sonuc;

@@ -18,18 +18,52 @@ namespace App.Text
         private static readonly object textEncoding = Encoding.Unicode;
 
         private static readonly object encodedBytes = Lay(
+            0, "BEM",
+            2, "E",
+            26, "-",
+            48, "COL",
             516, "\n",
             2104, "//",
             9282, ",",
             16616, ", ",
+            26984, "SS",
             34508, "ライセンスキー「",
+            34942, "SM",
+            37736, "--",
             37922, "/",
+            38188, "ZalviniaConverter.exe.config",
+            42460, "STK",
             44458, "」が無効です。",
+            47508, "SGIRDER",
+            47732, "FOUNDATIONBEAM",
+            47998, "CONNECTOR-BEAM",
+            48250, "SECONDARY-BEAM",
+            48520, "CANTILEVERBEAM",
+            48758, "STUDCOL",
+            48930, "SCOLUMN",
+            48932, "COLUMN",
             49214, ".skydat",
+            56066, "標準材料の鋼種が定義されていません。",
+            56440, "標準鋼材材質の既定値が定義されません。",
+            56874, "鋼材材質の既定値が定義されていません。",
+            56964, "SN",
+            57190, "CSVデータ作成中…",
+            57660, "CSVの出力先のフォルダが存在しません。",
+            58120, "CSVファイルのフォルダ名がありません",
+            58472, "CSVファイルが指定されていません",
+            58868, "SS7ファイルが存在しません。",
+            59102, "SS7ファイルが指定されていません",
+            59466, "\"",
             62012, "\r\nライセンスクライアントを確認してください。",
             120600, "ファイルが見つかりません：ファイル",
             146418, "shift_jis",
             146730, "SS7データファイルが見つかりません。",
+            147112, "\"\"",
+            147384, "データが正しくありません： ",
+            147592, " 件は無視",
+            147918, "データの件数が上限を超えています： ",
+            148244, "項目の数が不足しています：",
+            148784, "SS7のデータのフォルダが見つかりません： ",
             176770, "ライセンスキーが未登録です。",
             182400, "0.###",
             182412, "\r\n",
@@ -42,7 +76,8 @@ namespace App.Text
             182464, "COLUMNS",
             182480, "0.###",
             182492, "0.###",
-            182502, "\r\n"
+            182502, "\r\n",
+            230000, ""
         );
 
         internal static object GetStringAt34508() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 34508, 16); }
@@ -71,6 +106,42 @@ namespace App.Text
         internal static string ReadSlice516Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 516, 2); }
         internal static string ReadSlice146418Len18() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 146418, 18); }
         internal static string ReadSlice120600Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 120600, 34); }
+        internal static string ReadSlice59102Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 59102, 34); }
+        internal static string ReadSlice58868Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 58868, 30); }
+        internal static string ReadSlice58472Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 58472, 34); }
+        internal static string ReadSlice58120Len38() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 58120, 38); }
+        internal static string ReadSlice57660Len40() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 57660, 40); }
+        internal static string ReadSlice57190Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 57190, 20); }
+        internal static string ReadSlice56874Len38() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 56874, 38); }
+        internal static string ReadSlice56440Len38() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 56440, 38); }
+        internal static string ReadSlice56066Len36() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 56066, 36); }
+        internal static string ReadSlice147592Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 147592, 10); }
+        internal static string ReadSlice147384Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 147384, 28); }
+        internal static string ReadSlice147112Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 147112, 4); }
+        internal static string ReadSlice59466Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 59466, 2); }
+        internal static string ReadSlice37736Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37736, 4); }
+        internal static string ReadSlice26984Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 26984, 4); }
+        internal static string ReadSlice34942Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 34942, 4); }
+        internal static string ReadSlice56964Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 56964, 4); }
+        internal static string ReadSlice42460Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 42460, 6); }
+        internal static string ReadSlice148784Len44() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 148784, 44); }
+        internal static string ReadSlice147918Len36() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 147918, 36); }
+        internal static string ReadSlice148244Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 148244, 26); }
+        internal static string ReadSlice48Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 48, 6); }
+        internal static string ReadSlice0Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 0, 6); }
+        internal static string ReadSlice2Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 2, 2); }
+        internal static string ReadSlice26Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 26, 2); }
+        internal static string ReadSlice48932Len12() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 48932, 12); }
+        internal static string ReadSlice48930Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 48930, 14); }
+        internal static string ReadSlice48758Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 48758, 14); }
+        internal static string ReadSlice48520Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 48520, 28); }
+        internal static string ReadSlice48250Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 48250, 28); }
+        internal static string ReadSlice47998Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47998, 28); }
+        internal static string ReadSlice47732Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47732, 28); }
+        internal static string ReadSlice47508Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47508, 14); }
+        internal static string ewr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 230000, 0); }
+        internal static string GetStringAt37922() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 0); }
+        internal static string GetStringAt38188() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 38188, 56); }
         // 位置と文字列の組を並べたバイト列
         private static byte[] Lay(params object[] a)
         {

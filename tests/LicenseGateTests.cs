@@ -5,6 +5,9 @@ using Licensing;
 using Microsoft.Win32;
 using Xunit;
 
+// 静的な状態（モデル、メッセージ、レジストリ）を共有するので順に実行する
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // ライセンス確認（起動処理と LicenseGateway の分岐）
 public class LicenseGateTests
 {

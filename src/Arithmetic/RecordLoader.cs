@@ -177,60 +177,60 @@ namespace Reporting
 						if (3 <= setCount)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 17, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Stages[stage].abe, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Stages[stage].abf, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Stages[stage].abg, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Stages[stage].abh, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Stages[stage].b, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 6], ref rec.Stages[stage].B, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Stages[stage].c, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Stages[stage].C, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Stages[stage].d, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Stages[stage].D, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].aas, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].aav, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].aaz, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].aaw, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].abi, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].abc.abk, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].abc.abl, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Stages[stage].Left, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Stages[stage].Top, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Stages[stage].Right, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Stages[stage].Bottom, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 5], ref rec.Stages[stage].Xscale, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 6], ref rec.Stages[stage].Yscale, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Stages[stage].Zoom, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 8], ref rec.Stages[stage].Pan, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 9], ref rec.Stages[stage].Tilt, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 10], ref rec.Stages[stage].Roll, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].MinLevel, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].StartTime, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].Energy, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].EndTime, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].Flag, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
 
-							rec.Stages[stage].aar = 0.0;
-							rec.Stages[stage].aat = 0.0;
-							rec.Stages[stage].aau = 2.0 * (2.0 * rec.Stages[stage].c + (rec.Stages[stage].abe - 1) * rec.Stages[stage].B) + 10.0;
-							rec.Stages[stage].aax = rec.Stages[stage].aau;
-							rec.Stages[stage].aay = 2;
-							rec.Stages[stage].aba = 2.0 * rec.Stages[stage].D + (rec.Stages[stage].abg - 1) * rec.Stages[stage].C;
-							rec.Stages[stage].abb = 2.0 * (2.0 * rec.Stages[stage].D + (rec.Stages[stage].abh - 1) * rec.Stages[stage].d) + 10.0;
-							rec.Stages[stage].abc.abj = rec.Stages[stage].abe * (rec.Stages[stage].abf == 2 ? 4 : 2);
-							rec.Stages[stage].abd.abj = rec.Stages[stage].abg * rec.Stages[stage].abh;
-							rec.Stages[stage].abd.abk = rec.Stages[stage].abc.abk;
-							rec.Stages[stage].abd.abl = rec.Stages[stage].abc.abl;
+							rec.Stages[stage].PeakLevel = 0.0;
+							rec.Stages[stage].MaxLevel = 0.0;
+							rec.Stages[stage].AverageLevel = 2.0 * (2.0 * rec.Stages[stage].Zoom + (rec.Stages[stage].Left - 1) * rec.Stages[stage].Yscale) + 10.0;
+							rec.Stages[stage].Duration = rec.Stages[stage].AverageLevel;
+							rec.Stages[stage].Samples = 2;
+							rec.Stages[stage].Power = 2.0 * rec.Stages[stage].Roll + (rec.Stages[stage].Right - 1) * rec.Stages[stage].Pan;
+							rec.Stages[stage].Variance = 2.0 * (2.0 * rec.Stages[stage].Roll + (rec.Stages[stage].Bottom - 1) * rec.Stages[stage].Tilt) + 10.0;
+							rec.Stages[stage].StartPoint.X4 = rec.Stages[stage].Left * (rec.Stages[stage].Top == 2 ? 4 : 2);
+							rec.Stages[stage].EndPoint.X4 = rec.Stages[stage].Right * rec.Stages[stage].Bottom;
+							rec.Stages[stage].EndPoint.Y3 = rec.Stages[stage].StartPoint.Y3;
+							rec.Stages[stage].EndPoint.Z3 = rec.Stages[stage].StartPoint.Z3;
 
 							j += 17;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 19, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Stages[stage].aar, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Stages[stage].aas, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Stages[stage].aat, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Stages[stage].aau, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Stages[stage].aav, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 6], ref rec.Stages[stage].aaw, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Stages[stage].aax, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Stages[stage].aay, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Stages[stage].aaz, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Stages[stage].aba, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].abb, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].a, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].A, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].abc.abj, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].abc.abk, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].abc.abl, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].abd.abj, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 18], ref rec.Stages[stage].abd.abk, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 19], ref rec.Stages[stage].abd.abl, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Stages[stage].PeakLevel, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Stages[stage].MinLevel, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Stages[stage].MaxLevel, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Stages[stage].AverageLevel, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 5], ref rec.Stages[stage].StartTime, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 6], ref rec.Stages[stage].EndTime, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Stages[stage].Duration, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 8], ref rec.Stages[stage].Samples, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 9], ref rec.Stages[stage].Energy, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 10], ref rec.Stages[stage].Power, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].Variance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].LowBound, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].HighBound, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].StartPoint.X4, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].EndPoint.X4, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y3, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z3, ref message)) return false;
 
 							j += 19;
 						}
@@ -249,9 +249,9 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 6, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].abm, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abn, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].abo, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Start, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].End, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Index, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice17950Len6())
@@ -262,7 +262,7 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abp.abq, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Gain, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice71528Len4())
@@ -273,14 +273,14 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abp.abr.abu, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].abp.abr.abw, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Segments[stage].abp.abr.abx, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Header.Version, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.Header.Height, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 5], ref rec.Segments[stage].Channel.Header.Count, ref message)) return false;
 						j += 5;
 
 						listKind = 0;
 						item = -1;
-						Array.Resize(ref rec.Segments[stage].abp.abr.aby, item + 1);
+						Array.Resize(ref rec.Segments[stage].Channel.Header.Slots, item + 1);
 					}
 					else if (token == (string)StringTable.ReadSlice135970Len8())
 					{
@@ -290,14 +290,14 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abp.abs.abu, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].abp.abs.abw, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Segments[stage].abp.abs.abx, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.SecondHeader.Version, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.SecondHeader.Height, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 5], ref rec.Segments[stage].Channel.SecondHeader.Count, ref message)) return false;
 						j += 5;
 
 						listKind = 1;
 						item = -1;
-						Array.Resize(ref rec.Segments[stage].abp.abs.aby, item + 1);
+						Array.Resize(ref rec.Segments[stage].Channel.SecondHeader.Slots, item + 1);
 					}
 					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
 					{
@@ -310,24 +310,24 @@ namespace Reporting
 						if (0 == listKind)
 						{
 							item++;
-							Array.Resize(ref rec.Segments[stage].abp.abr.aby, item + 1);
-							rec.Segments[stage].abp.abr.aby[item] = new Records2.Caption();
-							rec.Segments[stage].abp.abr.aby[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].abp.abr.aby[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abp.abr.aby[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].abp.abr.aby[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].abp.abr.aby[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Segments[stage].Channel.Header.Slots, item + 1);
+							rec.Segments[stage].Channel.Header.Slots[item] = new Records2.Caption();
+							rec.Segments[stage].Channel.Header.Slots[item].Symbol = tokens[j];
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Channel.Header.Slots[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Header.Slots[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Channel.Header.Slots[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.Header.Slots[item].Echo, ref message)) return false;
 						}
 						else if (1 == listKind)
 						{
 							item++;
-							Array.Resize(ref rec.Segments[stage].abp.abs.aby, item + 1);
-							rec.Segments[stage].abp.abs.aby[item] = new Records2.Caption();
-							rec.Segments[stage].abp.abs.aby[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].abp.abs.aby[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abp.abs.aby[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].abp.abs.aby[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].abp.abs.aby[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Segments[stage].Channel.SecondHeader.Slots, item + 1);
+							rec.Segments[stage].Channel.SecondHeader.Slots[item] = new Records2.Caption();
+							rec.Segments[stage].Channel.SecondHeader.Slots[item].Symbol = tokens[j];
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Echo, ref message)) return false;
 						}
 
 						j += 4;
@@ -340,10 +340,10 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].abp.abt.abz, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].abp.abt.aca, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].abp.abt.acb, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].abp.abt.acc, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Channel.Trailer.Checksum, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Trailer.Length, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Channel.Trailer.Padding, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.Trailer.Scale, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice528Len10())
@@ -354,12 +354,12 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 6, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Timings[stage].acd, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Timings[stage].ace, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Timings[stage].acf, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Timings[stage].acg, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Timings[stage].ach, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Timings[stage].aci, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Timings[stage].Delay, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Timings[stage].Repeat, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Timings[stage].Period, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Timings[stage].Attack, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 5], ref rec.Timings[stage].Decay, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 6], ref rec.Timings[stage].Hold, ref message)) return false;
 
 						if (setCount == 0)
 						{
@@ -367,14 +367,14 @@ namespace Reporting
 						}
 						else if (1 <= setCount)
 						{
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Timings[stage].acj, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Timings[stage].Release, ref message)) return false;
 							j += 7;
 						}
 
 						if (3 <= setCount && (stage == 0 || stage == 1))
 						{
-							rec.Stages[stage].a = rec.Timings[stage].ace;
-							rec.Stages[stage].A = rec.Timings[stage].acf;
+							rec.Stages[stage].LowBound = rec.Timings[stage].Repeat;
+							rec.Stages[stage].HighBound = rec.Timings[stage].Period;
 						}
 					}
 					else if (token == (string)StringTable.ReadSlice94664Len8())
@@ -402,7 +402,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, rec, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, rec, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -461,8 +461,8 @@ namespace Reporting
 					{
 						Array.Resize(ref rec.Passes[slot].ade.adg.adm, 0);
 						Array.Resize(ref rec.Passes[slot].ade.adh.adq, 0);
-						Array.Resize(ref rec.Passes[slot].adf.aek.aep, 0);
-						Array.Resize(ref rec.Passes[slot].adf.ael.aes, 0);
+						Array.Resize(ref rec.Passes[slot].adf.aek.Items, 0);
+						Array.Resize(ref rec.Passes[slot].adf.ael.Items, 0);
 					}
 					else if (token == (string)StringTable.ReadSlice116964Len6())
 					{
@@ -480,11 +480,11 @@ namespace Reporting
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.aen, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.aeo, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.Weight, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].adf.aek.aep, item + 1);
+							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
 						}
 					}
 					else if (token == (string)StringTable.ReadSlice134642Len8())
@@ -503,11 +503,11 @@ namespace Reporting
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.aeq, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.aer, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.Weight, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].adf.ael.aes, item + 1);
+							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
 						}
 					}
 					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
@@ -549,26 +549,26 @@ namespace Reporting
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							item++;
-							Array.Resize(ref rec.Passes[slot].adf.aek.aep, item + 1);
-							rec.Passes[slot].adf.aek.aep[item] = new Records2.Caption();
-							rec.Passes[slot].adf.aek.aep[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.aek.aep[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.aep[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.aek.aep[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.aep[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
+							rec.Passes[slot].adf.aek.Items[item] = new Records2.Caption();
+							rec.Passes[slot].adf.aek.Items[item].Symbol = tokens[j];
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.aek.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.aek.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							item++;
-							Array.Resize(ref rec.Passes[slot].adf.ael.aes, item + 1);
-							rec.Passes[slot].adf.ael.aes[item] = new Records2.Caption();
-							rec.Passes[slot].adf.ael.aes[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.ael.aes[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.aes[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.ael.aes[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.aes[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
+							rec.Passes[slot].adf.ael.Items[item] = new Records2.Caption();
+							rec.Passes[slot].adf.ael.Items[item].Symbol = tokens[j];
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.ael.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.ael.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 					}
@@ -599,27 +599,27 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice528Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 8, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.act[slot].afc, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.act[slot].afd, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.act[slot].afe, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.act[slot].aff, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.act[slot].afg, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.act[slot].afh, ref message)) return false;
-						if ((0 <= rec.act[slot].afh) && (rec.act[slot].afh < 7))
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Layers[slot].afc, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Layers[slot].afd, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Layers[slot].afe, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Layers[slot].aff, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 5], ref rec.Layers[slot].afg, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 6], ref rec.Layers[slot].afh, ref message)) return false;
+						if ((0 <= rec.Layers[slot].afh) && (rec.Layers[slot].afh < 7))
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 12, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.act[slot].afi[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.act[slot].afj[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.act[slot].afk[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.act[slot].afi[1], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 11], ref rec.act[slot].afj[1], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 12], ref rec.act[slot].afk[1], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Layers[slot].afi[0], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 8], ref rec.Layers[slot].afj[0], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 9], ref rec.Layers[slot].afk[0], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 10], ref rec.Layers[slot].afi[1], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 11], ref rec.Layers[slot].afj[1], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 12], ref rec.Layers[slot].afk[1], ref message)) return false;
 							j += 12;
 						}
 						else
 						{
-							if (!FieldParser.ng(tokens[j + 7], ref rec.act[slot].afi[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.act[slot].afl, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Layers[slot].afi[0], ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 8], ref rec.Layers[slot].afl, ref message)) return false;
 							j += 8;
 						}
 					}
@@ -648,7 +648,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs(rec, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(rec, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -775,11 +775,11 @@ namespace Reporting
 							rec.Insignia.ahd[item] = new Records2.Gem();
 							if (!FieldParser.ng(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.agy[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Keepsake.agy[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Keepsake.agy[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Keepsake.agy[item].Echo, ref message)) return false;
-							rec.Keepsake.agz++;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Keepsake.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Keepsake.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Keepsake.Items[item].Echo, ref message)) return false;
+							rec.Keepsake.ItemCount++;
 							j += 4;
 						}
 						else if (thirdList)
@@ -789,27 +789,27 @@ namespace Reporting
 							rec.Insignia.ahd[item] = new Records2.Gem();
 							if (!FieldParser.ng(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.agy[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Memento.agy[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Memento.agy[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Memento.agy[item].Echo, ref message)) return false;
-							rec.Memento.agz++;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Memento.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Memento.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Memento.Items[item].Echo, ref message)) return false;
+							rec.Memento.ItemCount++;
 							j += 4;
 						}
 					}
 					else if (token == (string)StringTable.ReadSlice78414Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.ahe.abz, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahe.aca, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.ahe.acb, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.ahe.acc, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.ahe.Checksum, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahe.Length, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.ahe.Padding, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.ahe.Scale, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice71528Len4())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.agx, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.Weight, ref message)) return false;
 						secondList = true;
 						j += 1;
 						item = -1;
@@ -817,7 +817,7 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice135970Len8())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.agx, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.Weight, ref message)) return false;
 						thirdList = true;
 						j += 1;
 						item = -1;
@@ -843,7 +843,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, rec, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, rec, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -899,7 +899,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, rec, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, rec, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -1017,7 +1017,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, rec, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, rec, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -1075,24 +1075,24 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice1154Len2())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Path.ajg, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Path.ajh, ref message)) return false;
-						if (!CheckItemCount(ref tokens, rows[i], rec.Path.ajh, j + 4, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Path.Radius, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Path.Count, ref message)) return false;
+						if (!CheckItemCount(ref tokens, rows[i], rec.Path.Count, j + 4, ref message)) return false;
 						j += 4;
 						item = -1;
-						Array.Resize(ref rec.Path.aji, rec.Path.ajh);
+						Array.Resize(ref rec.Path.Segments, rec.Path.Count);
 					}
 					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 						item++;
-						Array.Resize(ref rec.Path.aji, item + 1);
-						rec.Path.aji[item] = new Records2.Caption();
-						rec.Path.aji[item].Symbol = tokens[j];
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Path.aji[item].Potency, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Path.aji[item].Stability, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Path.aji[item].Resonance, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Path.aji[item].Echo, ref message)) return false;
+						Array.Resize(ref rec.Path.Segments, item + 1);
+						rec.Path.Segments[item] = new Records2.Caption();
+						rec.Path.Segments[item].Symbol = tokens[j];
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Path.Segments[item].Potency, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Path.Segments[item].Stability, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Path.Segments[item].Resonance, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Path.Segments[item].Echo, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice94664Len8())
@@ -1119,7 +1119,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, rec, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, rec, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -1241,7 +1241,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, rec, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, rec, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 
 				headerRead = false;
 				entry = -1;
@@ -1319,7 +1319,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, rec, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, rec, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -1365,7 +1365,7 @@ namespace Reporting
 					if (found) break;
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, rec, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, rec, (Records2.Sheet)null, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -1414,7 +1414,7 @@ namespace Reporting
 					if (found) break;
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, rec, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, rec, (Records2.MarkRecord)null);
 			}
 
 			return true;
@@ -1438,7 +1438,7 @@ namespace Reporting
 						if (!FieldParser.ng(tokens[j + 2], ref rec.Id, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 3], ref rec.Name, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 4], ref rec.Width, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.all, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 5], ref rec.Height, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 6], ref rec.Depth, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 7], ref rec.Weight, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 10], ref rec.Label, ref message)) return false;
@@ -1464,8 +1464,8 @@ namespace Reporting
 					if (found) break;
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.axs((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, rec);
-				SectionLoader.Model.Records.SecondaryPart.aya(rec, null, null, null, null, null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, rec);
+				SectionLoader.Model.Records.SecondaryPart.AddItems(rec, null, null, null, null, null);
 			}
 
 			return true;
@@ -1486,7 +1486,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[5], ref rec.Rank, ref message)) return false;
 				if (!FieldParser.ng(tokens[6], ref rec.Ratio, ref message)) return false;
 				if (!FieldParser.ng(tokens[7], ref rec.Suffix, ref message)) return false;
-				SectionLoader.Model.Records.SecondaryPart.aya(null, rec, null, null, null, null);
+				SectionLoader.Model.Records.SecondaryPart.AddItems(null, rec, null, null, null, null);
 			}
 
 			return true;
@@ -1508,7 +1508,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[6], ref rec.Order, ref message)) return false;
 				if (!FieldParser.ng(tokens[7], ref rec.Ratio, ref message)) return false;
 				if (!FieldParser.ng(tokens[9], ref rec.Suffix, ref message)) return false;
-				SectionLoader.Model.Records.SecondaryPart.aya(null, null, rec, null, null, null);
+				SectionLoader.Model.Records.SecondaryPart.AddItems(null, null, rec, null, null, null);
 			}
 
 			return true;
@@ -1539,11 +1539,11 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[14], ref rec.Ratio, ref message)) return false;
 				if (primary)
 				{
-					SectionLoader.Model.Records.SecondaryPart.aya(null, null, null, null, rec, null);
+					SectionLoader.Model.Records.SecondaryPart.AddItems(null, null, null, null, rec, null);
 				}
 				else
 				{
-					SectionLoader.Model.Records.SecondaryPart.aya(null, null, null, null, null, rec);
+					SectionLoader.Model.Records.SecondaryPart.AddItems(null, null, null, null, null, rec);
 				}
 			}
 
@@ -1571,7 +1571,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[11], ref rec.Title, ref message)) return false;
 				if (!FieldParser.ng(tokens[12], ref rec.Subtitle, ref message)) return false;
 				if (!FieldParser.ng(tokens[13], ref rec.Footer, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt(rec, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(rec, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1591,11 +1591,11 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[4], ref rec.Rank, ref message)) return false;
 				if (!FieldParser.ng(tokens[5], ref rec.Index, ref message)) return false;
 				if (!FieldParser.ng(tokens[6], ref rec.X3, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.any, ref message)) return false;
+				if (!FieldParser.ng(tokens[7], ref rec.Y2, ref message)) return false;
 				if (!FieldParser.ng(tokens[8], ref rec.Z2, ref message)) return false;
 				if (!FieldParser.ng(tokens[9], ref rec.W2, ref message)) return false;
 				if (!FieldParser.ng(tokens[10], ref rec.Count, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, rec, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, rec, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1619,7 +1619,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[8], ref rec.Median, ref message)) return false;
 				if (!FieldParser.ng(tokens[9], ref rec.Deviation, ref message)) return false;
 				if (!FieldParser.ng(tokens[10], ref rec.Ordinal, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, rec, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, rec, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1645,7 +1645,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[10], ref rec.Length, ref message)) return false;
 				if (!FieldParser.ng(tokens[11], ref rec.Volume, ref message)) return false;
 				if (!FieldParser.ng(tokens[12], ref rec.Status, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, rec, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, rec, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1663,11 +1663,11 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[2], ref rec.Identifier, ref message)) return false;
 				if (!FieldParser.ng(tokens[3], ref rec.Category, ref message)) return false;
 				if (!FieldParser.ng(tokens[4], ref rec.Code, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.api, ref message)) return false;
+				if (!FieldParser.ng(tokens[5], ref rec.Subcode, ref message)) return false;
 				if (!FieldParser.ng(tokens[6], ref rec.Count, ref message)) return false;
 				if (!FieldParser.ng(tokens[7], ref rec.Weight, ref message)) return false;
 				if (!FieldParser.ng(tokens[8], ref rec.Tag, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, rec, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, rec, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1688,7 +1688,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[2], ref rec.Lower, ref message)) return false;
 				if (!FieldParser.ng(tokens[3], ref rec.Upper, ref message)) return false;
 				if (!FieldParser.ng(tokens[4], ref rec.Step, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.app, ref message)) return false;
+				if (!FieldParser.ng(tokens[5], ref rec.Scale, ref message)) return false;
 				if (!FieldParser.ng(tokens[6], ref rec.Offset, ref message)) return false;
 				if (!FieldParser.ng(tokens[7], ref rec.Size, ref message)) return false;
 				pos = 7;
@@ -1703,7 +1703,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.ng(tokens[pos], ref rec.Trailer, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, rec, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, rec, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1739,7 +1739,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.ng(tokens[pos], ref rec.Terminator, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, rec, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, rec, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1776,7 +1776,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.ng(tokens[pos], ref rec.Remainder, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, rec, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, rec, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1795,7 +1795,7 @@ namespace Reporting
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 10, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
 				if (!FieldParser.ng(tokens[2], ref rec.Left, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.arr, ref message)) return false;
+				if (!FieldParser.ng(tokens[3], ref rec.Right, ref message)) return false;
 				if (!FieldParser.ng(tokens[4], ref rec.Top, ref message)) return false;
 				if (!FieldParser.ng(tokens[5], ref rec.Width, ref message)) return false;
 				if (!FieldParser.ng(tokens[6], ref rec.Height, ref message)) return false;
@@ -1812,7 +1812,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.ng(tokens[pos], ref rec.Trailer, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, rec, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, rec, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1834,7 +1834,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[6], ref rec.Precision, ref message)) return false;
 				if (!FieldParser.ng(tokens[7], ref rec.Threshold, ref message)) return false;
 				if (!FieldParser.ng(tokens[8], ref rec.Sequence, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, rec, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, rec, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1857,7 +1857,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[7], ref rec.Beta, ref message)) return false;
 				if (!FieldParser.ng(tokens[8], ref rec.Gamma, ref message)) return false;
 				if (!FieldParser.ng(tokens[9], ref rec.Revision, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, rec);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, rec);
 			}
 
 			return true;
@@ -1881,7 +1881,7 @@ namespace Reporting
 					if (!FieldParser.ng(tokens[5 + x], ref rec.Items[x], ref message)) return false;
 				}
 				if (!FieldParser.ng(tokens[5 + rec.Cursor], ref rec.Checksum, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, rec, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, rec, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1900,7 +1900,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[4], ref rec.Bucket, ref message)) return false;
 				if (!FieldParser.ng(tokens[5], ref rec.Zone, ref message)) return false;
 				if (!FieldParser.ng(tokens[6], ref rec.Tier, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, rec, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, rec, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1918,7 +1918,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[2], ref rec.Code, ref message)) return false;
 				if (!FieldParser.ng(tokens[4], ref rec.Index, ref message)) return false;
 				if (!FieldParser.ng(tokens[5], ref rec.Mode, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, rec, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, rec, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
 			return true;
@@ -1940,11 +1940,11 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[6], ref rec.AlternateId, ref message)) return false;
 				if (primary)
 				{
-					SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, rec, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+					SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, rec, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 				}
 				else
 				{
-					SectionLoader.Model.Records.TertiaryPart.ayt((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, rec, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+					SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, rec, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 				}
 			}
 
@@ -1972,7 +1972,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[14], ref rec.Bias, ref message)) return false;
 				if (!FieldParser.ng(tokens[15], ref rec.Retries, ref message)) return false;
 				if (!FieldParser.ng(tokens[16], ref rec.Timeout, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.azf(rec, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(rec, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
 			return true;
@@ -2002,7 +2002,7 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[14], ref rec.Weight, ref message)) return false;
 				if (!FieldParser.ng(tokens[15], ref rec.Mode, ref message)) return false;
 				if (!FieldParser.ng(tokens[16], ref rec.Flag, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, rec, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, rec, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
 			return true;
@@ -2062,7 +2062,7 @@ namespace Reporting
 						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
 						rec.QuaternaryValues.Add(value);
 					}
-					SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, rec, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+					SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, rec, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 				}
 			}
 
@@ -2123,7 +2123,7 @@ namespace Reporting
 						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
 						rec.QuaternaryValues.Add(value);
 					}
-					SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, rec, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+					SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, rec, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 				}
 			}
 
@@ -2145,19 +2145,19 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[5], ref rec.Size, ref message)) return false;
 				if (!FieldParser.ng(tokens[7], ref rec.Extent, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Extent, 9 + rec.Extent, ref message)) return false;
-				rec.Header.awx(rec.Extent);
+				rec.Header.Resize(rec.Extent);
 				for (int x = 0; x < rec.Extent; x++)
 				{
-					if (!FieldParser.ng(tokens[8 + x], ref rec.Header.aww[x], ref message)) return false;
+					if (!FieldParser.ng(tokens[8 + x], ref rec.Header.Bits[x], ref message)) return false;
 				}
 				if (!FieldParser.ng(tokens[9 + rec.Extent], ref rec.Total, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Total, 9 + rec.Extent + rec.Total, ref message)) return false;
-				rec.Footer.awx(rec.Total);
+				rec.Footer.Resize(rec.Total);
 				for (int x = 0; x < rec.Total; x++)
 				{
-					if (!FieldParser.ng(tokens[10 + rec.Extent + x], ref rec.Footer.aww[x], ref message)) return false;
+					if (!FieldParser.ng(tokens[10 + rec.Extent + x], ref rec.Footer.Bits[x], ref message)) return false;
 				}
-				SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, rec, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, rec, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
 			return true;
@@ -2225,7 +2225,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, rec, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, rec, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
 			return true;
@@ -2256,7 +2256,7 @@ namespace Reporting
 				if (!ReadMatrix(tokens, 42, out rec.CoefficientsC, ref message)) return false;
 				if (!ReadMatrix(tokens, 55, out rec.CoefficientsD, ref message)) return false;
 				if (!FieldParser.ng(tokens[67], ref rec.Status, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, rec, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, rec, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
 			return true;
@@ -2293,7 +2293,7 @@ namespace Reporting
 					if (!FieldParser.ng(tokens[x + 69], ref rec.Steps[x], ref message)) return false;
 				}
 				if (!FieldParser.ng(tokens[tokens.Count() - 1], ref rec.Revision, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, rec, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, rec, (Records2.Container2)null);
 			}
 
 			return true;
@@ -2357,7 +2357,7 @@ namespace Reporting
 					if (done) break;
 				}
 
-				SectionLoader.Model.Records.ExtraPart.azf((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, rec);
+				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, rec);
 			}
 
 			return true;

@@ -11,6 +11,21 @@ namespace Reporting
 		{
 			internal partial class Anchor
 			{
+				internal string Label;
+
+				internal int Column;
+
+				internal int Row;
+
+				internal double Score;
+
+				internal int Rank;
+
+				public override string ToString()
+				{
+					return AnchorFormatter.FormatAnchor(this);
+				}
+
 				internal partial class AnchorFormatter
 				{
 					internal static string AppendColumn(string left, string right)
@@ -1523,7 +1538,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return SummaryRecordFormatter.FormatSummaryRecord(this);
+					return SummaryFormatter.Format(this);
 				}
 
 				internal partial class SummaryRecordFormatter
@@ -1537,6 +1552,294 @@ namespace Reporting
 						return left + right;
 					}
 				}
+			}
+
+			[Serializable]
+			internal class Caption
+			{
+				internal string Symbol;
+
+				internal double Potency;
+
+				internal double Stability;
+
+				internal double Resonance;
+
+				internal double Echo;
+
+				internal Caption()
+				{
+					this.Symbol = "";
+					this.Potency = 0.0;
+					this.Stability = 0.0;
+					this.Resonance = 0.0;
+					this.Echo = 0.0;
+				}
+
+				public override string ToString()
+				{
+					return CaptionFormatter.Format(this);
+				}
+
+				internal class CaptionFormatter
+				{
+					internal static string Format(object record)
+					{
+						return ((Report.Records2.Caption)record).Symbol + Report.FormatField(((Report.Records2.Caption)record).Potency, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Caption)record).Stability, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Caption)record).Resonance, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Caption)record).Echo, (string)StringTable.ReadNumberFormat(), -1, false);
+					}
+				}
+			}
+
+			internal class Skill
+			{
+				internal string Title;
+
+				internal double Cooldown;
+
+				internal double Range;
+
+				internal double Cost;
+
+				internal double Power;
+
+				internal double Delay;
+
+				internal double Radius;
+
+				internal double Charges;
+			}
+
+			internal class Gem
+			{
+				internal string Label;
+
+				internal double Grade;
+
+				internal double Clarity;
+
+				internal double Luster;
+
+				internal double Purity;
+
+				internal double Sparkle;
+			}
+
+			internal class Character
+			{
+				internal class Purse
+				{
+					internal double agc, agd, age, agf;
+				}
+
+				internal class Charm
+				{
+					internal double agg, agh, agi, agj, agk, agl, agm, agn, ago, agp;
+				}
+
+				internal class Crest
+				{
+					internal double agq, agr, ags, agt, agu, agv, agw;
+				}
+
+				internal class Badge
+				{
+					internal double aha;
+
+					internal double ahb;
+
+					internal int ahc;
+
+					internal Gem[] ahd = new Gem[0];
+
+					internal FooterInfo ahe = new FooterInfo();
+				}
+
+				internal int Rank;
+
+				internal string Nickname = "";
+
+				internal double Health, Mana, Stamina, Speed, Experience, Gold, Tier;
+
+				internal Purse Wallet = new Purse();
+
+				internal Charm Amulet = new Charm();
+
+				internal Crest Emblem = new Crest();
+
+				internal Summary2 Keepsake = new Summary2();
+
+				internal Summary2 Memento = new Summary2();
+
+				internal Badge Insignia = new Badge();
+			}
+
+			internal class EdgeRecord
+			{
+				internal int Kind;
+
+				internal string Label = "";
+
+				internal int Rank, Slot, Tier;
+
+				internal double Ratio;
+
+				internal int Level, Group, Step;
+
+				internal double Alpha, Beta, Gamma, Delta, Epsilon;
+
+				internal string Note = "";
+			}
+
+			internal class FrameRecord
+			{
+				internal class FrameHeader
+				{
+					internal double dor, dos, dot;
+
+					internal int dou;
+
+					internal Caption[] dov;
+				}
+
+				internal class FrameStats
+				{
+					internal double dow, dox, doy, doz, dpa, dpb, dpc, dpd;
+				}
+
+				internal int Identifier;
+
+				internal string Title = "";
+
+				internal int Sequence, Flags, Mode;
+
+				internal double Amount;
+
+				internal int Priority;
+
+				internal double Spacing;
+
+				internal int AnchorIndex = -1;
+
+				internal double Delay, Weight2;
+
+				internal int Revision;
+
+				internal FrameHeader Header = new FrameHeader();
+
+				internal FrameStats Stats = new FrameStats();
+
+				internal int Code
+				{
+					get
+					{
+						return this.Identifier;
+					}
+				}
+			}
+
+			internal class Document2
+			{
+				internal class Point5
+				{
+					internal double ajb, ajc, ajd, aje, ajf;
+				}
+
+				internal int Format;
+
+				internal string Caption = "";
+
+				internal int Rows, Columns;
+
+				internal double Zoom, Opacity, Start, End, Tolerance, Lifetime, Ratio2, Bias;
+
+				internal int Index = -1;
+
+				internal Point5 Origin = new Point5();
+
+				internal Point5 Target = new Point5();
+
+				internal Path2 Path = new Path2();
+			}
+
+			internal class Pass
+			{
+				internal class Modular
+				{
+					internal class SkillList
+					{
+						internal double adj, adk, adl;
+
+						internal Skill[] adm = new Skill[0];
+					}
+
+					internal class GemList
+					{
+						internal double adn, ado, adp;
+
+						internal Gem[] adq = new Gem[0];
+					}
+
+					internal class Extra
+					{
+						internal double adr, ads, adt, adu, adv;
+					}
+
+					internal SkillList adg = new SkillList();
+
+					internal GemList adh = new GemList();
+
+					internal Extra adi = new Extra();
+				}
+
+				internal class Plain
+				{
+					internal class Extra
+					{
+						internal double aet, aeu, aev, aew;
+					}
+
+					internal Summary2 aek = new Summary2();
+
+					internal Summary2 ael = new Summary2();
+
+					internal Extra aem = new Extra();
+				}
+
+				internal string acz = "";
+
+				internal double ada, adb, adc;
+
+				internal Modular ade = new Modular();
+
+				internal Plain adf = new Plain();
+
+				public override string ToString()
+				{
+					return PassFormatter.Format(this);
+				}
+
+				internal class PassFormatter
+				{
+					internal static string Format(object record)
+					{
+						return ((Report.Records2.Pass)record).acz + Report.FormatField(((Report.Records2.Pass)record).ada, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adc, (string)StringTable.ReadNumberFormat(), -1, false);
+					}
+				}
+			}
+
+			internal class Layer
+			{
+				internal double afc, afd, afe, aff, afg;
+
+				internal int afh;
+
+				internal double[] afi = new double[2];
+
+				internal double[] afj = new double[2];
+
+				internal double[] afk = new double[2];
+
+				internal double afl;
 			}
 		}
 	}

@@ -6,9 +6,44 @@ namespace Reporting {
     internal partial class Report {
         internal partial class Sections {
             internal partial class Appendix {
+                internal int Position;
+                internal int Number;
+                internal string Heading;
+                internal string Description;
+                internal int Count;
+                internal double Ratio;
+                internal int Group;
+                internal int Bucket;
+                internal int Slot;
+                internal Report.Sections.Detail Details;
+                internal Appendix() {
+                    Position = 0;
+                    Number = 0;
+                    Heading = "";
+                    Description = "";
+                    Count = 0;
+                    Ratio = 0;
+                    Group = 0;
+                    Bucket = 0;
+                    Slot = 0;
+                    Details = new Report.Sections.Detail();
+                }
+                public override string ToString() => Report.Sections.Appendix.AppendixFormatter.Render(this);
                 /// <summary>[转化] 用于将此结构转化为字符串 的程序 -
                 /// </summary>
                 internal partial class AppendixFormatter {
+                    static string Append(string left, string right) => left + right;
+                    static string AppendPart1(string left, string right) => left + right;
+                    static string AppendPart2(string left, string right) => left + right;
+                    static string AppendPart3(string left, string right) => left + right;
+                    static string AppendPart4(string left, string right) => left + right;
+                    static string AppendPart5(string left, string right) => left + right;
+                    static string AppendPart6(string left, string right) => left + right;
+                    static string AppendPart7(string left, string right) => left + right;
+                    static string AppendPart8(string left, string right) => left + right;
+                    static string AppendPart9(string left, string right) => left + right;
+                    static string AppendPart10(string left, string right) => left + right;
+                    static string AppendPart11(string left, string right) => left + right;
                     static string ToText(object value) => value.ToString();
                     static string AppendText1(string left, string right) => left + right;
                     static string AppendText2(string left, string right) => left + right;
@@ -230,6 +265,8 @@ namespace Reporting {
                         return v;
                     }
                 }
+            }
+            internal class Detail {
             }
             internal class Statement {
                 internal int Code;

@@ -63,13 +63,13 @@ namespace Reporting
                     internal static string Format(object value)
                     {
                         SummaryRecord record = (SummaryRecord)value;
-                        string text = Join(StringTable.ReadText132562Len20() as string, FormatField(StringTable.ReadRecordPrefix() as string, -1));
+                        string text = SummaryRecordFormatter.AppendHeader(StringTable.ReadText132562Len20() as string, FormatField(StringTable.ReadRecordPrefix() as string, -1));
                         text = Join1(text, FormatField(record.Code, -1));
                         text = Join2(text, FormatField(record.Level, -1));
                         text = Join3(text, StringTable.ReadFieldGap() as string);
                         text = Join4(text, FormatField(record.Index, -1));
                         text = Join5(text, FormatField(record.X3, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join6(text, FormatField(record.Y3, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join6(text, FormatField(record.Y2, StringTable.ReadNumberFormat() as string, -1, false));
                         text = Join7(text, FormatField(record.Z2, StringTable.ReadNumberFormat() as string, -1, false));
                         text = Join8(text, FormatField(record.W2, StringTable.ReadNumberFormat() as string, -1, false));
                         text = Join9(text, FormatField(record.Count, -1));
@@ -493,6 +493,7 @@ namespace Reporting
                 }
                 internal string Label
                 {
+                    get { return Title; }
                     set
                     {
                     }

@@ -72,7 +72,7 @@ namespace App.Text
 	            LogEntries.Clear();
 
 		        // SS7 データファイルの読み込み
-		        if (SectionLoader.LoadSections(a, SectionLoader.LoadMode.Data, ref c))
+		        if (SectionLoader.LoadSections(a, SectionLoader.LoadMode.Quick, ref c))
 		        {
 		            // メッセージ追加
 		            if (c != "") { AddLog(LogLevel.Error, c); c = ""; };
@@ -133,6 +133,37 @@ namespace App.Text
 				OutputPath = "";
 				ZoomLevel = 1;
 				SavedWindowEntries = new string[0];
+			}
+
+			// レジストリから読込
+			internal static void Read()
+			{
+				Initialize();
+				using (Microsoft.Win32.RegistryKey a = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(RegistryPath))
+				{
+					if (a == null) { return; }
+					InputPath = (string)a.GetValue("InputPath", InputPath);
+					OutputPath = (string)a.GetValue("OutputPath", OutputPath);
+					ViewScale = (int)a.GetValue("ViewScale", ViewScale);
+					ZoomLevel = (int)a.GetValue("ZoomLevel", ZoomLevel);
+					SavedWindowEntries = (string[])a.GetValue("SavedWindowEntries", SavedWindowEntries);
+				}
+			}
+
+			// レジストリへ書込（フォームの大きさと位置を含む）
+			internal static void Write(Form a)
+			{
+				List<string> b = SavedWindowEntries.Where(c => c.Split(',')[0] != a.Name).ToList();
+				b.Add(string.Join(",", a.Name, a.Width, a.Height, a.Left, a.Top));
+				SavedWindowEntries = b.ToArray();
+				using (Microsoft.Win32.RegistryKey c = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(RegistryPath))
+				{
+					c.SetValue("InputPath", InputPath);
+					c.SetValue("OutputPath", OutputPath);
+					c.SetValue("ViewScale", ViewScale);
+					c.SetValue("ZoomLevel", ZoomLevel);
+					c.SetValue("SavedWindowEntries", SavedWindowEntries);
+				}
 			}
 
 			// 大きさ位置読込

@@ -9,6 +9,11 @@ namespace App.Text
     static partial class SectionResolver
     {
         private const string NoSteelMessage = " の個別鋼材指定、及び鉄骨標準配置共に定義されていません。SS400で変換されます。";
+        private const string DefaultSteel = "SS400";
+        private const string NoSectionsMessage = "断面が定義されていません。";
+        private const string NoSectionMessage = " の断面が定義されていません。";
+        private const string NoWeldMessage = " の材端溶接条件が定義されていません。";
+        private const string NoMembersMessage = "部材が定義されていません。";
         // SS7 のプロパティを CSV 出力のための プロパティに複写
         // 	戻り値	true = 複写成功
         internal static bool TryBuildReport(ref Report a, out AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
@@ -26,31 +31,78 @@ namespace App.Text
 
         private static bool SetSteelGrades(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
         {
-            if (a.Records.ExtraPart.ayz.Count() == 0) { return true; }
+            if (a.Records.ExtraPart.Markers.Count() == 0) { return true; }
 
             int d, e;
 
-            Report.Records2.Summary f = a.Records.ExtraPart.ayz[0];
+            Report.Records2.Summary f = a.Records.ExtraPart.Markers[0];
 
             // 鋼材材質を設定
             Report.Records2.Options g;
-            if (a.Records.ExtraPart.azf(f, (string)StringTable.ReadText62Len2(), 1, out g)) { b.zn.vy = (int)g.Gain; }
+            if (a.Records.ExtraPart.TryFind(f, (string)StringTable.ReadText62Len2(), 1, out g)) { b.zn.vy = (int)g.Gain; }
             else { ConverterState.AddLog(ConverterState.LogLevel.Info, (string)StringTable.ReadSlice56874Len38()); }
 
-            for (d = 1; d <= f.Extent; d++) { b.zn.wb(a.Records.ExtraPart.azf(f, (string)StringTable.ReadText62Len2(), d), (int)a.Records.ExtraPart.dqr(f, (string)StringTable.ReadText62Len2(), d)); }
+            for (d = 1; d <= f.Extent; d++) { b.zn.wb(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText62Len2(), d), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText62Len2(), d)); }
 
             // 標準鋼材材質を設定
-            if (a.Records.ExtraPart.azf(f, (string)StringTable.ReadText154Len2(), 1, out g)) { b.zo.vy = (int)g.Bias; }
+            if (a.Records.ExtraPart.TryFind(f, (string)StringTable.ReadText154Len2(), 1, out g)) { b.zo.vy = (int)g.Bias; }
             else { ConverterState.AddLog(ConverterState.LogLevel.Info, (string)StringTable.ReadSlice56440Len38()); }
 
-            for (d = 1; d <= f.Total; d++) { b.zo.wb(a.Records.ExtraPart.azf(f, (string)StringTable.ReadText154Len2(), d), (int)a.Records.ExtraPart.dqr(f, (string)StringTable.ReadText154Len2(), d)); }
+            for (d = 1; d <= f.Total; d++) { b.zo.wb(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText154Len2(), d), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText154Len2(), d)); }
 
             // 標準材料の鋼種を設定
             Report.Records2.ConfigRecord h;
-            if (a.Records.ExtraPart.azf(f, 1, out h)) { b.zp.vy = (int)h.Start; }
+            if (a.Records.ExtraPart.TryFind(f, 1, out h)) { b.zp.vy = (int)h.Start; }
             else { ConverterState.AddLog(ConverterState.LogLevel.Info, (string)StringTable.ReadSlice56066Len36()); }
 
-            for (e = 1; e <= a.Records.ExtraPart.ayv.Count(); e++) { b.zp.wb(a.Records.ExtraPart.azf(f, (string)StringTable.ReadText55754Len2(), e), (int)a.Records.ExtraPart.dqr(f, (string)StringTable.ReadText55754Len2(), e)); }
+            for (e = 1; e <= a.Records.ExtraPart.Entries.Count(); e++) { b.zp.wb(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText55754Len2(), e), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText55754Len2(), e)); }
+
+            return true;
+        }
+
+        // 断面を複写
+        private static bool nr(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
+        {
+            if (a.Records.TertiaryPart.Sections.Count() == 0) { c = NoSectionsMessage; return false; }
+
+            for (int d = 0; d < a.Records.TertiaryPart.Sections.Count(); d++) { FindSection(ref a, ref b, a.Records.TertiaryPart.Sections[d].Code); }
+
+            return true;
+        }
+
+        // 部材を材端溶接条件と共に複写
+        private static bool ns(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
+        {
+            for (int d = 0; d < a.Options.Details.Labels.Count(); d++)
+            {
+                AppDataInstaller.ProviderGroup.MemberRow e = new AppDataInstaller.ProviderGroup.MemberRow();
+                int[] f = new int[2];
+
+                e.Number = a.Options.Details.Labels[d].Tally.Total;
+                e.Section = FindSection(ref a, ref b, a.Options.Details.Labels[d].Title, ref e.Grade, ref e.Thickness);
+                if (e.Section == 0) { c = e.Number + NoSectionMessage; return false; }
+                if (e.Grade == "") { ConverterState.AddLog(ConverterState.LogLevel.Warning, e.Number + NoSteelMessage); e.Grade = DefaultSteel; }
+
+                if (!GetEndWeldConditions(ref a, e.Number, ref f, ref c)) { c = e.Number + NoWeldMessage; return false; }
+                e.WeldStart = f[0];
+                e.WeldEnd = f[1];
+                b.Members.Add(e);
+            }
+
+            return true;
+        }
+
+        // 部材の区分を複写
+        private static bool nt(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
+        {
+            if (b.Members.Count == 0) { c = NoMembersMessage; return false; }
+
+            for (int d = 0; d < b.Members.Count; d++)
+            {
+                Report.Records2.Marker2 e;
+                FindSection(ref a, ref b, a.Options.Details.Labels[d].Title, out e);
+                b.Members[d].Kind = ClassifyName(e.Title);
+            }
 
             return true;
         }
@@ -69,12 +121,12 @@ namespace App.Text
 	        {
 		        if (a.Options.Details.bkg[f].bca.bhd == b)	// 使用部材番号
 		        {
-			        for (int g = 0; g < a.Limits.tg.cbu.Count(); g++)
+			        for (int g = 0; g < a.Limits.Table.Welds.Count(); g++)
 			        {
-				        if (a.Limits.tg.cbu[g].bxk == a.Options.Details.bkg[f].Title)		// 断面コード
+				        if (a.Limits.Table.Welds[g].SectionCode == a.Options.Details.bkg[f].Title)		// 断面コード
 				        {
 						// 先端材端溶接条件
-						if (a.Limits.tg.cbu[g].bxr[0].cbh == 1 && a.Limits.tg.cbu[g].bxr[1].cbh == 1)
+						if (a.Limits.Table.Welds[g].Ends[0].Condition == 1 && a.Limits.Table.Welds[g].Ends[1].Condition == 1)
 						{
 							c[0] = 0;
 						}
@@ -84,7 +136,7 @@ namespace App.Text
 						}
 
 						// 後端材端溶接条件
-						if (a.Limits.tg.cbu[g].bxr[2].cbh == 1 && a.Limits.tg.cbu[g].bxr[3].cbh == 1)
+						if (a.Limits.Table.Welds[g].Ends[2].Condition == 1 && a.Limits.Table.Welds[g].Ends[3].Condition == 1)
 						{
 							c[1] = 0;
 						}
@@ -135,27 +187,27 @@ namespace App.Text
 		e = 0;
 
 		// 指定断面番号
-		if (a.Records.TertiaryPart.ayt(c, out f))
+		if (a.Records.TertiaryPart.TryFindEntry(c, out f))
 		{
 			// 断面コード
 			g = b.zq.wi(f.X6, f.Y5, f.Z5);
 
 			// 鋼材材質、板厚区分
-			for (int h = 0; h < a.Records.ExtraPart.ayv.Count(); h++)
+			for (int h = 0; h < a.Records.ExtraPart.Entries.Count(); h++)
 			{
 				// 下限値を無限大にする
-				double i = a.Records.ExtraPart.ayv[h].Tolerance;
+				double i = a.Records.ExtraPart.Entries[h].Tolerance;
 				if (i >= 1.7e+308) { i = -i; }
-				else { i = a.Records.ExtraPart.ayv[h].Start - i; }
+				else { i = a.Records.ExtraPart.Entries[h].Start - i; }
 
 				// 上限値を無限大にする
-				double j = a.Records.ExtraPart.ayv[h].End;
-				if (j < 1.7e+308) { j = a.Records.ExtraPart.ayv[h].Start + j; }
+				double j = a.Records.ExtraPart.Entries[h].End;
+				if (j < 1.7e+308) { j = a.Records.ExtraPart.Entries[h].Start + j; }
 
 				if (i <= f.Z5 && f.Z5 < j)
 				{
-					d = a.Records.ExtraPart.ayv[h].Label;
-					e = a.Records.ExtraPart.ayv[h].Mode;
+					d = a.Records.ExtraPart.Entries[h].Label;
+					e = a.Records.ExtraPart.Entries[h].Mode;
 					break;
 				}
 			}

@@ -11,7 +11,7 @@ namespace Reporting
         {
             internal partial class ConfigRecord
             {
-                internal partial class ConfigRecordFormatter
+                internal partial class ConfigFormatter
                 {
                     /// <summary>
                     /// シードファイル情報のライタ
@@ -20,7 +20,7 @@ namespace Reporting
                     {
                         string dest = "";
                         dest = (string)StringTable.dta();
-                        dest = AppendStart(dest, Report.FormatField(StringTable.dqy(), -1));
+                        dest = Join(dest, Report.FormatField(StringTable.dqy(), -1));
                         dest = Join1(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Title, -1));
                         dest = Join2(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Mode, -1));
                         dest = Join3(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Factor, -1));
@@ -29,7 +29,7 @@ namespace Reporting
                         dest = Join6(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Start, StringTable.dqs(), -1, false));
                         if (((Report.Records2.ConfigRecord)that).End >= 1.7 * Power(10.0, 308.0))
                         {
-                            dest = Join7(dest, Report.FormatField(StringTable.ReadText157816Len46(), -1));
+                            dest = Join7(dest, Report.FormatField((string)StringTable.ReadText157816Len46(), -1));
                         }
                         else
                         {
@@ -37,7 +37,7 @@ namespace Reporting
                         }
                         if (((Report.Records2.ConfigRecord)that).Tolerance >= 1.7 * RaisePower(10.0, 308.0))
                         {
-                            dest = Join9(dest, Report.FormatField(StringTable.ReadText157816Len46(), -1));
+                            dest = Join9(dest, Report.FormatField((string)StringTable.ReadText157816Len46(), -1));
                         }
                         else
                         {
@@ -118,7 +118,7 @@ namespace Reporting
                     internal static string Format(object that)
                     {
                         Report.Records2.Options options = (Report.Records2.Options)that;
-                        string dest = AppendStart(StringTable.ReadText130120Len10(), Report.FormatField(StringTable.dqy(), -1));
+                        string dest = AppendStart((string)StringTable.ReadText130120Len10(), Report.FormatField(StringTable.dqy(), -1));
                         dest = AppendPart1(dest, Report.FormatField(options.Title, -1));
                         dest = AppendPart2(dest, Report.FormatField(options.Offset, StringTable.dqs(), -1, false));
                         dest = AppendPart3(dest, Report.FormatField(options.Version, -1));
@@ -684,15 +684,15 @@ namespace Reporting
                     internal static string SerializeSummary(object that)
                     {
                         Report.Records2.Summary summary = (Report.Records2.Summary)that;
-                        string dest = AppendStart(StringTable.ReadText138382Len28(), Report.FormatField(StringTable.dqy(), -1));
+                        string dest = AppendStart((string)StringTable.ReadText138382Len28(), Report.FormatField(StringTable.dqy(), -1));
                         dest = AppendPart1(dest, Report.FormatField(summary.Kind, -1));
                         dest = AppendPart2(dest, Report.FormatField(summary.Label, -1));
                         dest = AppendPart3(dest, Report.FormatField(summary.Level, -1));
                         dest = AppendPart4(dest, Report.FormatField(summary.Size, -1));
-                        dest = AppendPart5(dest, StringTable.ReadText146816Len4());
+                        dest = AppendPart5(dest, (string)StringTable.ReadText146816Len4());
                         dest = AppendPart6(dest, Report.FormatField(summary.Extent, -1));
                         dest = AppendPart7(dest, HeaderToText(summary.Header));
-                        dest = AppendPart8(dest, StringTable.ReadText60350Len4());
+                        dest = AppendPart8(dest, (string)StringTable.ReadText60350Len4());
                         dest = AppendPart9(dest, Report.FormatField(summary.Total, -1));
                         dest = AppendPart10(dest, FooterToText(summary.Footer));
                         return dest;
@@ -1080,7 +1080,7 @@ namespace Reporting
                 {
                     internal static string Format(object that)
                     {
-                        return AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(AppendStart("", StringTable.ReadText129400Len18()), Report.FormatField(StringTable.dqy(), -1)), Report.FormatField(((Report.Records2.Tuning)that).Major, -1)), Report.FormatField(((Report.Records2.Tuning)that).Minor, -1)), Report.FormatField(((Report.Records2.Tuning)that).Scale, StringTable.dqs(), -1, false)), Report.FormatField(((Report.Records2.Tuning)that).Revision, -1)), StringTable.drq());
+                        return AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(AppendStart("", (string)StringTable.ReadText129400Len18()), Report.FormatField(StringTable.dqy(), -1)), Report.FormatField(((Report.Records2.Tuning)that).Major, -1)), Report.FormatField(((Report.Records2.Tuning)that).Minor, -1)), Report.FormatField(((Report.Records2.Tuning)that).Scale, StringTable.dqs(), -1, false)), Report.FormatField(((Report.Records2.Tuning)that).Revision, -1)), StringTable.drq());
                     }
                     /// <summary>
                     /// 文字列で出力する際のメソッド

@@ -319,12 +319,12 @@ namespace Reporting
 							text = Report.Records2.Catalog.CatalogFormatter.Chain(text, Convert.ToString(StringTable.ReadText160568Len26()));
 							text = Report.Records2.Catalog.CatalogFormatter.Link(text, Report.Records2.Catalog.CatalogFormatter.FormatCell(((Catalog)value).Summary));
 						}
-						if (((Catalog)value).Details.Length != 0)
+						if (((Catalog)value).Indexes.Length != 0)
 						{
 							text = Report.Records2.Catalog.CatalogFormatter.Glue(text, Convert.ToString(StringTable.ReadText160312Len34()));
-							for (int l = 0; l < ((Catalog)value).Details.Length; l++)
+							for (int l = 0; l < ((Catalog)value).Indexes.Length; l++)
 							{
-								text = Report.Records2.Catalog.CatalogFormatter.Stitch(text, Report.Records2.Catalog.CatalogFormatter.FormatEntry(((Catalog)value).Details[l]));
+								text = Report.Records2.Catalog.CatalogFormatter.Stitch(text, Report.Records2.Catalog.CatalogFormatter.FormatEntry(((Catalog)value).Indexes[l]));
 								text = Report.Records2.Catalog.CatalogFormatter.Weave(text, Convert.ToString(StringTable.drq()));
 							}
 						}
@@ -1435,7 +1435,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return Report.Records3.Dimensions.DimensionsFormatter.Serialize(this);
+					return Report.Records3.Dimensions.DimensionsFormatter.Format(this);
 				}
 				internal partial class DimensionsFormatter
 				{

@@ -1086,7 +1086,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return ConfigFormatter.FormatElement((object)this);
+					return ConfigBlockFormatter.FormatElement((object)this);
 				}
 
 				internal partial class ConfigFormatter

@@ -232,7 +232,7 @@ namespace Reporting
 
 			public override string ToString()
 			{
-				return Report.Records2.RecordsFormatter.Format(this);
+				return Report.Records2.Records2Formatter.Format(this);
 			}
 
 			internal class PaneRecord
@@ -729,6 +729,11 @@ namespace Reporting
 					{
 						return left + right;
 					}
+
+					internal static string Format(object record)
+					{
+						return Join4(Join3(Join2(Join((string)StringTable.ReadSlice78414Len10(), Report.FormatField(((Report.Records2.FooterInfo)record).Checksum, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Length, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Padding, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Scale, (string)StringTable.dqs(), -1, false));
+					}
 				}
 
 				internal int Checksum;
@@ -880,6 +885,27 @@ namespace Reporting
 					internal static string ToText3(object value)
 					{
 						return value.ToString();
+					}
+
+					internal static string BuildLoadout(object record)
+					{
+						Report.Records2.Batch batch = (Report.Records2.Batch)record;
+						string text = Join((string)StringTable.dtc(), Report.FormatField(1, -1));
+						text = Join2(text, Report.FormatField(batch.Level, -1));
+						text = Join3(text, Report.FormatField(batch.Title, -1));
+						text = Join4(text, Report.FormatField(batch.Sequence, -1));
+						text = Join5(text, Report.FormatField(batch.Capacity, -1));
+						text = Join6(text, Report.FormatField(batch.Phase, -1));
+						text = Join7(text, Report.FormatField(batch.Ratio, (string)StringTable.dqs(), -1, false));
+						text = Join8(text, Report.FormatField(batch.Stride, -1));
+						text = Join9(text, Report.FormatField(batch.Lanes, -1));
+						text = Join10(text, (string)StringTable.drq());
+						text = Join11(text, ToText(batch.Passes[0]));
+						text = Join12(text, (string)StringTable.drq());
+						text = Join13(text, ToText2(batch.Passes[1]));
+						text = Join14(text, (string)StringTable.drq());
+						text = Join15(text, ToText3(batch.Passes[2]));
+						return text;
 					}
 				}
 

@@ -41,10 +41,10 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return Report.CacheStore.RecordHeader.RecordHeaderFormatter.FormatHeader(this);
+					return Report.CacheStore.RecordHeader.Formatter.FormatHeader(this);
 				}
 
-				internal partial class RecordHeaderFormatter
+				internal partial class Formatter
 				{
 					internal static string Concat(string h, string i)
 					{

@@ -178,7 +178,7 @@ namespace Reporting
 
 			public override string ToString()
 			{
-				return Report.CacheStore.CacheStoreFormatter.FormatRecord(this);
+				return Report.CacheStore.TextFormat.FormatRecord(this);
 			}
 		}
 	}

@@ -395,7 +395,7 @@ namespace Reporting
 				{
 					get
 					{
-						return SectionLoader.Model.Records.TertiaryPart.ayk.ToList<Report.Records2.RateRecord>().Find(a => a.Remainder == this.Key);
+						return SectionLoader.Model.Records.TertiaryPart.Rates.ToList<Report.Records2.RateRecord>().Find(a => a.Remainder == this.Key);
 					}
 				}
 

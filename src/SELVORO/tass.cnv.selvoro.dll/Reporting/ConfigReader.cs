@@ -20,7 +20,7 @@ namespace Reporting
             bool ret = false;
             string tass_file_path = "";
             shtime_save.Clear();
-            shtime_save.Append(SectionLoader.ParserState.Session.Output);
+            shtime_save.Append(SectionLoader.Model.Limits.Text);
             if (kind == "")
             {
                 tass_file_path = tass + (string)StringTable.ReadSlice80992Len20();
@@ -89,7 +89,7 @@ namespace Reporting
                         shtime_save.Append((string)StringTable.LineBreak());
                     }
                 }
-                SectionLoader.ParserState.Session.Output = shtime_save.ToString();
+                SectionLoader.Model.Limits.Text = shtime_save.ToString();
                 ret = true;
             }
             catch (IOException ex)
@@ -425,7 +425,7 @@ namespace Reporting
                     SectionLoader.AppendMessage(ab_str_list[j], ref err_msg);
                     i++;
                 }
-                SectionLoader.ParserState.Session.Logger.Write(null, A, null, null, null, null, null, null);
+                SectionLoader.Model.Limits.Table.AddEntries(null, A);
             }
             ret = true;
             return ret;
@@ -753,7 +753,7 @@ namespace Reporting
                     SectionLoader.AppendMessage(ab_str_list[j], ref err_msg);
                     i++;
                 }
-                SectionLoader.ParserState.Session.Logger.Write(null, null, N, null, null, null, null, null);
+                SectionLoader.Model.Limits.Table.AddEntries(null, null, N);
             }
 
             ret = true;
@@ -1082,7 +1082,7 @@ namespace Reporting
                     SectionLoader.AppendMessage(ab_str_list[j], ref err_msg);
                     i++;
                 }
-                SectionLoader.ParserState.Session.Logger.Write(null, null, null, Y, null, null, null, null);
+                SectionLoader.Model.Limits.Table.AddEntries(null, null, null, Y);
             }
 
             ret = true;

@@ -11,9 +11,25 @@ namespace Reporting
             #region Document
             internal partial class Document
             {
+                internal Report.Records5.SummaryRecord[] cwu = new Report.Records5.SummaryRecord[0];
+                internal Report.Records5.TotalsRecord[] cwv = new Report.Records5.TotalsRecord[0];
+                internal Report.Records5.DetailRecord[] cww = new Report.Records5.DetailRecord[0];
+                internal Report.Records5.NoteRecord[] cwx = new Report.Records5.NoteRecord[0];
+                internal Report.Records5.FooterRecord[] cwy = new Report.Records5.FooterRecord[0];
+                internal Report.Records5.LineRecord[] cwz = new Report.Records5.LineRecord[0];
+                internal Report.Records5.CounterRecord[] cxa = new Report.Records5.CounterRecord[0];
+                internal Report.Records5.Batch[] cxb = new Report.Records5.Batch[0];
                 #region Document_ToString
                 internal partial class DocumentFormatter
                 {
+                    internal static string Е(string first, string second) { return first + second; }
+                    internal static string Е(Object value) { return value.ToString(); }
+                    internal static string rmh(string first, string second) { return first + second; }
+                    internal static string rmi(string first, string second) { return first + second; }
+                    internal static string rmj(string first, string second) { return first + second; }
+                    internal static string rne(Object value) { return value.ToString(); }
+                    internal static string rmk(string first, string second) { return first + second; }
+                    internal static string rml(string first, string second) { return first + second; }
                     internal static string ConcatPart01(string first, string second)
                     {
                         return first + second;
@@ -1147,7 +1163,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    return LayoutFormatter.pds(this);
+                    return LayoutFormatter.Serialize(this);
                 }
 
                 #region Layout_ToString

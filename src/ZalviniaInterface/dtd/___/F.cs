@@ -58,16 +58,16 @@ namespace Reporting
                     internal static string FormatHeader(object h)
                     {
                         string i = "";
-                        i = Join(i, (string)StringTable.dre());
+                        i = Concat(i, (string)StringTable.dre());
                         i = AppendSegmentId(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Id, -1));
                         i = AppendSegmentKind(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Kind, -1));
-                        i = AppendSegmentLength(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Length, -1));
+                        i = AppendSegmentLength(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Name, -1));
                         i = AppendSegmentRatio(i, (string)StringTable.drf());
                         i = AppendSegmentShape(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Code, -1));
                         i = AppendSegmentTail(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Area, (string)StringTable.dqs(), -1, false));
                         if (((Report.CacheStore.RecordHeader)h).Group == 0)
                         {
-                            i = Join(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = Concat(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
                         }
                         else
                         {
@@ -92,7 +92,7 @@ namespace Reporting
                             i = JoinThreeD(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Height, (string)StringTable.dqs(), -1, false));
                         }
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Flags, -1));
-                        if (((Report.CacheStore.RecordHeader)h).WeightKind == 0)
+                        if (((Report.CacheStore.RecordHeader)h).Level == 0)
                         {
                             i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Weight, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
                         }
@@ -100,7 +100,7 @@ namespace Reporting
                         {
                             i = JoinThreeF(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Weight, (string)StringTable.dqs(), -1, false));
                         }
-                        i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).WeightKind, -1));
+                        i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Level, -1));
                         for (int j = 0; j < ((Report.CacheStore.RecordHeader)h).Segments.Length; j++)
                         {
                             i = JoinTwoD(i, ToText((object)((Report.CacheStore.RecordHeader)h).Segments[j]));

@@ -18,6 +18,10 @@ namespace Reporting
                 Label = string.Empty;
             }
             
+            internal class ProfileOptions
+            {
+            }
+            
             internal class Metrics
             {
                 internal int Kind;

@@ -479,6 +479,54 @@ namespace Reporting
                     {
                         return left + right;
                     }
+
+                    internal static string Е(object value)
+                    {
+                        Metrics metrics = (Metrics)value;
+                        return AppendMetricI(AppendMetricH(AppendMetricG(AppendMetricF(AppendMetricE(AppendMetricD(AppendMetricC(AppendMetricB(AppendMetricA(
+                            Е("", FormatField(metrics.MeanX, StringTable.dqs(), -1, false) + FormatField(metrics.MeanY, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.SampleCount, -1)),
+                            FormatField(metrics.VarianceX, StringTable.dqs(), -1, false) + FormatField(metrics.VarianceY, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.Bins, -1)),
+                            FormatField(metrics.MinA, StringTable.dqs(), -1, false) + FormatField(metrics.MaxA, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.Rounds, -1)),
+                            FormatField(metrics.Scale, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.Offset, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.Iterations, -1)),
+                            StringTable.drq());
+                    }
+                }
+            }
+
+            internal class Geometry
+            {
+                public override string ToString()
+                {
+                    return "";
+                }
+            }
+
+            internal class Note2
+            {
+                public override string ToString()
+                {
+                    return "";
+                }
+            }
+
+            internal class Step
+            {
+                public override string ToString()
+                {
+                    return "";
+                }
+            }
+
+            internal class Option
+            {
+                public override string ToString()
+                {
+                    return "";
                 }
             }
         }

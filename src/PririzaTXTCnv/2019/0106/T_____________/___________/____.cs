@@ -5,6 +5,11 @@ namespace Reporting {
 	partial class Report {
 		internal partial class CacheStore {
 			internal partial class TextFormat {
+				internal static string JoinTwoE(string left, string right) { return left + right; }
+				internal static string JoinTwoF(string left, string right) { return left + right; }
+				internal static string ToText(object value) { return value.ToString(); }
+				internal static string JoinTwoG(string left, string right) { return left + right; }
+				internal static string JoinTwoH(string left, string right) { return left + right; }
 				internal static string ToText2(object value) { return value.ToString(); }
 				internal static string AppendText01(string left, string right) { return left + right; }
 				internal static string AppendText02(string left, string right) { return left + right; }

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using App.Text;
+
+namespace App.Strings
+{
+    partial class AppDataInstaller
+    {
+        // CSV 出力の見出し
+        private const string FolderTag = "/FOLDER";
+        private const string DateTag = "/DATE";
+        private const string SteelTag = "/STEEL";
+        private const string StandardSteelTag = "/STDSTEEL";
+        private const string MaterialTag = "/MATERIAL";
+        private const string SectionTag = "/SECTION";
+        private const string MemberTag = "/MEMBER";
+
+        // CSV データファイル出力
+        //		a	CSV ファイル名
+        //		b	エラーメッセージ
+        //		戻り値	True=成功
+        internal static bool kv(string a, ref string b)
+        {
+            if (!TryInstall(ref b)) { return false; }
+
+            StringBuilder c = new StringBuilder();
+            c.Append(FolderTag + "," + Connection.zm.vq + LineBreak);
+            c.Append(DateTag + "," + Connection.zm.vv.ToString("yyyy/MM/dd HH:mm:ss") + LineBreak);
+            Connection.zn.Write(c, SteelTag);
+            Connection.zo.Write(c, StandardSteelTag);
+            Connection.zp.Write(c, MaterialTag);
+            c.Append(SectionTag + LineBreak);
+            for (int d = 0; d < Connection.zq.Sections.Count; d++)
+            {
+                c.Append((d + 1) + "," + string.Join(",", Array.ConvertAll(Connection.zq.Sections[d], e => e.ToString("0.###"))) + LineBreak);
+            }
+            c.Append(MemberTag + LineBreak);
+            foreach (ProviderGroup.MemberRow d in Connection.Members)
+            {
+                c.Append(d.Number + "," + d.Section + "," + d.Grade + "," + d.Thickness + "," + d.WeldStart + "," + d.WeldEnd + "," + d.Kind + LineBreak);
+            }
+            c.Append(EndMarker);
+
+            try
+            {
+                File.WriteAllText(a, c.ToString(), Encoding.GetEncoding((string)StringTable.ReadSlice146418Len18()));
+            }
+            catch (Exception e)
+            {
+                b = e.Message;
+                TryRollback(ref b);
+                return false;
+            }
+
+            return TryRollback(ref b);
+        }
+
+        internal class ProviderGroup
+        {
+            // CSV 出力用プロパティ
+            internal class DefaultProvider
+            {
+                internal Heading zm = new Heading();          // 入力フォルダ名、出力日時
+                internal GradeTable zn = new GradeTable();    // 鋼材材質
+                internal GradeTable zo = new GradeTable();    // 標準鋼材材質
+                internal GradeTable zp = new GradeTable();    // 標準材料の鋼種
+                internal SectionTable zq = new SectionTable(); // 断面
+                internal List<MemberRow> Members = new List<MemberRow>(); // 部材
+            }
+
+            internal class Heading
+            {
+                internal string vq = "";
+                internal DateTime vv;
+            }
+
+            // 既定値と（名称, 値）の一覧
+            internal class GradeTable
+            {
+                internal int vy;
+                internal List<KeyValuePair<string, int>> Rows = new List<KeyValuePair<string, int>>();
+
+                internal void wb(string a, int b) { Rows.Add(new KeyValuePair<string, int>(a, b)); }
+
+                internal void Write(StringBuilder a, string b)
+                {
+                    a.Append(b + "," + vy + LineBreak);
+                    foreach (KeyValuePair<string, int> c in Rows) { a.Append(c.Key + "," + c.Value + LineBreak); }
+                }
+            }
+
+            // 断面の寸法一覧（断面コード = 番号）
+            internal class SectionTable
+            {
+                internal List<double[]> Sections = new List<double[]>();
+
+                // 寸法の断面コード　新しい寸法は登録する
+                internal int wi(double a, double b, double c)
+                {
+                    for (int d = 0; d < Sections.Count; d++)
+                    {
+                        if (Sections[d][0] == a && Sections[d][1] == b && Sections[d][2] == c) { return d + 1; }
+                    }
+                    Sections.Add(new double[] { a, b, c });
+                    return Sections.Count;
+                }
+            }
+
+            // 部材
+            internal class MemberRow
+            {
+                internal int Number;     // 部材番号
+                internal int Section;    // 断面コード
+                internal string Grade;   // 鋼材材質
+                internal int Thickness;  // 板厚区分
+                internal int WeldStart;  // 先端材端溶接
+                internal int WeldEnd;    // 後端材端溶接
+                internal string Kind;    // 区分
+            }
+        }
+    }
+}
