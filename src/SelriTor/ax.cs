@@ -117,13 +117,13 @@ namespace App.Text
         {
 	        bool e = false;
 
-	        for (int f = 0; f < a.Options.Details.bkg.Count(); f++)
+	        for (int f = 0; f < a.Options.Details.Labels.Count(); f++)
 	        {
-		        if (a.Options.Details.bkg[f].bca.bhd == b)	// 使用部材番号
+		        if (a.Options.Details.Labels[f].Tally.Total == b)	// 使用部材番号
 		        {
 			        for (int g = 0; g < a.Limits.Table.Welds.Count(); g++)
 			        {
-				        if (a.Limits.Table.Welds[g].SectionCode == a.Options.Details.bkg[f].Title)		// 断面コード
+				        if (a.Limits.Table.Welds[g].SectionCode == a.Options.Details.Labels[f].Title)		// 断面コード
 				        {
 						// 先端材端溶接条件
 						if (a.Limits.Table.Welds[g].Ends[0].Condition == 1 && a.Limits.Table.Welds[g].Ends[1].Condition == 1)

@@ -89,7 +89,7 @@ namespace Reporting
 				}
 				public override string ToString()
 				{
-					return FrameModelFormatter.Format(this);
+					return FrameModelSerializer.Serialize(this);
 				}
 				internal partial class FrameModelFormatter
 				{

@@ -70,7 +70,7 @@ namespace Reporting
 							result = AppendPart2(result, Report.FormatField(((Indexes)item).Primary[index], -(1)));
 						}
 						result = AppendPart3(result, StringTable.drq());
-						result = AppendPart4(result, StringTable.ReadText86070Len26());
+						result = AppendPart4(result, (string)StringTable.ReadText86070Len26());
 						result = AppendPart5(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary), -(1)));
 						for (int secondaryIndex = 0; secondaryIndex < System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary); secondaryIndex++)
 						{

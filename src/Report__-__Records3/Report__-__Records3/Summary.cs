@@ -288,7 +288,7 @@ namespace Reporting
 						result = AppendPart27(result, Report.FormatField(((Summary)item).Value18, StringTable.dqs(), -(1), false));
 						result = AppendPart28(result, Report.FormatField(((Summary)item).Count11, -(1)));
 						result = AppendPart29(result, StringTable.drq());
-						result = AppendPart30(result, StringTable.ReadText122316Len38());
+						result = AppendPart30(result, (string)StringTable.ReadText122316Len38());
 						result = AppendPart31(result, Report.FormatField(((Summary)item).Count12, -(1)));
 						result = AppendPart32(result, Report.FormatField(((Summary)item).Count13, -(1)));
 						result = AppendPart33(result, Report.FormatField(((Summary)item).ItemCount, -(1)));

@@ -16,7 +16,7 @@ namespace Reporting
 				{
 					internal static string Format(object j)
 					{
-						return string.Concat(new string[] { StringTable.ReadText91914Len30(), Report.FormatField(StringTable.dqy(), -1), Report.FormatField(((Dimensions)j).Rows, -1), Report.FormatField(((Dimensions)j).Columns, -1), StringTable.drq(), StringTable.ReadText88804Len10(), Report.FormatField(((Dimensions)j).Scale, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Ratio, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Factor, StringTable.dqs(), -1, false), StringTable.drq() });
+						return string.Concat(new string[] { (string)StringTable.ReadText91914Len30(), Report.FormatField(StringTable.dqy(), -1), Report.FormatField(((Dimensions)j).Rows, -1), Report.FormatField(((Dimensions)j).Columns, -1), StringTable.drq(), (string)StringTable.ReadText88804Len10(), Report.FormatField(((Dimensions)j).Scale, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Ratio, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Factor, StringTable.dqs(), -1, false), StringTable.drq() });
 					}
 				}
 			}
@@ -81,6 +81,40 @@ namespace Reporting
 				public override string ToString()
 				{
 					return SheetMarkFormatter.Format(this);
+				}
+
+				internal class SheetMarkFormatter
+				{
+					internal static string Format(object item)
+					{
+						SheetMark mark = (SheetMark)item;
+						string text = StringTable.SheetMarkTag();
+						text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(mark.Width, -1) + Report.FormatField(mark.Height, -1);
+						text = text + Report.FormatField(mark.Depth, -1) + Report.FormatField(mark.Layer, -1) + StringTable.drq();
+						text = text + StringTable.SheetMarkRowsTag() + Report.FormatField(mark.RowCount, -1);
+						for (int i = 0; i < Enumerable.Count<int>(mark.RowValues); i++)
+						{
+							text = text + Report.FormatField(mark.RowValues[i], -1);
+						}
+						text = text + StringTable.drq() + StringTable.SheetMarkColumnsTag() + Report.FormatField(mark.ColumnCount, -1);
+						for (int i = 0; i < Enumerable.Count<int>(mark.ColumnValues); i++)
+						{
+							text = text + Report.FormatField(mark.ColumnValues[i], -1);
+						}
+						text = text + StringTable.drq() + StringTable.SheetMarkStyleTag() + Report.FormatField(mark.Mode, -1) + Report.FormatField(mark.Style, -1);
+						text = text + Report.FormatField(mark.Precision, -1) + Report.FormatField(mark.Rotation, -1);
+						text = text + Report.FormatField(mark.OriginX, StringTable.dqs(), -1, false) + Report.FormatField(mark.OriginY, StringTable.dqs(), -1, false) + StringTable.drq();
+						text = text + StringTable.SheetMarkRangeTag() + Report.FormatField(mark.FirstKind, -1);
+						text = text + Report.FormatField(mark.FirstMin, StringTable.dqs(), -1, false) + Report.FormatField(mark.FirstMax, StringTable.dqs(), -1, false);
+						text = text + Report.FormatField(mark.SecondKind, -1);
+						text = text + Report.FormatField(mark.SecondMin, StringTable.dqs(), -1, false) + Report.FormatField(mark.SecondMax, StringTable.dqs(), -1, false);
+						text = text + Report.FormatField(mark.Step, StringTable.dqs(), -1, false) + Report.FormatField(mark.ThirdKind, -1) + StringTable.drq();
+						for (int i = 0; i < Enumerable.Count<Summary>(mark.Cells); i++)
+						{
+							text = text + mark.Cells[i].ToString();
+						}
+						return text;
+					}
 				}
 			}
 
@@ -272,7 +306,7 @@ namespace Reporting
 				public override string ToString()
 				{
 					string text = "";
-					text = StringTable.ReadText11262Len20();
+					text = (string)StringTable.ReadText11262Len20();
 					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Version, -1);
 					text = text + this.Body.ToString() + StringTable.dzi();
 					text = text + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1);
@@ -377,7 +411,7 @@ namespace Reporting
 				public override string ToString()
 				{
 					string text = "";
-					text = StringTable.ReadText82128Len20();
+					text = (string)StringTable.ReadText82128Len20();
 					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Rows, -1);
 					text = text + Report.FormatField(this.Key, -1) + Report.FormatField(this.Start, -1);
 					text = text + Report.FormatField(this.End, -1) + Report.FormatField(this.Step, -1);
@@ -442,7 +476,7 @@ namespace Reporting
 				public override string ToString()
 				{
 					string text = "";
-					text = StringTable.ReadText82128Len32();
+					text = (string)StringTable.ReadText82128Len32();
 					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Code, -1);
 					text = text + Report.FormatField(this.Status, -1) + Report.FormatField(this.Mode, -1);
 					text = text + Report.FormatField(this.Level, -1) + Report.FormatField(this.Total, -1) + StringTable.drq();

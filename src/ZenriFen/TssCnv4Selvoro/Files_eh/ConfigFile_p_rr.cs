@@ -275,6 +275,43 @@ namespace Reporting
                     internal static string AppendLayer28(string text, string value) { return text + value; }
                     internal static string AppendLayer29(string text, string value) { return text + value; }
                     internal static string AppendLayer30(string text, string value) { return text + value; }
+
+                    internal static string FormatDocument(object document)
+                    {
+                        Document item = (Document)document;
+                        string text = "";
+                        text += (string)StringTable.DocumentHeader();
+                        text = Append(text, FormatField((string)StringTable.dqy(), -1));
+                        text = AppendLayer01(text, FormatField(item.Code, -1));
+                        text = AppendLayer02(text, FormatField(item.Revision, -1));
+                        text = AppendLayer03(text, FormatField(item.Alpha, (string)StringTable.dqs(), -1));
+                        text = AppendLayer04(text, FormatField(item.Beta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer05(text, FormatField(item.Flags, -1));
+                        text = AppendLayer06(text, FormatField(item.Gamma, (string)StringTable.dqs(), -1));
+                        text = AppendLayer07(text, FormatField(item.Delta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer08(text, FormatField(item.Levels, -1));
+                        text = AppendLayer09(text, FormatField(item.Epsilon, (string)StringTable.dqs(), -1));
+                        text = AppendLayer10(text, FormatField(item.Zeta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer11(text, FormatField(item.Modes, -1));
+                        text = AppendLayer12(text, FormatField(item.Eta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer13(text, FormatField(item.Theta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer14(text, FormatField(item.Orders, -1));
+                        text = AppendLayer15(text, FormatField(item.Iota, (string)StringTable.dqs(), -1));
+                        text = AppendLayer16(text, FormatField(item.Kappa, (string)StringTable.dqs(), -1));
+                        text = AppendLayer17(text, FormatField(item.Lambda, (string)StringTable.dqs(), -1));
+                        text = AppendLayer18(text, FormatField(item.Sigma, (string)StringTable.dqs(), -1));
+                        text = AppendLayer19(text, (string)StringTable.drq());
+                        foreach (Sections.Sample[] samples in new Sections.Sample[][] { item.Cells, item.Rows, item.Columns, item.Tiles, item.Plots, item.Traces, item.Zones, item.Bars, item.Ticks, item.Grids, item.Lines, item.Points, item.Edges })
+                        {
+                            text = AppendLayer20(text, FormatField(samples.Count(), -1));
+                            for (int index = 0; index < samples.Count(); index++)
+                            {
+                                text = AppendLayer21(text, Format(samples[index]));
+                            }
+                            text = AppendLayer22(text, (string)StringTable.drq());
+                        }
+                        return text;
+                    }
                 }
             }
         }

@@ -4,8 +4,139 @@ using App.Text;
 namespace Reporting {
     internal partial class Report {
         internal partial class Records4 {
+            internal Records4.Sheet Content;
+            internal string Title;
+            internal Records4() {
+                Content = new Records4.Sheet();
+                Title = "";
+            }
+            internal class Sheet {
+                internal Records4.Metrics3[] Metrics;
+                internal Sheet() {
+                    Metrics = new Records4.Metrics3[0];
+                }
+                internal void AddParts(Records4.Metrics3 metrics = null, object part1 = null, object part2 = null, object part3 = null, object part4 = null, object part5 = null, object part6 = null, object part7 = null, object part8 = null, object part9 = null, object part10 = null, object part11 = null, object part12 = null, object part13 = null) {
+                    if (metrics != null) {
+                        Array.Resize(ref Metrics, Metrics.Length + 1);
+                        Metrics[Metrics.Length - 1] = metrics;
+                    }
+                }
+            }
+            internal class Metrics3 {
+                internal int Width, Height, Depth, Columns;
+                internal int Rows, Levels, Steps, Offset, Limit, Cycles;
+                internal double Ratio, Scale;
+                internal int FirstIndex, LastIndex, Mode;
+                internal double Threshold, Gain, Weight, Phase, Spread, Drift, Bias, Shift;
+                internal int Start, Finish, Group, Cluster, Ring, Sector;
+                internal int Index;
+                internal double Pressure;
+                internal int Lane;
+                internal double Density, Friction, Gravity, Velocity, Momentum;
+                internal double Tension, Load, Stress;
+                internal int Zone, Sequence, Batch;
+                internal int Lot, Pass, Stage, Band, Division;
+                internal int Bin, Quota;
+                internal double Zeta, Zoom;
+                internal double n, N, o, O, cdd, p, P, q;
+                internal int Total;
+                internal Records4.Interval PrimaryWindow = new Records4.Interval();
+                internal double Noise, Variance, Deviation, Median;
+                internal int Rank;
+                internal Records4.Interval Window = new Records4.Interval();
+                internal Records4.Interval Frame = new Records4.Interval();
+                internal Records4.Interval Span = new Records4.Interval();
+                internal double Mean;
+                internal Records4.Interval Pivot = new Records4.Interval();
+                internal Records4.Interval Anchor = new Records4.Interval();
+                internal Records4.Interval Hinge = new Records4.Interval();
+                internal double Reserve;
+                internal int Quantity;
+                internal double Capacity;
+                internal int Delay, Timeout;
+                internal int Ordinal;
+                internal double Sway, Yield;
+                internal int Priority, Version, Verbosity;
+                internal double Wave, Wavelength, Flux, Charge;
+                internal double Position, Extent, Elevation, Pitch, Roll, Yaw, Ordinate;
+                internal int Level;
+                internal double Tempo;
+                internal int Beat, Pulse;
+                internal Records4.Bucket[] Buckets = new Records4.Bucket[0];
+                internal Records4.Item[] Items = new Records4.Item[0];
+                internal Records4.Contact[] Contacts = new Records4.Contact[0];
+                internal Records4.Profile[] Packets = new Records4.Profile[0];
+                internal Records4.Profile[] Frames = new Records4.Profile[0];
+                internal Records4.Span[] Tiles = new Records4.Span[0];
+                internal Records4.Coordinate[] Panels = new Records4.Coordinate[0];
+            }
             internal partial class Account {
+                internal int AccountId;
+                internal Details Balance;
+                internal int Deposits;
+                internal int Withdrawals;
+                internal int Fees;
+                internal Item[] Entries;
+                internal Account() {
+                    AccountId = 0;
+                    Balance = new Details();
+                    Deposits = 0;
+                    Withdrawals = 0;
+                    Fees = 0;
+                    Entries = new Item[0];
+                }
+                public override string ToString() {
+                    return Formatter.Format(this);
+                }
                 internal partial class Formatter {
+                    internal static string Append(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart1(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart2(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart3(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart4(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart5(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart6(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart7(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart8(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart9(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart10(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart11(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart12(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string AppendPart13(string q, string r) {
+                        return q + r;
+                    }
+                    internal static string Describe(object q) {
+                        return q.ToString();
+                    }
+                    internal static string RenderAccount(object q) {
+                        return q.ToString();
+                    }
                     internal static string Format(object q) {
                         string r = "";
                         r = (string)StringTable.dya();
@@ -920,7 +1051,7 @@ namespace Reporting {
                     Right = 0;
                 }
                 public override string ToString() {
-                    return Formatter.Describe(this);
+                    return CoordinateFormatter.Е(this);
                 }
                 internal partial class Formatter {
                 }

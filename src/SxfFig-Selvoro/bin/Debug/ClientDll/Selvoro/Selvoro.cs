@@ -16,7 +16,7 @@ namespace Reporting
 			bool blRetc = false;
 
 			clsConvOutput.Clear();
-			clsConvOutput.Append(SectionLoader.Model.Metrics.tj);
+			clsConvOutput.Append(SectionLoader.Model.Metrics.Title);
 
 			string tCfgPath = fpath + StringTable.ReadSlice128752Len20();
 
@@ -413,10 +413,10 @@ namespace Reporting
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 9, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Total, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.PrimaryWindow.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.PrimaryWindow.cin, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.PrimaryWindow.cio, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.PrimaryWindow.cip, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.PrimaryWindow.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.PrimaryWindow.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.PrimaryWindow.Z9, ref c)
+						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.PrimaryWindow.Scale, ref c)
 						 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.Noise, ref c)
 						 && FieldParser.ng(sTmp[ii + 7], ref tFigParam.Variance, ref c)
 						 && FieldParser.ng(sTmp[ii + 8], ref tFigParam.Deviation, ref c)
@@ -434,10 +434,10 @@ namespace Reporting
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 5, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Rank, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Window.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Window.cin, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Window.cio, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Window.cip, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Window.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Window.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Window.Z9, ref c)
+						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Window.Scale, ref c)
 						)
 						{
 							ii = ii + 5;
@@ -450,10 +450,10 @@ namespace Reporting
 					else if (tDataType == StringTable.dyz())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 4, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Frame.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Frame.cin, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Frame.cio, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Frame.cip, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Frame.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Frame.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Frame.Z9, ref c)
+						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Frame.Scale, ref c)
 						)
 						{
 							ii = ii + 4;
@@ -466,8 +466,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dza())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Span.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Span.cin, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Span.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Span.Y11, ref c)
 						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Mean, ref c)
 						)
 						{
@@ -481,8 +481,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzb())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Pivot.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pivot.cin, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Pivot.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pivot.Y11, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -495,8 +495,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzc())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Anchor.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Anchor.cin, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Anchor.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Anchor.Y11, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -509,9 +509,9 @@ namespace Reporting
 					else if (tDataType == StringTable.dzd())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Hinge.cim, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Hinge.cin, ref c)
-						) { }
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Hinge.X12, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Hinge.Y11, ref c)
+						) { ii = ii + 2; }
 						else
 						{
 							return false;
@@ -668,7 +668,7 @@ namespace Reporting
 							}
 							iStep = iCount;
 						}
-						ii = ii + iStep * 10;
+						ii = ii + iStep * 10 + 1;
 					}
 					else if (tDataType == StringTable.ReadSlice121940Len42())
 					{
@@ -699,7 +699,7 @@ namespace Reporting
 							}
 							iStep = iCount;
 						}
-						ii = ii + iStep * 10;
+						ii = ii + iStep * 10 + 1;
 					}
 					else if (tDataType == StringTable.dzn())
 					{
@@ -728,6 +728,7 @@ namespace Reporting
 							}
 							iStep = iCount;
 						}
+						ii = ii + iStep * 8 + 1;
 					}
 					else if (tDataType == StringTable.dzo())
 					{
@@ -757,8 +758,8 @@ namespace Reporting
 						SectionLoader.AppendMessage(sNewStr[i], ref c);
 						ii++;
 					}
-					SectionLoader.Model.Metrics.ti.coh(tFigParam, null, null, null, null, null, null, null, null, null, null, null, null, null);
 				}
+				SectionLoader.Model.Metrics.Content.AddParts(tFigParam, null, null, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			blRetc = true;
@@ -808,10 +809,10 @@ namespace Reporting
 						|| sLabel == StringTable.ReadSlice131346Len34()
 						|| sLabel == StringTable.ReadSlice130498Len22()
 						|| sLabel == StringTable.ReadSlice124930Len20()
-						|| sLabel == StringTable.ReadText130486Len34()
+						|| sLabel == (string)StringTable.ReadText130486Len34()
 						|| sLabel == StringTable.ReadSlice130106Len32()
 						|| sLabel == StringTable.ReadSlice129838Len32()
-						|| sLabel == StringTable.ReadText129400Len18()
+						|| sLabel == (string)StringTable.ReadText129400Len18()
 						|| sLabel == StringTable.ReadSlice129170Len34())
 					{
 						blBreak = true;
