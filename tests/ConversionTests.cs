@@ -11,7 +11,7 @@ using Xunit;
 public class ConversionTests
 {
     internal static readonly string Ss7Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Sample", "SS7");
-    internal static readonly string Ss7File = Path.Combine(Ss7Folder, "SS7FILE");
+    internal static readonly string Ss7File = Path.Combine(Ss7Folder, "部材断面.stxt");
 
     internal static string NewCsvPath()
     {
@@ -30,11 +30,22 @@ public class ConversionTests
     {
         string csv = NewCsvPath();
         string message;
+        new MainForm().Dispose(); // 起動処理と同じく、ステータスバーを結び付ける
         Assert.True(ConverterState.TryRunConversion(Ss7File, csv, out message), message + string.Join("|", ConverterState.LogEntries.Select(e => e.Message)));
         string[] lines = ReadCsv(csv);
         Assert.Equal("/FOLDER,Sample", lines[0]);
         Assert.StartsWith("/DATE," + DateTime.Now.ToString("yyyy/MM/dd"), lines[1]);
-        Assert.Equal(new string[] { "EXPECTED" }, lines.Skip(2).ToArray());
+        Assert.Equal(new[]
+        {
+            "/STEEL,235", "SS400,90", "SN490B,0",
+            "/STDSTEEL,400", "SS400,0",
+            "/MATERIAL,0", "SN400B,40", "SN490B,0",
+            "/SECTION", "1,400,200,13", "2,350,350,19", "3,500,500,110",
+            "/MEMBER", "101,1,SN400B,1,0,1,BEM", "102,2,SN400B,1,1,0,COL", "103,3,SS400,0,0,0,COL",
+            "/END", ""
+        }, lines.Skip(2));
+        // 鋼材材質の範囲外の部材は SS400 で変換し、その旨を記録する
+        Assert.Contains(ConverterState.LogEntries, e => e.Level == ConverterState.LogLevel.Warning && e.Message.StartsWith("103 の個別鋼材指定"));
     }
 
     [Theory]

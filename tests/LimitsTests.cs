@@ -47,7 +47,7 @@ public class LimitsTests
     {
         string message = "";
         Assert.True(Load("材端溶接", ConversionTests.Ss7Folder, "", ref message));
-        Assert.Equal(new[] { "1:1101", "2:0111" }, SectionLoader.Model.Limits.Table.Welds.Select(w => w.SectionCode + ":" + string.Concat(w.Ends.Select(e => e.Condition))));
+        Assert.Equal(new[] { "1:1101", "2:0111", "3:1111" }, SectionLoader.Model.Limits.Table.Welds.Select(w => w.SectionCode + ":" + string.Concat(w.Ends.Select(e => e.Condition))));
     }
 
     [Theory]

@@ -60,7 +60,7 @@ public class Records2Tests
         Assert.True(a.TertiaryPart.TryFindEntry(2, out b));
         Assert.Equal(new double[] { 350, 350, 19 }, b.Coordinates);
         Assert.Equal("H-350x350x12x19", b.Title);
-        Assert.Contains("\r\nSECTIONLIST,0,2,1,1,2,350,350,19,1,1,H-350x350x12x19,C1,SN490B\r\n", a.ToString());
+        Assert.Contains("\r\nSECTIONLIST,0,2,1,1,2,350,350,19,1,1,H-350x350x12x19,SCOLUMN,SN490B\r\n", a.ToString());
 
         Report.Records2.PaneRecord c = a.PrimaryPart.Labels[0];
         Assert.Equal(6, c.Stages[0].EndPoint.Z3);

@@ -95,8 +95,8 @@ public class Records34Tests
         string message = "";
         Assert.True(SectionImporter.TryLoadFile(ConversionTests.Ss7Folder, ref message, ""), message);
         Report.Records3.Session[] a = SectionLoader.Model.Options.Details.Labels;
-        Assert.Equal(new[] { 1, 2 }, a.Select(b => b.Title));
-        Assert.Equal(new[] { 101, 102 }, a.Select(b => b.Tally.Total));
+        Assert.Equal(new[] { 1, 2, 3 }, a.Select(b => b.Title));
+        Assert.Equal(new[] { 101, 102, 103 }, a.Select(b => b.Tally.Total));
         Assert.Equal(8, a[1].Tally.Queued);
     }
 

@@ -101,7 +101,7 @@ namespace App.Text
             {
                 Report.Records2.Marker2 e;
                 FindSection(ref a, ref b, a.Options.Details.Labels[d].Title, out e);
-                b.Members[d].Kind = ClassifyName(e.Title);
+                b.Members[d].Kind = ClassifyName(e.Subtitle);
             }
 
             return true;

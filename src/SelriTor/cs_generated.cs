@@ -107,7 +107,7 @@ namespace Reporting
                 }
                 internal string Identifier
                 {
-                    get;
+                    get { return Title; }
                 }
 
                 internal class OptionsFormatter
