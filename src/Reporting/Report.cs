@@ -489,7 +489,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    return ConfigFormatter.Format(this);
+                    return ConfigRecordFormatter.Format(this);
                 }
                 internal string Label
                 {

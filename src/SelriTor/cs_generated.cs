@@ -11,7 +11,7 @@ namespace Reporting
         {
             internal partial class ConfigRecord
             {
-                internal partial class ConfigFormatter
+                internal partial class ConfigRecordFormatter : ConfigFormatter
                 {
                     /// <summary>
                     /// シードファイル情報のライタ

@@ -44,7 +44,7 @@ namespace Reporting
 					return Report.CacheStore.RecordHeader.Formatter.FormatHeader(this);
 				}
 
-				internal partial class Formatter
+				internal partial class RecordHeaderFormatter
 				{
 					internal static string Concat(string h, string i)
 					{

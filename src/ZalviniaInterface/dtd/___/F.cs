@@ -9,7 +9,7 @@ namespace Reporting
         {
             internal partial class RecordHeader
             {
-                internal partial class Formatter
+                internal partial class Formatter : RecordHeaderFormatter
                 {
                     internal static string JoinThreeA(string h, string i, string j)
                     {
