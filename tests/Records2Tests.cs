@@ -6,6 +6,16 @@ using Xunit;
 // Records2: レコードの文字列化と SS7 部材断面ファイルの読み込み
 public class Records2Tests
 {
+    // 項目の書式: 幅 -1 は区切りのみ、0 は区切りと空白、その他は右詰め。flag は 0 を空欄にする
+    [Fact]
+    public void FieldFormatsFollowWidthAndFlag()
+    {
+        Assert.Equal(new[] { ",12", ", 12", ",   12" }, new[] { Report.FormatField(12), Report.FormatField(12, 0), Report.FormatField(12, 5) });
+        Assert.Equal(new[] { ",1.5", ", 1.5", ",  1.5", ",", ",0" }, new[] {
+            Report.FormatField(1.5, "0.###"), Report.FormatField(1.5, "0.###", 0), Report.FormatField(1.5, "0.###", 5),
+            Report.FormatField(0.0, "0.###", -1, true), Report.FormatField(0.0, "0.###", -1, false) });
+    }
+
     [Fact]
     public void SegmentRendersItsNestedParts()
     {

@@ -59,7 +59,7 @@ namespace Reporting
 			return result;
 		}
 
-		private static string FormatField(int value, int width = -1)
+		internal static string FormatField(int value, int width = -1)
 		{
 			string result;
 			if (width == -1)
@@ -78,7 +78,7 @@ namespace Reporting
 		}
 
 		// flag: 値が 0 のときは空欄
-		private static string FormatField(double value, string format, int width = -1, bool flag = false)
+		internal static string FormatField(double value, string format, int width = -1, bool flag = false)
 		{
 			string result;
 			string text = (flag && value == 0.0) ? "" : value.ToString(format);
