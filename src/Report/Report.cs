@@ -267,6 +267,7 @@ namespace Reporting {
                 }
             }
             internal class Detail {
+                public override string ToString() => "";
             }
             internal class Statement {
                 internal int Code;
