@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Text;
 using Reporting;
 using Xunit;
 
@@ -33,6 +34,23 @@ public class LoadingTests
         Assert.Equal("□-300x300x12", a.Defaults.Columns[0].Name);
         Assert.Equal("H-400x200", a.Cache.Sections[0].Name);
         Assert.Equal(2, a.Metrics.Content.Metrics.Length);
+    }
+
+    // レコードの文字列は読み込んだ行のまま（"," で終わる行には続きの行がつながる）
+    [Fact]
+    public void RecordsRenderAsTheLinesTheyWereReadFrom()
+    {
+        string message = "";
+        Assert.True(SectionLoader.LoadSections(ConversionTests.Ss7File, SectionLoader.LoadMode.Standard, ref message), message);
+        Report a = SectionLoader.Model;
+        Report.Records2.Paragraph p = a.Records.PrimaryPart;
+        Encoding sjis = Encoding.GetEncoding("shift_jis");
+        string lines = File.ReadAllText(ConversionTests.Ss7File, sjis) + File.ReadAllText(Path.Combine(ConversionTests.Ss7Folder, "材料定義.stxt"), sjis);
+        foreach (object r in new object[] { p.Rows[0], p.Columns[0], p.Sections[0], p.Groups[0], a.Records.TertiaryPart.Limits[0], a.Cache.Hinges[1], a.Cache.Slabs[0], a.Cache.Anchors[0] })
+        {
+            Assert.Contains("\n" + r + "\r\n", lines);
+        }
+        Assert.DoesNotContain("Reporting.Report+", a.Records.ToString() + a.Cache.ToString());
     }
 
     [Theory]

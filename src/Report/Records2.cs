@@ -1671,6 +1671,59 @@ namespace Reporting
 				internal Summary2 Memento = new Summary2();
 
 				internal Badge Insignia = new Badge();
+
+				public override string ToString()
+				{
+					return CharacterFormatter.Format(this);
+				}
+
+				// 各行は "," で終えてから改行する（読み込み時に続きの行がつながる）
+				internal class CharacterFormatter
+				{
+					internal static string Format(object record)
+					{
+						Report.Records2.Character c = (Report.Records2.Character)record;
+						string next = (string)StringTable.drc() + (string)StringTable.drq();
+						string text = (string)StringTable.ReadSlice95938Len8() + Report.FormatField(1, -1) + Report.FormatField(c.Rank, -1) + Report.FormatField(c.Nickname, -1);
+						foreach (double value in new double[] { c.Health, c.Mana, c.Stamina, c.Speed, c.Experience, c.Gold })
+						{
+							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
+						}
+						text += next + (string)StringTable.ReadSlice134420Len10();
+						foreach (double value in new double[] { c.Wallet.agc, c.Wallet.agd, c.Wallet.age, c.Wallet.agf })
+						{
+							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
+						}
+						text += next + (string)StringTable.ReadSlice134196Len12();
+						foreach (double value in new double[] { c.Amulet.agg, c.Amulet.agh, c.Amulet.agi, c.Amulet.agj, c.Amulet.agk, c.Amulet.agl, c.Amulet.agm, c.Amulet.agn, c.Amulet.ago, c.Amulet.agp })
+						{
+							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
+						}
+						text += next + (string)StringTable.dvp();
+						foreach (double value in new double[] { c.Emblem.agq, c.Emblem.agr, c.Emblem.ags, c.Emblem.agt, c.Emblem.agu, c.Emblem.agv, c.Emblem.agw })
+						{
+							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
+						}
+						text += next + (string)StringTable.ReadSlice116964Len6() + Report.FormatField(c.Insignia.aha, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(c.Insignia.ahb, (string)StringTable.ReadNumberFormat(), -1, false);
+						for (int i = 0; i < c.Insignia.ahc; i++)
+						{
+							Report.Records2.Gem gem = c.Insignia.ahd[i];
+							text += next + gem.Label + Report.FormatField(gem.Grade, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Clarity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Luster, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Purity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Sparkle, (string)StringTable.ReadNumberFormat(), -1, false);
+						}
+						text += next + c.Insignia.ahe.ToString();
+						text += next + (string)StringTable.ReadSlice71528Len4() + Report.FormatField(c.Keepsake.Weight, (string)StringTable.ReadNumberFormat(), -1, false);
+						for (int i = 0; i < c.Keepsake.ItemCount; i++)
+						{
+							text += next + c.Keepsake.Items[i].ToString();
+						}
+						text += next + (string)StringTable.ReadSlice135970Len8() + Report.FormatField(c.Memento.Weight, (string)StringTable.ReadNumberFormat(), -1, false);
+						for (int i = 0; i < c.Memento.ItemCount; i++)
+						{
+							text += next + c.Memento.Items[i].ToString();
+						}
+						return text + next + (string)StringTable.ReadSlice129178Len10() + Report.FormatField(c.Tier, (string)StringTable.ReadNumberFormat(), -1, false);
+					}
+				}
 			}
 
 			internal class EdgeRecord
@@ -1688,6 +1741,20 @@ namespace Reporting
 				internal double Alpha, Beta, Gamma, Delta, Epsilon;
 
 				internal string Note = "";
+
+				public override string ToString()
+				{
+					return EdgeFormatter.Format(this);
+				}
+
+				internal class EdgeFormatter
+				{
+					internal static string Format(object record)
+					{
+						Report.Records2.EdgeRecord e = (Report.Records2.EdgeRecord)record;
+						return (string)StringTable.ReadSlice129170Len26() + Report.FormatField(0, -1) + Report.FormatField(e.Kind, -1) + Report.FormatField(e.Label, -1) + Report.FormatField(e.Rank, -1) + Report.FormatField(e.Slot, -1) + Report.FormatField(e.Tier, -1) + Report.FormatField(e.Ratio, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(e.Level, -1) + Report.FormatField(e.Group, -1) + Report.FormatField(e.Step, -1) + Report.FormatField(e.Alpha, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(e.Beta, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(e.Gamma, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(e.Delta, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(e.Epsilon, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(e.Note, -1);
+					}
+				}
 			}
 
 			internal class FrameRecord
@@ -1735,6 +1802,32 @@ namespace Reporting
 						return this.Identifier;
 					}
 				}
+
+				public override string ToString()
+				{
+					return FrameFormatter.Format(this);
+				}
+
+				// 各行は "," で終えてから改行する（読み込み時に続きの行がつながる）
+				internal class FrameFormatter
+				{
+					internal static string Format(object record)
+					{
+						Report.Records2.FrameRecord f = (Report.Records2.FrameRecord)record;
+						string next = (string)StringTable.drc() + (string)StringTable.drq();
+						string text = (string)StringTable.eal() + Report.FormatField(1, -1) + Report.FormatField(f.Identifier, -1) + Report.FormatField(f.Title, -1) + Report.FormatField(f.Sequence, -1) + Report.FormatField(f.Flags, -1) + Report.FormatField(f.Mode, -1) + Report.FormatField(f.Amount, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Priority, -1);
+						text += next + (string)StringTable.dvp() + Report.FormatField(f.Header.dor, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dos, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dot, (string)StringTable.ReadNumberFormat(), -1, false);
+						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.dou, -1);
+						for (int i = 0; i < f.Header.dou; i++)
+						{
+							text += next + f.Header.dov[i].ToString();
+						}
+						text += next + (string)StringTable.ReadSlice528Len10() + Report.FormatField(f.Stats.dow, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dox, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.doy, (string)StringTable.ReadNumberFormat(), -1, false);
+						text += next + (string)StringTable.ReadSlice68752Len10() + Report.FormatField(f.Stats.doz, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpa, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpd, (string)StringTable.ReadNumberFormat(), -1, false);
+						text += next + (string)StringTable.ReadSlice129178Len10() + Report.FormatField(f.Spacing, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.drb();
+						return text + next + (string)StringTable.ReadSlice94664Len8() + Report.FormatField(f.AnchorIndex, -1) + Report.FormatField(f.Delay, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Weight2, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Revision, -1);
+					}
+				}
 			}
 
 			internal class Document2
@@ -1759,6 +1852,30 @@ namespace Reporting
 				internal Point5 Target = new Point5();
 
 				internal Path2 Path = new Path2();
+
+				public override string ToString()
+				{
+					return Document2Formatter.Format(this);
+				}
+
+				// 各行は "," で終えてから改行する（読み込み時に続きの行がつながる）
+				internal class Document2Formatter
+				{
+					internal static string Format(object record)
+					{
+						Report.Records2.Document2 d = (Report.Records2.Document2)record;
+						string next = (string)StringTable.drc() + (string)StringTable.drq();
+						string text = (string)StringTable.dzi() + Report.FormatField(1, -1) + Report.FormatField(d.Format, -1) + Report.FormatField(d.Caption, -1) + Report.FormatField(d.Rows, -1) + Report.FormatField(d.Columns, -1) + Report.FormatField(d.Zoom, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Opacity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Start, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.End, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Tolerance, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Lifetime, (string)StringTable.ReadNumberFormat(), -1, false);
+						text += next + (string)StringTable.ReadSlice5412Len2() + Report.FormatField(d.Origin.ajb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajd, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.aje, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajf, (string)StringTable.ReadNumberFormat(), -1, false);
+						text += next + (string)StringTable.ReadSlice76Len2() + Report.FormatField(d.Target.ajb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajd, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.aje, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajf, (string)StringTable.ReadNumberFormat(), -1, false);
+						text += next + (string)StringTable.ReadSlice1154Len2() + (string)StringTable.drc() + Report.FormatField(d.Path.Radius, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.drc() + Report.FormatField(d.Path.Count, -1);
+						for (int i = 0; i < d.Path.Count; i++)
+						{
+							text += next + d.Path.Segments[i].ToString();
+						}
+						return text + next + (string)StringTable.ReadSlice94664Len8() + Report.FormatField(d.Ratio2, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Bias, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Index, -1);
+					}
+				}
 			}
 
 			internal class Pass

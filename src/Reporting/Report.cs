@@ -741,6 +741,21 @@ namespace Reporting
                     Threshold = 0.0;
                     Sequence = 0;
                 }
+
+                public override string ToString()
+                {
+                    string text = "";
+                    text = (StringTable.ReadSlice141408Len24() as string);
+                    text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
+                    text += FormatField(MinValue, -1);
+                    text += FormatField(MaxValue, -1);
+                    text += FormatField(Step, -1);
+                    text += FormatField(Offset, -1);
+                    text += FormatField(Precision, -1);
+                    text += FormatField(Threshold, StringTable.ReadNumberFormat() as string, -1, false);
+                    text += FormatField(Sequence, -1);
+                    return text;
+                }
             }
             internal class BoundsRecord
             {

@@ -774,6 +774,20 @@ namespace Reporting
                     Top = 0;
                     Positions = new Report.CacheStore.PositionBlock[2];
                 }
+                public override string ToString()
+                {
+                    return Report.CacheStore.Hinge.Formatter.FormatHinge((object)this);
+                }
+                internal class Formatter
+                {
+                    public Formatter()
+                    {
+                    }
+                    internal static string FormatHinge(object h)
+                    {
+                        return (string)StringTable.ReadSlice21158Len14() + Report.FormatField(0, -1) + Report.FormatField(((Report.CacheStore.Hinge)h).Level, -1) + Report.FormatField(((Report.CacheStore.Hinge)h).Caption, -1);
+                    }
+                }
             }
             internal class PositionBlock
             {
@@ -1040,6 +1054,20 @@ namespace Reporting
                     Amount = 0;
                     Charge = 0;
                 }
+                public override string ToString()
+                {
+                    return Report.CacheStore.Slab.Formatter.FormatSlab((object)this);
+                }
+                internal class Formatter
+                {
+                    public Formatter()
+                    {
+                    }
+                    internal static string FormatSlab(object h)
+                    {
+                        return (string)StringTable.ReadSlice17922Len34() + Report.FormatField(0, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Id, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Kind, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Description, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Status, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Priority, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Attempts, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Amount, (string)StringTable.dqs(), -1, false) + Report.FormatField(((Report.CacheStore.Slab)h).Charge, (string)StringTable.dqs(), -1, false);
+                    }
+                }
             }
             internal class AccountBlock
             {
@@ -1059,6 +1087,20 @@ namespace Reporting
                     Tier = 0;
                     Region = 0;
                     Limit = 0;
+                }
+                public override string ToString()
+                {
+                    return Report.CacheStore.AccountBlock.Formatter.FormatAccount((object)this);
+                }
+                internal class Formatter
+                {
+                    public Formatter()
+                    {
+                    }
+                    internal static string FormatAccount(object h)
+                    {
+                        return (string)StringTable.ReadSlice15950Len28() + Report.FormatField(0, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Id, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Type, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Name, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Status, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Tier, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Region, -1) + Report.FormatField(((Report.CacheStore.AccountBlock)h).Limit, -1);
+                    }
                 }
             }
             internal class Bracket
