@@ -771,9 +771,7 @@ namespace Reporting
 						else if (secondList && !thirdList)
 						{
 							item++;
-							Array.Resize(ref rec.Insignia.ahd, item + 1);
-							rec.Insignia.ahd[item] = new Records2.Gem();
-							if (!FieldParser.ng(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
+							if (!FieldParser.ng(tokens[j], ref rec.Keepsake.Items[item].Symbol, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.Items[item].Potency, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 2], ref rec.Keepsake.Items[item].Stability, ref message)) return false;
@@ -785,9 +783,7 @@ namespace Reporting
 						else if (thirdList)
 						{
 							item++;
-							Array.Resize(ref rec.Insignia.ahd, item + 1);
-							rec.Insignia.ahd[item] = new Records2.Gem();
-							if (!FieldParser.ng(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
+							if (!FieldParser.ng(tokens[j], ref rec.Memento.Items[item].Symbol, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.Items[item].Potency, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 2], ref rec.Memento.Items[item].Stability, ref message)) return false;
