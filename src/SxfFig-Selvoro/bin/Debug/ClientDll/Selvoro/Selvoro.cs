@@ -751,7 +751,7 @@ namespace Reporting
 							}
 							iStep = iCount;
 						}
-						ii = ii + iStep * 2;
+						ii = ii + iStep * 4 + 3;
 					}
 					else
 					{
