@@ -548,6 +548,7 @@ namespace App.Text
             220200, "LIMIT_MODLS_THREE",
             220234, "LIMIT_MODLS_FOUR",
             220266, "LIMIT_MODLS_FIVE",
+            220298, "//スチフナ一覧\r\n",
             230000, ""
         );
 
@@ -963,6 +964,7 @@ namespace App.Text
         internal static string LimitKeyThree() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 220200, 34); }
         internal static string LimitKeyFour() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 220234, 32); }
         internal static string LimitKeyFive() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 220266, 32); }
+        internal static string StiffenerHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 220298, 20); }
         // 位置と文字列の組を並べたバイト列
         private static byte[] Lay(params object[] a)
         {

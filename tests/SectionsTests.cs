@@ -27,6 +27,10 @@ public class SectionsTests
         var store = new Report.CacheStore();
         store.Add(Header());
         Assert.Equal("//鋼材断面定義リスト\r\n" + HeaderLine + Repeat(",0,,0", 15) + "\r\n", store.ToString());
+        store.Add(new Report.CacheStore.Arc());
+        store.Add(new Report.CacheStore.DetailBlock { Depth = 2, Label = "S" });
+        Assert.Single(store.ToString().Split(new[] { "//アーチ一覧" }, StringSplitOptions.None).Skip(1));
+        Assert.EndsWith("//スチフナ一覧\r\nSTIFFENER,0,2,S,0,0,0" + Repeat(",0", 10) + "\r\n", store.ToString());
     }
 
     [Fact]

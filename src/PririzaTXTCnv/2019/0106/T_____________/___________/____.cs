@@ -75,12 +75,12 @@ namespace Reporting {
 				            result = AppendText08(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
-				    if (((Report.CacheStore)record).Arcs.Length != 0)
+				    if (((Report.CacheStore)record).Stiffeners.Length != 0)
 				    {
-				        result = AppendText09(result, (string)App.Text.StringTable.ReadSlice12564Len18());
-				        for (int i = 0; i < ((Report.CacheStore)record).Arcs.Length; i++)
+				        result = AppendText09(result, (string)App.Text.StringTable.StiffenerHeader());
+				        for (int i = 0; i < ((Report.CacheStore)record).Stiffeners.Length; i++)
 				        {
-				            result = AppendText10(result, ToTextN((object)((Report.CacheStore)record).Arcs[i]));
+				            result = AppendText10(result, ToTextN((object)((Report.CacheStore)record).Stiffeners[i]));
 				            result = AppendText11(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
