@@ -52,6 +52,25 @@ public class Records2Tests
         Assert.Equal("BATCH,1,0,B1,0,0,0,0,0,0\r\nPLAIN,0,0,0\r\n,0,0,0\r\n,0,0,0", d.ToString());
     }
 
+    // 複製は元と同じ文字列になり、元と中身を共有しない
+    [Fact]
+    public void ClonesKeepEveryFieldAndShareNothing()
+    {
+        var a = new Report.Records2.BlockRecord { Version = 1, Mode = 2, Level = 3 };
+        Assert.Equal(a.ToString(), a.Clone().ToString());
+        var b = new Report.Records2.PaneRecord { Mode = 2 };
+        b.Stages[0].Left = 4;
+        b.Stages[1].StartPoint.Y3 = 5;
+        b.Segments[0].Index = 6;
+        b.Segments[0].Channel.Gain = 1.5;
+        b.Timings[0].Release = 2.5;
+        var c = (Report.Records2.PaneRecord)b.Clone();
+        Assert.Equal(b.ToString(), c.ToString());
+        c.Segments[0].Channel.Gain = 0;
+        Assert.Equal(1.5, b.Segments[0].Channel.Gain);
+        Assert.Contains(",7,", new Report.Sections.Metrics { Tilt = 7 }.ToString());
+    }
+
     [Fact]
     public void LoadsTheSectionFile()
     {

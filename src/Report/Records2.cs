@@ -570,7 +570,10 @@ namespace Reporting
 				internal object Clone()
 				{
 					Report.Records2.BlockRecord copy = new Report.Records2.BlockRecord();
+					copy.Version = this.Version;
 					copy.Label = this.Label;
+					copy.Mode = this.Mode;
+					copy.Level = this.Level;
 					copy.Priority = this.Priority;
 					copy.Scale = this.Scale;
 					copy.Tier = this.Tier;

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using App.Text;
 
@@ -331,14 +333,8 @@ namespace Reporting
 						Rank = this.Rank,
 						Stages = 
 						{
-							[0] = 
-							{
-								PeakLevel = this.Stages[0].PeakLevel
-							},
-							[1] = 
-							{
-								PeakLevel = this.Stages[1].PeakLevel
-							}
+							[0] = DeepCopy(this.Stages[0]),
+							[1] = DeepCopy(this.Stages[1])
 						},
 						Segments = 
 						{
@@ -346,19 +342,22 @@ namespace Reporting
 							{
 								End = this.Segments[0].End,
 								Start = this.Segments[0].Start,
-								Channel = this.Segments[0].Channel
+								Index = this.Segments[0].Index,
+								Channel = DeepCopy(this.Segments[0].Channel)
 							},
 							[1] = 
 							{
 								End = this.Segments[1].End,
 								Start = this.Segments[1].Start,
-								Channel = this.Segments[1].Channel
+								Index = this.Segments[1].Index,
+								Channel = DeepCopy(this.Segments[1].Channel)
 							},
 							[2] = 
 							{
 								End = this.Segments[2].End,
 								Start = this.Segments[2].Start,
-								Channel = this.Segments[2].Channel
+								Index = this.Segments[2].Index,
+								Channel = DeepCopy(this.Segments[2].Channel)
 							}
 						},
 						Timings = 
@@ -370,7 +369,8 @@ namespace Reporting
 								Attack = this.Timings[0].Attack,
 								Decay = this.Timings[0].Decay,
 								Delay = this.Timings[0].Delay,
-								Hold = this.Timings[0].Hold
+								Hold = this.Timings[0].Hold,
+								Release = this.Timings[0].Release
 							},
 							[1] = 
 							{
@@ -379,7 +379,8 @@ namespace Reporting
 								Attack = this.Timings[1].Attack,
 								Decay = this.Timings[1].Decay,
 								Delay = this.Timings[1].Delay,
-								Hold = this.Timings[1].Hold
+								Hold = this.Timings[1].Hold,
+								Release = this.Timings[1].Release
 							},
 							[2] = 
 							{
@@ -388,7 +389,8 @@ namespace Reporting
 								Attack = this.Timings[2].Attack,
 								Decay = this.Timings[2].Decay,
 								Delay = this.Timings[2].Delay,
-								Hold = this.Timings[2].Hold
+								Hold = this.Timings[2].Hold,
+								Release = this.Timings[2].Release
 							}
 						},
 						Anchor = this.Anchor,
@@ -396,6 +398,18 @@ namespace Reporting
 						Bias = this.Bias,
 						Phase = this.Phase
 					};
+				}
+
+				// 段・チャンネルは中身ごと写す（元と共有しない）
+				private static T DeepCopy<T>(T value)
+				{
+					BinaryFormatter formatter = new BinaryFormatter();
+					using (MemoryStream stream = new MemoryStream())
+					{
+						formatter.Serialize(stream, value);
+						stream.Position = 0;
+						return (T)formatter.Deserialize(stream);
+					}
 				}
 
 				public override string ToString()
@@ -462,6 +476,7 @@ namespace Reporting
 				}
 			}
 
+			[Serializable]
 			internal class Sample
 			{
 				internal double PeakLevel;
@@ -570,6 +585,7 @@ namespace Reporting
 				}
 			}
 
+			[Serializable]
 			internal class IntTriple
 			{
 				internal int X4;

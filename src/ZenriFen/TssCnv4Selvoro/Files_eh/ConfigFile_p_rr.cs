@@ -117,7 +117,7 @@ namespace Reporting
                             FormatField(((Metrics)metrics).Lift, (string)StringTable.dqs(), -1) +
                             FormatField(((Metrics)metrics).Span, (string)StringTable.dqs(), -1) +
                             FormatField(((Metrics)metrics).Reach, (string)StringTable.dqs(), -1) +
-                            (string)StringTable.drc() +
+                            FormatField(((Metrics)metrics).Tilt, (string)StringTable.dqs(), -1) +
                             FormatField(((Metrics)metrics).Skew, (string)StringTable.dqs(), -1) +
                             FormatField(((Metrics)metrics).Sway, (string)StringTable.dqs(), -1) +
                             (string)StringTable.drq();
