@@ -74,7 +74,7 @@ public class Records34Tests
         Assert.Equal(0.8, a[0].Tiles[0].Spread);
         Assert.Equal(new[] { 7, 8 }, new[] { a[0].Panels[0].Left, a[0].Panels[0].Right });
         Assert.Equal(new object[] { 3, 1.25 }, new object[] { a[0].Level, a[0].Tempo });
-        Assert.Equal(new[] { 11, 5 }, new[] { a[1].Width, a[1].Columns });
+        Assert.Equal(new[] { 11, 5, 2 }, new[] { a[1].Width, a[1].Columns, a[1].Level });
     }
 
     [Theory]

@@ -214,10 +214,7 @@ namespace Reporting
 						{
 							if (FieldParser.ng(sTmp[ii + 1], ref iStep, ref c)
 								&& SectionLoader.CheckMinimumCount(ref sTmp, ii + iStep * 2, ref c)
-								)
-							{
-								ii++;
-							}
+								) { }
 							else
 							{
 								return false;
