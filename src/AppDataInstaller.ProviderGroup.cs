@@ -21,20 +21,20 @@ namespace App.Strings
         //		a	CSV ファイル名
         //		b	エラーメッセージ
         //		戻り値	True=成功
-        internal static bool kv(string a, ref string b)
+        internal static bool WriteCsv(string a, ref string b)
         {
             if (!TryInstall(ref b)) { return false; }
 
             StringBuilder c = new StringBuilder();
-            c.Append(FolderTag + "," + Connection.zm.vq + LineBreak);
-            c.Append(DateTag + "," + Connection.zm.vv.ToString("yyyy/MM/dd HH:mm:ss") + LineBreak);
-            Connection.zn.Write(c, SteelTag);
-            Connection.zo.Write(c, StandardSteelTag);
-            Connection.zp.Write(c, MaterialTag);
+            c.Append(FolderTag + "," + Connection.Heading.FolderName + LineBreak);
+            c.Append(DateTag + "," + Connection.Heading.OutputTime.ToString("yyyy/MM/dd HH:mm:ss") + LineBreak);
+            Connection.SteelGrades.Write(c, SteelTag);
+            Connection.StandardSteelGrades.Write(c, StandardSteelTag);
+            Connection.MaterialGrades.Write(c, MaterialTag);
             c.Append(SectionTag + LineBreak);
-            for (int d = 0; d < Connection.zq.Sections.Count; d++)
+            for (int d = 0; d < Connection.SectionCodes.Sections.Count; d++)
             {
-                c.Append((d + 1) + "," + string.Join(",", Array.ConvertAll(Connection.zq.Sections[d], e => e.ToString("0.###"))) + LineBreak);
+                c.Append((d + 1) + "," + string.Join(",", Array.ConvertAll(Connection.SectionCodes.Sections[d], e => e.ToString("0.###"))) + LineBreak);
             }
             c.Append(MemberTag + LineBreak);
             foreach (ProviderGroup.MemberRow d in Connection.Members)
@@ -62,31 +62,31 @@ namespace App.Strings
             // CSV 出力用プロパティ
             internal class DefaultProvider
             {
-                internal Heading zm = new Heading();          // 入力フォルダ名、出力日時
-                internal GradeTable zn = new GradeTable();    // 鋼材材質
-                internal GradeTable zo = new GradeTable();    // 標準鋼材材質
-                internal GradeTable zp = new GradeTable();    // 標準材料の鋼種
-                internal SectionTable zq = new SectionTable(); // 断面
+                internal Heading Heading = new Heading();          // 入力フォルダ名、出力日時
+                internal GradeTable SteelGrades = new GradeTable();    // 鋼材材質
+                internal GradeTable StandardSteelGrades = new GradeTable();    // 標準鋼材材質
+                internal GradeTable MaterialGrades = new GradeTable();    // 標準材料の鋼種
+                internal SectionTable SectionCodes = new SectionTable(); // 断面
                 internal List<MemberRow> Members = new List<MemberRow>(); // 部材
             }
 
             internal class Heading
             {
-                internal string vq = "";
-                internal DateTime vv;
+                internal string FolderName = "";
+                internal DateTime OutputTime;
             }
 
             // 既定値と（名称, 値）の一覧
             internal class GradeTable
             {
-                internal int vy;
+                internal int DefaultValue;
                 internal List<KeyValuePair<string, int>> Rows = new List<KeyValuePair<string, int>>();
 
-                internal void wb(string a, int b) { Rows.Add(new KeyValuePair<string, int>(a, b)); }
+                internal void Add(string a, int b) { Rows.Add(new KeyValuePair<string, int>(a, b)); }
 
                 internal void Write(StringBuilder a, string b)
                 {
-                    a.Append(b + "," + vy + LineBreak);
+                    a.Append(b + "," + DefaultValue + LineBreak);
                     foreach (KeyValuePair<string, int> c in Rows) { a.Append(c.Key + "," + c.Value + LineBreak); }
                 }
             }
@@ -97,7 +97,7 @@ namespace App.Strings
                 internal List<double[]> Sections = new List<double[]>();
 
                 // 寸法の断面コード　新しい寸法は登録する
-                internal int wi(double a, double b, double c)
+                internal int CodeOf(double a, double b, double c)
                 {
                     for (int d = 0; d < Sections.Count; d++)
                     {

@@ -22,9 +22,9 @@ namespace App.Text
 
             b = new AppDataInstaller.ProviderGroup.DefaultProvider();
             if (SetSteelGrades(ref a, ref b, ref c)
-            && nr(ref a, ref b, ref c)
-			&& ns(ref a, ref b, ref c)
-            && nt(ref a, ref b, ref c)) { d = true; }
+            && CopySections(ref a, ref b, ref c)
+			&& CopyMembers(ref a, ref b, ref c)
+            && CopyMemberKinds(ref a, ref b, ref c)) { d = true; }
 
             return d;
         }
@@ -39,29 +39,29 @@ namespace App.Text
 
             // 鋼材材質を設定
             Report.Records2.Options g;
-            if (a.Records.ExtraPart.TryFind(f, (string)StringTable.ReadText62Len2(), 1, out g)) { b.zn.vy = (int)g.Gain; }
+            if (a.Records.ExtraPart.TryFind(f, (string)StringTable.ReadText62Len2(), 1, out g)) { b.SteelGrades.DefaultValue = (int)g.Gain; }
             else { ConverterState.AddLog(ConverterState.LogLevel.Info, (string)StringTable.ReadSlice56874Len38()); }
 
-            for (d = 1; d <= f.Extent; d++) { b.zn.wb(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText62Len2(), d), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText62Len2(), d)); }
+            for (d = 1; d <= f.Extent; d++) { b.SteelGrades.Add(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText62Len2(), d), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText62Len2(), d)); }
 
             // 標準鋼材材質を設定
-            if (a.Records.ExtraPart.TryFind(f, (string)StringTable.ReadText154Len2(), 1, out g)) { b.zo.vy = (int)g.Bias; }
+            if (a.Records.ExtraPart.TryFind(f, (string)StringTable.ReadText154Len2(), 1, out g)) { b.StandardSteelGrades.DefaultValue = (int)g.Bias; }
             else { ConverterState.AddLog(ConverterState.LogLevel.Info, (string)StringTable.ReadSlice56440Len38()); }
 
-            for (d = 1; d <= f.Total; d++) { b.zo.wb(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText154Len2(), d), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText154Len2(), d)); }
+            for (d = 1; d <= f.Total; d++) { b.StandardSteelGrades.Add(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText154Len2(), d), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText154Len2(), d)); }
 
             // 標準材料の鋼種を設定
             Report.Records2.ConfigRecord h;
-            if (a.Records.ExtraPart.TryFind(f, 1, out h)) { b.zp.vy = (int)h.Start; }
+            if (a.Records.ExtraPart.TryFind(f, 1, out h)) { b.MaterialGrades.DefaultValue = (int)h.Start; }
             else { ConverterState.AddLog(ConverterState.LogLevel.Info, (string)StringTable.ReadSlice56066Len36()); }
 
-            for (e = 1; e <= a.Records.ExtraPart.Entries.Count(); e++) { b.zp.wb(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText55754Len2(), e), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText55754Len2(), e)); }
+            for (e = 1; e <= a.Records.ExtraPart.Entries.Count(); e++) { b.MaterialGrades.Add(a.Records.ExtraPart.ResolveLabel(f, (string)StringTable.ReadText55754Len2(), e), (int)a.Records.ExtraPart.ComputeDelta(f, (string)StringTable.ReadText55754Len2(), e)); }
 
             return true;
         }
 
         // 断面を複写
-        private static bool nr(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
+        private static bool CopySections(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
         {
             if (a.Records.TertiaryPart.Sections.Count() == 0) { c = NoSectionsMessage; return false; }
 
@@ -71,7 +71,7 @@ namespace App.Text
         }
 
         // 部材を材端溶接条件と共に複写
-        private static bool ns(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
+        private static bool CopyMembers(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
         {
             for (int d = 0; d < a.Options.Details.Labels.Count(); d++)
             {
@@ -93,7 +93,7 @@ namespace App.Text
         }
 
         // 部材の区分を複写
-        private static bool nt(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
+        private static bool CopyMemberKinds(ref Report a, ref AppDataInstaller.ProviderGroup.DefaultProvider b, ref string c)
         {
             if (b.Members.Count == 0) { c = NoMembersMessage; return false; }
 
@@ -190,7 +190,7 @@ namespace App.Text
 		if (a.Records.TertiaryPart.TryFindEntry(c, out f))
 		{
 			// 断面コード
-			g = b.zq.wi(f.X6, f.Y5, f.Z5);
+			g = b.SectionCodes.CodeOf(f.X6, f.Y5, f.Z5);
 
 			// 鋼材材質、板厚区分
 			for (int h = 0; h < a.Records.ExtraPart.Entries.Count(); h++)

@@ -86,11 +86,11 @@ namespace App.Text
 		            if (SectionResolver.TryBuildReport(ref SectionLoader.Model, out AppDataInstaller.Connection, ref c))
 		            {
 		                // 入力フォルダ名を設定　出力日時を設定
-		                AppDataInstaller.Connection.zm.vq = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(a)));
-		                AppDataInstaller.Connection.zm.vv = DateTime.Now;
+		                AppDataInstaller.Connection.Heading.FolderName = Path.GetFileName(Path.GetDirectoryName(Path.GetDirectoryName(a)));
+		                AppDataInstaller.Connection.Heading.OutputTime = DateTime.Now;
 
 		                // CSV データファイル出力
-		                if (AppDataInstaller.kv(b, ref c)) { StatusBarHelper.Complete(); d = true; }
+		                if (AppDataInstaller.WriteCsv(b, ref c)) { StatusBarHelper.Complete(); d = true; }
 		            }
 		        }
 	        }
