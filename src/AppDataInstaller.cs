@@ -36,7 +36,6 @@ namespace App.Strings
 
         private static bool TryInstall(ref string error)
         {
-            bool result = false;
             String text = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), (string)StringTable.GetStringAt38188());
             String text2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), (string)StringTable.GetStringAt37922());
             String s = Path.Combine(text2, (string)StringTable.GetStringAt38188());
@@ -57,14 +56,12 @@ namespace App.Strings
             {
                 Directory.SetCurrentDirectory(AppDataInstaller.BackupPath);
                 error = ex.Message;
-                return result;
+                return false;
             }
-            result = true;
-            return result;
+            return true;
         }
         private static bool TryRollback(ref string error)
         {
-            bool result = false;
             try
             {
                 Directory.SetCurrentDirectory(AppDataInstaller.BackupPath);
@@ -72,15 +69,13 @@ namespace App.Strings
             catch (Exception ex)
             {
                 error = ex.Message;
-                return result;
+                return false;
             }
-            result = true;
-            return result;
+            return true;
         }
 
         internal static bool IsAllowed(string option)
         {
-            bool result = true;
             int i;
             string text = option;
             if (text.IndexOf((string)StringTable.ReadSlice37736Len4()) == 0)
@@ -91,11 +86,10 @@ namespace App.Strings
             {
                 if (String.Equals(Allowlist[i], text))
                 {
-                    return result;
+                    return true;
                 }
             }
-            result = false;
-            return result;
+            return false;
         }
     }
 }
