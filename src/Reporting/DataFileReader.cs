@@ -45,10 +45,10 @@ namespace Reporting
                     if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
                     Report.LimitSet.WeldRecord weld = new Report.LimitSet.WeldRecord();
-                    if (!FieldParser.ng(fields[2], ref weld.SectionCode, ref message)) return false;
+                    if (!FieldParser.Parse(fields[2], ref weld.SectionCode, ref message)) return false;
                     for (int end = 0; end < 4; end++)
                     {
-                        if (!FieldParser.ng(fields[3 + end], ref weld.Ends[end].Condition, ref message)) return false;
+                        if (!FieldParser.Parse(fields[3 + end], ref weld.Ends[end].Condition, ref message)) return false;
                     }
                     SectionLoader.Model.Limits.Table.AddEntries(weld);
                 }

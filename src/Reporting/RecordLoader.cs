@@ -158,16 +158,16 @@ namespace Reporting
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 11, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 3, ref message)) return false;
 						setCount = int.Parse(tokens[1]);
-						if (!FieldParser.ng(tokens[j + 2], ref rec.BaseTier, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Label, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Priority, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Weight, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Mode, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Ratio, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Scale, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.Offset, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 10], ref rec.Slots, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 11], ref rec.Rank, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.BaseTier, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Label, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Priority, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Weight, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Mode, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Ratio, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Scale, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.Offset, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 10], ref rec.Slots, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 11], ref rec.Rank, ref message)) return false;
 						j += 11;
 					}
 					else if (token == (string)StringTable.ReadSlice136764Len12() || token == (string)StringTable.ReadSlice136660Len12())
@@ -177,23 +177,23 @@ namespace Reporting
 						if (3 <= setCount)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 17, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Stages[stage].Left, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Stages[stage].Top, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Stages[stage].Right, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Stages[stage].Bottom, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Stages[stage].Xscale, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 6], ref rec.Stages[stage].Yscale, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Stages[stage].Zoom, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Stages[stage].Pan, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Stages[stage].Tilt, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Stages[stage].Roll, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].MinLevel, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].StartTime, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].Energy, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].EndTime, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].Flag, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Stages[stage].Left, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Stages[stage].Top, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Stages[stage].Right, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Stages[stage].Bottom, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Stages[stage].Xscale, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 6], ref rec.Stages[stage].Yscale, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Stages[stage].Zoom, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 8], ref rec.Stages[stage].Pan, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 9], ref rec.Stages[stage].Tilt, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 10], ref rec.Stages[stage].Roll, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 11], ref rec.Stages[stage].MinLevel, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 12], ref rec.Stages[stage].StartTime, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 13], ref rec.Stages[stage].Energy, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 14], ref rec.Stages[stage].EndTime, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 15], ref rec.Stages[stage].Flag, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
 
 							rec.Stages[stage].PeakLevel = 0.0;
 							rec.Stages[stage].MaxLevel = 0.0;
@@ -212,25 +212,25 @@ namespace Reporting
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 19, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Stages[stage].PeakLevel, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Stages[stage].MinLevel, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Stages[stage].MaxLevel, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Stages[stage].AverageLevel, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Stages[stage].StartTime, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 6], ref rec.Stages[stage].EndTime, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Stages[stage].Duration, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Stages[stage].Samples, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Stages[stage].Energy, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Stages[stage].Power, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].Variance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].LowBound, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].HighBound, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].StartPoint.X4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].EndPoint.X4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Stages[stage].PeakLevel, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Stages[stage].MinLevel, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Stages[stage].MaxLevel, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Stages[stage].AverageLevel, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Stages[stage].StartTime, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 6], ref rec.Stages[stage].EndTime, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Stages[stage].Duration, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 8], ref rec.Stages[stage].Samples, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 9], ref rec.Stages[stage].Energy, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 10], ref rec.Stages[stage].Power, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 11], ref rec.Stages[stage].Variance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 12], ref rec.Stages[stage].LowBound, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 13], ref rec.Stages[stage].HighBound, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 14], ref rec.Stages[stage].StartPoint.X4, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 17], ref rec.Stages[stage].EndPoint.X4, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z3, ref message)) return false;
 
 							j += 19;
 						}
@@ -249,9 +249,9 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 6, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Start, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].End, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Index, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Segments[stage].Start, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].End, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Segments[stage].Index, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice17950Len6())
@@ -262,7 +262,7 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Gain, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].Channel.Gain, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice71528Len4())
@@ -273,9 +273,9 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Header.Version, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.Header.Height, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Segments[stage].Channel.Header.Count, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].Channel.Header.Version, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Segments[stage].Channel.Header.Height, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Segments[stage].Channel.Header.Count, ref message)) return false;
 						j += 5;
 
 						listKind = 0;
@@ -290,9 +290,9 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.SecondHeader.Version, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.SecondHeader.Height, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Segments[stage].Channel.SecondHeader.Count, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].Channel.SecondHeader.Version, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Segments[stage].Channel.SecondHeader.Height, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Segments[stage].Channel.SecondHeader.Count, ref message)) return false;
 						j += 5;
 
 						listKind = 1;
@@ -313,10 +313,10 @@ namespace Reporting
 							Array.Resize(ref rec.Segments[stage].Channel.Header.Slots, item + 1);
 							rec.Segments[stage].Channel.Header.Slots[item] = new Records2.Caption();
 							rec.Segments[stage].Channel.Header.Slots[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Channel.Header.Slots[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Header.Slots[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Channel.Header.Slots[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.Header.Slots[item].Echo, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Segments[stage].Channel.Header.Slots[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].Channel.Header.Slots[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Segments[stage].Channel.Header.Slots[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Segments[stage].Channel.Header.Slots[item].Echo, ref message)) return false;
 						}
 						else if (1 == listKind)
 						{
@@ -324,10 +324,10 @@ namespace Reporting
 							Array.Resize(ref rec.Segments[stage].Channel.SecondHeader.Slots, item + 1);
 							rec.Segments[stage].Channel.SecondHeader.Slots[item] = new Records2.Caption();
 							rec.Segments[stage].Channel.SecondHeader.Slots[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Echo, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Segments[stage].Channel.SecondHeader.Slots[item].Echo, ref message)) return false;
 						}
 
 						j += 4;
@@ -340,10 +340,10 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Segments[stage].Channel.Trailer.Checksum, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Segments[stage].Channel.Trailer.Length, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Segments[stage].Channel.Trailer.Padding, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Segments[stage].Channel.Trailer.Scale, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Segments[stage].Channel.Trailer.Checksum, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Segments[stage].Channel.Trailer.Length, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Segments[stage].Channel.Trailer.Padding, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Segments[stage].Channel.Trailer.Scale, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice528Len10())
@@ -354,12 +354,12 @@ namespace Reporting
 							return false;
 						}
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 6, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Timings[stage].Delay, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Timings[stage].Repeat, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Timings[stage].Period, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Timings[stage].Attack, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Timings[stage].Decay, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Timings[stage].Hold, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Timings[stage].Delay, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Timings[stage].Repeat, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Timings[stage].Period, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Timings[stage].Attack, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Timings[stage].Decay, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Timings[stage].Hold, ref message)) return false;
 
 						if (setCount == 0)
 						{
@@ -367,7 +367,7 @@ namespace Reporting
 						}
 						else if (1 <= setCount)
 						{
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Timings[stage].Release, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Timings[stage].Release, ref message)) return false;
 							j += 7;
 						}
 
@@ -381,10 +381,10 @@ namespace Reporting
 					{
 						if (tokens[j + 1] == "") continue;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Anchor, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Gain, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Bias, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Phase, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Anchor, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Gain, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Bias, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Phase, ref message)) return false;
 						j += 4;
 					}
 					else if (token == "")
@@ -428,14 +428,14 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 9, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.BaseLevel, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Title, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Sequence, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Capacity, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Phase, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Ratio, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Stride, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.Lanes, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.BaseLevel, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Title, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Sequence, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Capacity, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Phase, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Ratio, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Stride, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.Lanes, ref message)) return false;
 						j += 9;
 					}
 					else if (token == (string)StringTable.ReadSlice136482Len10() || token == (string)StringTable.ReadSlice123082Len10() || token == (string)StringTable.ReadSlice9272Len10())
@@ -449,11 +449,11 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice65348Len10() || token == (string)StringTable.ReadSlice27700Len8())
 					{
 						bool isModular = token == (string)StringTable.ReadSlice27700Len8();
-						if (!FieldParser.ng(tokens[j], ref rec.Passes[slot].acz, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j], ref rec.Passes[slot].acz, ref message)) return false;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ada, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adb, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adc, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ada, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adb, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adc, ref message)) return false;
 						j += 3;
 						modular = isModular;
 					}
@@ -470,9 +470,9 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adg.adj, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adg.adk, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ade.adg.adl, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adg.adj, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adg.adk, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ade.adg.adl, ref message)) return false;
 							j += 7;
 							item = -1;
 							Array.Resize(ref rec.Passes[slot].ade.adg.adm, item + 1);
@@ -480,8 +480,8 @@ namespace Reporting
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.Weight, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.ItemCount, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.aek.Weight, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.aek.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
 							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
@@ -493,9 +493,9 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adh.adn, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adh.ado, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ade.adh.adp, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adh.adn, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adh.ado, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ade.adh.adp, ref message)) return false;
 							j += 7;
 							item = -1;
 							Array.Resize(ref rec.Passes[slot].ade.adh.adq, item + 1);
@@ -503,8 +503,8 @@ namespace Reporting
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.Weight, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.ItemCount, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.ael.Weight, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.ael.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
 							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
@@ -521,13 +521,13 @@ namespace Reporting
 								Array.Resize(ref rec.Passes[slot].ade.adg.adm, item + 1);
 								rec.Passes[slot].ade.adg.adm[item] = new Records2.Skill();
 								rec.Passes[slot].ade.adg.adm[item].Title = tokens[j];
-								if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ade.adg.adm[item].Cooldown, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adg.adm[item].Range, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ade.adg.adm[item].Cost, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ade.adg.adm[item].Power, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adg.adm[item].Delay, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 6], ref rec.Passes[slot].ade.adg.adm[item].Radius, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ade.adg.adm[item].Charges, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ade.adg.adm[item].Cooldown, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adg.adm[item].Range, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ade.adg.adm[item].Cost, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ade.adg.adm[item].Power, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adg.adm[item].Delay, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 6], ref rec.Passes[slot].ade.adg.adm[item].Radius, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ade.adg.adm[item].Charges, ref message)) return false;
 								j += 7;
 							}
 							else
@@ -537,11 +537,11 @@ namespace Reporting
 								Array.Resize(ref rec.Passes[slot].ade.adh.adq, item + 1);
 								rec.Passes[slot].ade.adh.adq[item] = new Records2.Gem();
 								rec.Passes[slot].ade.adh.adq[item].Label = tokens[j];
-								if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ade.adh.adq[item].Grade, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adh.adq[item].Clarity, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ade.adh.adq[item].Luster, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ade.adh.adq[item].Purity, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adh.adq[item].Sparkle, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ade.adh.adq[item].Grade, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adh.adq[item].Clarity, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ade.adh.adq[item].Luster, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ade.adh.adq[item].Purity, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adh.adq[item].Sparkle, ref message)) return false;
 								j += 5;
 							}
 						}
@@ -552,10 +552,10 @@ namespace Reporting
 							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
 							rec.Passes[slot].adf.aek.Items[item] = new Records2.Caption();
 							rec.Passes[slot].adf.aek.Items[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.aek.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.aek.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.Items[item].Echo, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].adf.aek.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.aek.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adf.aek.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.aek.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 						else
@@ -565,10 +565,10 @@ namespace Reporting
 							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
 							rec.Passes[slot].adf.ael.Items[item] = new Records2.Caption();
 							rec.Passes[slot].adf.ael.Items[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.ael.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.ael.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.Items[item].Echo, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].adf.ael.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.ael.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adf.ael.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.ael.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 					}
@@ -579,47 +579,47 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ade.adi.adr, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adi.ads, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ade.adi.adt, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ade.adi.adu, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adi.adv, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ade.adi.adr, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adi.ads, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ade.adi.adt, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ade.adi.adu, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adi.adv, ref message)) return false;
 							j += 5;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.aem.aet, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aem.aeu, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.aem.aev, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aem.aew, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].adf.aem.aet, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.aem.aeu, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adf.aem.aev, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.aem.aew, ref message)) return false;
 							j += 4;
 						}
 					}
 					else if (token == (string)StringTable.ReadSlice528Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 8, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Layers[slot].afc, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Layers[slot].afd, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Layers[slot].afe, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Layers[slot].aff, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Layers[slot].afg, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Layers[slot].afh, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Layers[slot].afc, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Layers[slot].afd, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Layers[slot].afe, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Layers[slot].aff, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Layers[slot].afg, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Layers[slot].afh, ref message)) return false;
 						if ((0 <= rec.Layers[slot].afh) && (rec.Layers[slot].afh < 7))
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 12, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Layers[slot].afi[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Layers[slot].afj[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Layers[slot].afk[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Layers[slot].afi[1], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 11], ref rec.Layers[slot].afj[1], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 12], ref rec.Layers[slot].afk[1], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Layers[slot].afi[0], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 8], ref rec.Layers[slot].afj[0], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 9], ref rec.Layers[slot].afk[0], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 10], ref rec.Layers[slot].afi[1], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 11], ref rec.Layers[slot].afj[1], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 12], ref rec.Layers[slot].afk[1], ref message)) return false;
 							j += 12;
 						}
 						else
 						{
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Layers[slot].afi[0], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Layers[slot].afl, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Layers[slot].afi[0], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 8], ref rec.Layers[slot].afl, ref message)) return false;
 							j += 8;
 						}
 					}
@@ -627,10 +627,10 @@ namespace Reporting
 					{
 						if (tokens[j + 1] == "") continue;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Anchor, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Gain, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Bias, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Cursor, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Anchor, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Gain, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Bias, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Cursor, ref message)) return false;
 						j += 4;
 					}
 					else if (token == "")
@@ -675,36 +675,36 @@ namespace Reporting
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 9, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
 						version = int.Parse(tokens[1]);
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Rank, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Nickname, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Health, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Mana, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Stamina, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Speed, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Experience, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.Gold, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Rank, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Nickname, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Health, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Mana, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Stamina, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Speed, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Experience, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.Gold, ref message)) return false;
 						j += 9;
 					}
 					else if (token == (string)StringTable.ReadSlice134420Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Wallet.agc, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Wallet.agd, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Wallet.age, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Wallet.agf, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Wallet.agc, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Wallet.agd, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Wallet.age, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Wallet.agf, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice134196Len12())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 8, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Amulet.agg, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Amulet.agh, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Amulet.agi, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Amulet.agj, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Amulet.agk, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Amulet.agl, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Amulet.agm, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Amulet.agn, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Amulet.agg, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Amulet.agh, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Amulet.agi, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Amulet.agj, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Amulet.agk, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Amulet.agl, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Amulet.agm, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Amulet.agn, ref message)) return false;
 
 						if (version == 0)
 						{
@@ -712,19 +712,19 @@ namespace Reporting
 						}
 						else if (1 <= version)
 						{
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Amulet.ago, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Amulet.agp, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 9], ref rec.Amulet.ago, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 10], ref rec.Amulet.agp, ref message)) return false;
 							j += 10;
 						}
 					}
 					else if (token == (string)StringTable.dvp())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Emblem.agq, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Emblem.agr, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Emblem.ags, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Emblem.agt, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Emblem.agu, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Emblem.agq, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Emblem.agr, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Emblem.ags, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Emblem.agt, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Emblem.agu, ref message)) return false;
 
 						if (version == 0)
 						{
@@ -732,8 +732,8 @@ namespace Reporting
 						}
 						else if (1 <= version)
 						{
-							if (!FieldParser.ng(tokens[j + 6], ref rec.Emblem.agv, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Emblem.agw, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 6], ref rec.Emblem.agv, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Emblem.agw, ref message)) return false;
 							j += 7;
 						}
 					}
@@ -744,8 +744,8 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice116964Len6())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 2, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.aha, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahb, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.aha, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.ahb, ref message)) return false;
 						j += 2;
 						rec.Insignia.ahc = 0;
 						Array.Resize(ref rec.Insignia.ahd, rec.Insignia.ahc);
@@ -758,37 +758,37 @@ namespace Reporting
 							item++;
 							Array.Resize(ref rec.Insignia.ahd, item + 1);
 							rec.Insignia.ahd[item] = new Records2.Gem();
-							if (!FieldParser.ng(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.ahd[item].Grade, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahd[item].Clarity, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.ahd[item].Luster, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.ahd[item].Purity, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Insignia.ahd[item].Sparkle, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.ahd[item].Grade, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.ahd[item].Clarity, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Insignia.ahd[item].Luster, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Insignia.ahd[item].Purity, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Insignia.ahd[item].Sparkle, ref message)) return false;
 							rec.Insignia.ahc++;
 							j += 5;
 						}
 						else if (secondList && !thirdList)
 						{
 							item++;
-							if (!FieldParser.ng(tokens[j], ref rec.Keepsake.Items[item].Symbol, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j], ref rec.Keepsake.Items[item].Symbol, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Keepsake.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Keepsake.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Keepsake.Items[item].Echo, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Keepsake.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Keepsake.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Keepsake.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Keepsake.Items[item].Echo, ref message)) return false;
 							rec.Keepsake.ItemCount++;
 							j += 4;
 						}
 						else if (thirdList)
 						{
 							item++;
-							if (!FieldParser.ng(tokens[j], ref rec.Memento.Items[item].Symbol, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j], ref rec.Memento.Items[item].Symbol, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Memento.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Memento.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Memento.Items[item].Echo, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Memento.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Memento.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Memento.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Memento.Items[item].Echo, ref message)) return false;
 							rec.Memento.ItemCount++;
 							j += 4;
 						}
@@ -796,16 +796,16 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice78414Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.ahe.Checksum, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahe.Length, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.ahe.Padding, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.ahe.Scale, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.ahe.Checksum, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.ahe.Length, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Insignia.ahe.Padding, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Insignia.ahe.Scale, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice71528Len4())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Keepsake.Weight, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Keepsake.Weight, ref message)) return false;
 						secondList = true;
 						j += 1;
 						item = -1;
@@ -813,7 +813,7 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice135970Len8())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Memento.Weight, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Memento.Weight, ref message)) return false;
 						thirdList = true;
 						j += 1;
 						item = -1;
@@ -821,7 +821,7 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice129178Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Tier, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Tier, ref message)) return false;
 						j += 1;
 					}
 					else if (token == "")
@@ -863,21 +863,21 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 16, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Kind, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Label, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Rank, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Slot, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Tier, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Ratio, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Level, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.Group, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 10], ref rec.Step, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 11], ref rec.Alpha, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 12], ref rec.Beta, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 13], ref rec.Gamma, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 14], ref rec.Delta, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 15], ref rec.Epsilon, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 16], ref rec.Note, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Kind, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Label, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Rank, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Slot, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Tier, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Ratio, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Level, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.Group, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 10], ref rec.Step, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 11], ref rec.Alpha, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 12], ref rec.Beta, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 13], ref rec.Gamma, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 14], ref rec.Delta, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 15], ref rec.Epsilon, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 16], ref rec.Note, ref message)) return false;
 						j += 16;
 					}
 					else if (token == "")
@@ -918,13 +918,13 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 8, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Identifier, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Title, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Sequence, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Flags, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Mode, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Amount, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Priority, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Identifier, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Title, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Sequence, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Flags, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Mode, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Amount, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Priority, ref message)) return false;
 						j += 8;
 					}
 					else if (token == (string)StringTable.ReadSlice9272Len8())
@@ -934,15 +934,15 @@ namespace Reporting
 					else if (token == (string)StringTable.dvp())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.dor, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Header.dos, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Header.dot, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.dor, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Header.dos, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Header.dot, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice17950Len6())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.dou, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.dou, ref message)) return false;
 						if (!CheckItemCount(ref tokens, rows[i], rec.Header.dou, j + 1, ref message)) return false;
 						Array.Resize(ref rec.Header.dov, rec.Header.dou);
 						item = -1;
@@ -957,45 +957,45 @@ namespace Reporting
 						}
 						item++;
 						rec.Header.dov[item] = new Records2.Caption();
-						if (!FieldParser.ng(tokens[j], ref rec.Header.dov[item].Symbol, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j], ref rec.Header.dov[item].Symbol, ref message)) return false;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.dov[item].Potency, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Header.dov[item].Stability, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Header.dov[item].Resonance, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Header.dov[item].Echo, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.dov[item].Potency, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Header.dov[item].Stability, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Header.dov[item].Resonance, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Header.dov[item].Echo, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice528Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Stats.dow, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Stats.dox, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Stats.doy, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Stats.dow, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Stats.dox, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Stats.doy, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice68752Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Stats.doz, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Stats.dpa, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Stats.dpb, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Stats.dpc, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Stats.dpd, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Stats.doz, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Stats.dpa, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Stats.dpb, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Stats.dpc, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Stats.dpd, ref message)) return false;
 						j += 5;
 					}
 					else if (token == (string)StringTable.ReadSlice129178Len10())
 					{
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Spacing, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Spacing, ref message)) return false;
 						j += 3;
 					}
 					else if (token == (string)StringTable.ReadSlice94664Len8())
 					{
 						if (tokens[j + 1] == "") continue;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.AnchorIndex, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Delay, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Weight2, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Revision, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.AnchorIndex, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Delay, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Weight2, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Revision, ref message)) return false;
 						j += 4;
 					}
 					else if (token == "")
@@ -1036,43 +1036,43 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 11, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Format, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Caption, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Rows, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Columns, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Zoom, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Opacity, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Start, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.End, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 10], ref rec.Tolerance, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 11], ref rec.Lifetime, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Format, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Caption, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Rows, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Columns, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Zoom, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Opacity, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Start, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.End, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 10], ref rec.Tolerance, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 11], ref rec.Lifetime, ref message)) return false;
 						j += 11;
 					}
 					else if (token == (string)StringTable.ReadSlice5412Len2())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Origin.ajb, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Origin.ajc, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Origin.ajd, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Origin.aje, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Origin.ajf, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Origin.ajb, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Origin.ajc, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Origin.ajd, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Origin.aje, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Origin.ajf, ref message)) return false;
 						j += 5;
 					}
 					else if (token == (string)StringTable.ReadSlice76Len2())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Target.ajb, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Target.ajc, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Target.ajd, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Target.aje, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Target.ajf, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Target.ajb, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Target.ajc, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Target.ajd, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Target.aje, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Target.ajf, ref message)) return false;
 						j += 5;
 					}
 					else if (token == (string)StringTable.ReadSlice1154Len2())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Path.Radius, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Path.Count, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Path.Radius, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Path.Count, ref message)) return false;
 						if (!CheckItemCount(ref tokens, rows[i], rec.Path.Count, j + 4, ref message)) return false;
 						j += 4;
 						item = -1;
@@ -1085,19 +1085,19 @@ namespace Reporting
 						Array.Resize(ref rec.Path.Segments, item + 1);
 						rec.Path.Segments[item] = new Records2.Caption();
 						rec.Path.Segments[item].Symbol = tokens[j];
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Path.Segments[item].Potency, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Path.Segments[item].Stability, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Path.Segments[item].Resonance, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Path.Segments[item].Echo, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Path.Segments[item].Potency, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Path.Segments[item].Stability, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Path.Segments[item].Resonance, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Path.Segments[item].Echo, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice94664Len8())
 					{
 						if (tokens[j + 1] == "") continue;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Ratio2, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Bias, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Index, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Ratio2, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Bias, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Index, ref message)) return false;
 						j += 3;
 					}
 					else if (token == "")
@@ -1144,15 +1144,15 @@ namespace Reporting
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 10, ref message)) return false;
 							if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
 							int.Parse(tokens[1]);
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Id, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Name, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Width, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Height, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 6], ref rec.Depth, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Scale, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 8], ref rec.Rank, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 9], ref rec.Flags, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 10], ref rec.Count, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Id, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Name, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Width, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Height, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 6], ref rec.Depth, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Scale, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 8], ref rec.Rank, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 9], ref rec.Flags, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 10], ref rec.Count, ref message)) return false;
 							j += 10;
 							headerRead = true;
 							entry = -1;
@@ -1162,11 +1162,11 @@ namespace Reporting
 						entry++;
 						Array.Resize(ref rec.Entries, entry + 1);
 						rec.Entries[entry] = new Records2.Shape();
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Entries[entry].X5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Entries[entry].Y4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Entries[entry].Z4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Entries[entry].W3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Entries[entry].Angle, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Entries[entry].X5, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Entries[entry].Y4, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Entries[entry].Z4, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Entries[entry].W3, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Entries[entry].Angle, ref message)) return false;
 						j += 5;
 					}
 					else if (token == (string)StringTable.ReadSlice5412Len2())
@@ -1251,7 +1251,7 @@ namespace Reporting
 		private static bool ReadPathHeader(ref string[] tokens, ref int segment, ref int position, ref Records2.Path2 path, ref string message)
 		{
 			bool result = false;
-			if (SectionLoader.CheckMinimumCount(ref tokens, position + 2, ref message) && FieldParser.ng(tokens[position + 1], ref path.Radius, ref message) && FieldParser.ng(tokens[position + 2], ref path.Count, ref message))
+			if (SectionLoader.CheckMinimumCount(ref tokens, position + 2, ref message) && FieldParser.Parse(tokens[position + 1], ref path.Radius, ref message) && FieldParser.Parse(tokens[position + 2], ref path.Count, ref message))
 			{
 				segment = -1;
 				Array.Resize(ref path.Segments, segment + 1);
@@ -1267,7 +1267,7 @@ namespace Reporting
 			Array.Resize(ref path.Segments, segment + 1);
 			path.Segments[segment] = new Records2.Caption();
 			path.Segments[segment].Symbol = tokens[position];
-			if (FieldParser.ng(tokens[position + 1], ref path.Segments[segment].Potency, ref message) && FieldParser.ng(tokens[position + 2], ref path.Segments[segment].Stability, ref message) && FieldParser.ng(tokens[position + 3], ref path.Segments[segment].Resonance, ref message) && FieldParser.ng(tokens[position + 4], ref path.Segments[segment].Echo, ref message))
+			if (FieldParser.Parse(tokens[position + 1], ref path.Segments[segment].Potency, ref message) && FieldParser.Parse(tokens[position + 2], ref path.Segments[segment].Stability, ref message) && FieldParser.Parse(tokens[position + 3], ref path.Segments[segment].Resonance, ref message) && FieldParser.Parse(tokens[position + 4], ref path.Segments[segment].Echo, ref message))
 			{
 				result = true;
 			}
@@ -1288,16 +1288,16 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 11, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Version, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Label, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Mode, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Level, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Priority, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Scale, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Tier, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.Ratio, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 10], ref rec.Order, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 11], ref rec.Limit, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Version, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Label, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Mode, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Level, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Priority, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Scale, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Tier, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.Ratio, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 10], ref rec.Order, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 11], ref rec.Limit, ref message)) return false;
 						j += 11;
 					}
 					else if (token == "")
@@ -1336,12 +1336,12 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 9, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Code, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Tag, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Width, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Height, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Depth, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Weight, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Code, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Tag, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Width, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Height, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Depth, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Weight, ref message)) return false;
 						found = true;
 					}
 					else if (token == "")
@@ -1382,15 +1382,15 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 10, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Code, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Tag, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Width, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Height, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Depth, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Weight, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 8], ref rec.Level, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 9], ref rec.Index, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 10], ref rec.Group, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Code, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Tag, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Width, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Height, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Depth, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Weight, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 8], ref rec.Level, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 9], ref rec.Index, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 10], ref rec.Group, ref message)) return false;
 						found = true;
 					}
 					else if (token == "")
@@ -1431,16 +1431,16 @@ namespace Reporting
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 13, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Id, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Name, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Width, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Height, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Depth, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 7], ref rec.Weight, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 10], ref rec.Label, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 11], ref rec.Level, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 12], ref rec.Ratio, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 13], ref rec.Order, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Id, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Name, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Width, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Height, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Depth, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 7], ref rec.Weight, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 10], ref rec.Label, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 11], ref rec.Level, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 12], ref rec.Ratio, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 13], ref rec.Order, ref message)) return false;
 						found = true;
 					}
 					else if (token == "")
@@ -1476,12 +1476,12 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 8, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Text, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Scale, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Rank, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Ratio, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Suffix, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Index, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Text, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Scale, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Rank, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Ratio, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Suffix, ref message)) return false;
 				SectionLoader.Model.Records.SecondaryPart.AddItems(null, rec, null, null, null, null);
 			}
 
@@ -1497,13 +1497,13 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 12, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Code, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Label, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Level, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Weight, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Order, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Ratio, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Suffix, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Code, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Label, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Level, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Weight, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Order, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Ratio, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Suffix, ref message)) return false;
 				SectionLoader.Model.Records.SecondaryPart.AddItems(null, null, rec, null, null, null);
 			}
 
@@ -1520,19 +1520,19 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 15, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Id, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Name, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Level, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Weight, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Count, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Widths[0], ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Heights[0], ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Widths[1], ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Heights[1], ref message)) return false;
-				if (!FieldParser.ng(tokens[11], ref rec.Heights[2], ref message)) return false;
-				if (!FieldParser.ng(tokens[12], ref rec.Note, ref message)) return false;
-				if (!FieldParser.ng(tokens[13], ref rec.Order, ref message)) return false;
-				if (!FieldParser.ng(tokens[14], ref rec.Ratio, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Id, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Name, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Level, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Weight, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Widths[0], ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Heights[0], ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Widths[1], ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Heights[1], ref message)) return false;
+				if (!FieldParser.Parse(tokens[11], ref rec.Heights[2], ref message)) return false;
+				if (!FieldParser.Parse(tokens[12], ref rec.Note, ref message)) return false;
+				if (!FieldParser.Parse(tokens[13], ref rec.Order, ref message)) return false;
+				if (!FieldParser.Parse(tokens[14], ref rec.Ratio, ref message)) return false;
 				if (primary)
 				{
 					SectionLoader.Model.Records.SecondaryPart.AddItems(null, null, null, null, rec, null);
@@ -1555,18 +1555,18 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 13, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Code, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Level, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Rank, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.X6, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Y5, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Z5, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Start, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.End, ref message)) return false;
-				if (!FieldParser.ng(tokens[11], ref rec.Title, ref message)) return false;
-				if (!FieldParser.ng(tokens[12], ref rec.Subtitle, ref message)) return false;
-				if (!FieldParser.ng(tokens[13], ref rec.Footer, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Code, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Level, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Rank, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Index, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.X6, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Y5, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Z5, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Start, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.End, ref message)) return false;
+				if (!FieldParser.Parse(tokens[11], ref rec.Title, ref message)) return false;
+				if (!FieldParser.Parse(tokens[12], ref rec.Subtitle, ref message)) return false;
+				if (!FieldParser.Parse(tokens[13], ref rec.Footer, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries(rec, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1582,15 +1582,15 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 10, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Code, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Level, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Rank, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.X3, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Y2, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Z2, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.W2, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Code, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Level, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Rank, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Index, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.X3, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Y2, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Z2, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.W2, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Count, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, rec, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1606,15 +1606,15 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 10, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Count, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Skipped, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Failed, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Passed, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Retried, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Average, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Median, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Deviation, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Ordinal, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Skipped, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Failed, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Passed, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Retried, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Average, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Median, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Deviation, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Ordinal, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, rec, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1630,17 +1630,17 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 12, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.TrackId, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Sequence, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Version, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Kind, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Flags, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Weight, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Height, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Depth, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Length, ref message)) return false;
-				if (!FieldParser.ng(tokens[11], ref rec.Volume, ref message)) return false;
-				if (!FieldParser.ng(tokens[12], ref rec.Status, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.TrackId, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Sequence, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Version, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Kind, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Flags, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Weight, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Height, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Depth, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Length, ref message)) return false;
+				if (!FieldParser.Parse(tokens[11], ref rec.Volume, ref message)) return false;
+				if (!FieldParser.Parse(tokens[12], ref rec.Status, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, rec, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1656,13 +1656,13 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 8, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Identifier, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Category, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Code, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Subcode, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Count, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Weight, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Tag, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Identifier, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Category, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Code, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Subcode, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Weight, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Tag, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, rec, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1681,24 +1681,24 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 9, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Lower, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Upper, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Step, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Scale, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Offset, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Size, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Lower, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Upper, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Step, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Scale, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Offset, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Size, ref message)) return false;
 				pos = 7;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Size, pos + rec.Size + 1, ref message)) return false;
 				Array.Resize(ref rec.Values, rec.Size);
 				for (int x = 0; x < rec.Size; x++)
 				{
 					pos++;
-					if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 					rec.Values[x] = 0;
 					rec.Values[x] = value;
 				}
 				pos++;
-				if (!FieldParser.ng(tokens[pos], ref rec.Trailer, ref message)) return false;
+				if (!FieldParser.Parse(tokens[pos], ref rec.Trailer, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, rec, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1717,24 +1717,24 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 9, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Head, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Tail, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Span, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Start, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Finish, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Capacity, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Head, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Tail, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Span, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Start, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Finish, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Capacity, ref message)) return false;
 				pos = 7;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Capacity, pos + rec.Capacity + 1, ref message)) return false;
 				Array.Resize(ref rec.Entries, rec.Capacity);
 				for (int x = 0; x < rec.Capacity; x++)
 				{
 					pos++;
-					if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 					rec.Entries[x] = 0;
 					rec.Entries[x] = value;
 				}
 				pos++;
-				if (!FieldParser.ng(tokens[pos], ref rec.Terminator, ref message)) return false;
+				if (!FieldParser.Parse(tokens[pos], ref rec.Terminator, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, rec, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1753,25 +1753,25 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 10, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Baseline, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Multiplier, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Divisor, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Ratio, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Shift, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Growth, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Slots, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Baseline, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Multiplier, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Divisor, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Ratio, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Shift, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Growth, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Slots, ref message)) return false;
 				pos = 8;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Slots, pos + rec.Slots + 1, ref message)) return false;
 				Array.Resize(ref rec.Buckets, rec.Slots);
 				for (int x = 0; x < rec.Slots; x++)
 				{
 					pos++;
-					if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 					rec.Buckets[x] = 0;
 					rec.Buckets[x] = value;
 				}
 				pos++;
-				if (!FieldParser.ng(tokens[pos], ref rec.Remainder, ref message)) return false;
+				if (!FieldParser.Parse(tokens[pos], ref rec.Remainder, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, rec, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1790,24 +1790,24 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 10, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Left, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Right, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Top, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Width, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Height, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Left, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Right, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Top, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Width, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Height, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Count, ref message)) return false;
 				pos = 8;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Count, pos + rec.Count + 1, ref message)) return false;
 				Array.Resize(ref rec.Cells, rec.Count);
 				for (int x = 0; x < rec.Count; x++)
 				{
 					pos++;
-					if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 					rec.Cells[x] = 0;
 					rec.Cells[x] = value;
 				}
 				pos++;
-				if (!FieldParser.ng(tokens[pos], ref rec.Trailer, ref message)) return false;
+				if (!FieldParser.Parse(tokens[pos], ref rec.Trailer, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, rec, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1823,13 +1823,13 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 8, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.MinValue, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.MaxValue, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Step, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Offset, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Precision, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Threshold, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Sequence, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.MinValue, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.MaxValue, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Step, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Offset, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Precision, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Threshold, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Sequence, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, rec, (Records2.BoundsRecord)null);
 			}
 
@@ -1845,14 +1845,14 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 9, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Key, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Kind, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Depth, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Rank, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Alpha, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Beta, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Gamma, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Revision, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Key, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Kind, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Depth, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Rank, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Alpha, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Beta, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Gamma, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Revision, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, rec);
 			}
 
@@ -1868,15 +1868,15 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 8, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.OwnerId, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Cursor, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.OwnerId, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Cursor, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Cursor, 5 + rec.Cursor, ref message)) return false;
 				Array.Resize(ref rec.Items, rec.Cursor);
 				for (int x = 0; x < rec.Cursor; x++)
 				{
-					if (!FieldParser.ng(tokens[5 + x], ref rec.Items[x], ref message)) return false;
+					if (!FieldParser.Parse(tokens[5 + x], ref rec.Items[x], ref message)) return false;
 				}
-				if (!FieldParser.ng(tokens[5 + rec.Cursor], ref rec.Checksum, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5 + rec.Cursor], ref rec.Checksum, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, rec, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1892,10 +1892,10 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 7, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Key, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Bucket, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Zone, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Tier, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Key, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Bucket, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Zone, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Tier, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, rec, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1911,9 +1911,9 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 5, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Code, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Mode, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Code, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Index, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Mode, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, rec, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}
 
@@ -1930,10 +1930,10 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 7, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.PrimaryId, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Destination, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Origin, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.AlternateId, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.PrimaryId, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Destination, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Origin, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.AlternateId, ref message)) return false;
 				if (primary)
 				{
 					SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, rec, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
@@ -1956,18 +1956,18 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 16, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Title, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Mode, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Factor, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Minimum, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Maximum, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Start, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.End, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Start, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Tolerance, ref message)) return false;
-				if (!FieldParser.ng(tokens[14], ref rec.Bias, ref message)) return false;
-				if (!FieldParser.ng(tokens[15], ref rec.Retries, ref message)) return false;
-				if (!FieldParser.ng(tokens[16], ref rec.Timeout, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Title, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Mode, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Factor, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Minimum, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Maximum, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Start, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.End, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Start, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Tolerance, ref message)) return false;
+				if (!FieldParser.Parse(tokens[14], ref rec.Bias, ref message)) return false;
+				if (!FieldParser.Parse(tokens[15], ref rec.Retries, ref message)) return false;
+				if (!FieldParser.Parse(tokens[16], ref rec.Timeout, ref message)) return false;
 				SectionLoader.Model.Records.ExtraPart.AddItems(rec, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
@@ -1983,21 +1983,21 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 16, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Title, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Offset, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Version, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Gain, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Bias, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Threshold, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Floor, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Title, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Offset, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Version, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Gain, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Bias, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Threshold, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Floor, ref message)) return false;
 				if (readExtended)
 				{
-					if (!FieldParser.ng(tokens[12], ref rec.SampleCount, ref message)) return false;
-					if (!FieldParser.ng(tokens[13], ref rec.Resolution, ref message)) return false;
+					if (!FieldParser.Parse(tokens[12], ref rec.SampleCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[13], ref rec.Resolution, ref message)) return false;
 				}
-				if (!FieldParser.ng(tokens[14], ref rec.Weight, ref message)) return false;
-				if (!FieldParser.ng(tokens[15], ref rec.Mode, ref message)) return false;
-				if (!FieldParser.ng(tokens[16], ref rec.Flag, ref message)) return false;
+				if (!FieldParser.Parse(tokens[14], ref rec.Weight, ref message)) return false;
+				if (!FieldParser.Parse(tokens[15], ref rec.Mode, ref message)) return false;
+				if (!FieldParser.Parse(tokens[16], ref rec.Flag, ref message)) return false;
 				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, rec, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
@@ -2018,44 +2018,44 @@ namespace Reporting
 					string[] tokens = SectionLoader.SplitRecords(rows[i]);
 					if (!SectionLoader.CheckMinimumCount(ref tokens, 6, ref message)) return false;
 					if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-					if (!FieldParser.ng(tokens[2], ref rec.PrimaryCount, ref message)) return false;
-					if (!FieldParser.ng(tokens[3], ref rec.PrimaryLength, ref message)) return false;
+					if (!FieldParser.Parse(tokens[2], ref rec.PrimaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[3], ref rec.PrimaryLength, ref message)) return false;
 					pos = 3;
 					for (int x = 0; x < rec.PrimaryLength; x++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.PrimaryValues.Add(value);
 					}
 					pos++;
 					if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-					if (!FieldParser.ng(tokens[pos], ref rec.SecondaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref rec.SecondaryCount, ref message)) return false;
 					for (int y = 0; y < rec.SecondaryCount; y++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.SecondaryValues.Add(value);
 					}
 					pos++;
 					if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-					if (!FieldParser.ng(tokens[pos], ref rec.TertiaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref rec.TertiaryCount, ref message)) return false;
 					for (int z = 0; z < rec.TertiaryCount; z++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.TertiaryValues.Add(value);
 					}
 					pos++;
 					if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-					if (!FieldParser.ng(tokens[pos], ref rec.QuaternaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref rec.QuaternaryCount, ref message)) return false;
 					for (int w = 0; w < rec.QuaternaryCount; w++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.QuaternaryValues.Add(value);
 					}
 					SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, rec, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
@@ -2079,44 +2079,44 @@ namespace Reporting
 					string[] tokens = SectionLoader.SplitRecords(rows[i]);
 					if (!SectionLoader.CheckMinimumCount(ref tokens, 6, ref message)) return false;
 					if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-					if (!FieldParser.ng(tokens[2], ref rec.PrimaryCount, ref message)) return false;
-					if (!FieldParser.ng(tokens[3], ref rec.PrimaryLength, ref message)) return false;
+					if (!FieldParser.Parse(tokens[2], ref rec.PrimaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[3], ref rec.PrimaryLength, ref message)) return false;
 					pos = 3;
 					for (int x = 0; x < rec.PrimaryLength; x++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.PrimaryValues.Add(value);
 					}
 					pos++;
 					if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-					if (!FieldParser.ng(tokens[pos], ref rec.SecondaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref rec.SecondaryCount, ref message)) return false;
 					for (int y = 0; y < rec.SecondaryCount; y++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.SecondaryValues.Add(value);
 					}
 					pos++;
 					if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-					if (!FieldParser.ng(tokens[pos], ref rec.TertiaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref rec.TertiaryCount, ref message)) return false;
 					for (int z = 0; z < rec.TertiaryCount; z++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.TertiaryValues.Add(value);
 					}
 					pos++;
 					if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-					if (!FieldParser.ng(tokens[pos], ref rec.QuaternaryCount, ref message)) return false;
+					if (!FieldParser.Parse(tokens[pos], ref rec.QuaternaryCount, ref message)) return false;
 					for (int w = 0; w < rec.QuaternaryCount; w++)
 					{
 						pos++;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, pos, ref message)) return false;
-						if (!FieldParser.ng(tokens[pos], ref value, ref message)) return false;
+						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.QuaternaryValues.Add(value);
 					}
 					SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, rec, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
@@ -2135,23 +2135,23 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 10, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Kind, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Label, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Level, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Size, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Extent, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Kind, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Label, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Level, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Size, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Extent, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Extent, 9 + rec.Extent, ref message)) return false;
 				rec.Header.Resize(rec.Extent);
 				for (int x = 0; x < rec.Extent; x++)
 				{
-					if (!FieldParser.ng(tokens[8 + x], ref rec.Header.Bits[x], ref message)) return false;
+					if (!FieldParser.Parse(tokens[8 + x], ref rec.Header.Bits[x], ref message)) return false;
 				}
-				if (!FieldParser.ng(tokens[9 + rec.Extent], ref rec.Total, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9 + rec.Extent], ref rec.Total, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], rec.Total, 9 + rec.Extent + rec.Total, ref message)) return false;
 				rec.Footer.Resize(rec.Total);
 				for (int x = 0; x < rec.Total; x++)
 				{
-					if (!FieldParser.ng(tokens[10 + rec.Extent + x], ref rec.Footer.Bits[x], ref message)) return false;
+					if (!FieldParser.Parse(tokens[10 + rec.Extent + x], ref rec.Footer.Bits[x], ref message)) return false;
 				}
 				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, rec, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
 			}
@@ -2168,52 +2168,52 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 6, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Caption, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Count, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Rank, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Level, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Caption, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Index, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Rank, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Level, ref message)) return false;
 
 				for (int j = 0; j < tokens.Count(); ++j)
 				{
 					if ((string)StringTable.ReadSlice133636Len16() == tokens[j])
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Lower, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Upper, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Mean, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Lower, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Upper, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Mean, ref message)) return false;
 						j += 3;
 					}
 					else if ((string)StringTable.ReadSlice133422Len16() == tokens[j])
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Spread, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Skew, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Kurtosis, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Spread, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Skew, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Kurtosis, ref message)) return false;
 						j += 3;
 					}
 					else if ((string)StringTable.ReadSlice133272Len26() == tokens[j])
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 6, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Phase, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Sum, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Total, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Samples, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Minimum, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Maximum, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Phase, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Sum, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Total, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Samples, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Minimum, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Maximum, ref message)) return false;
 						j += 6;
 					}
 					else if ((string)StringTable.ReadSlice132912Len14() == tokens[j])
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Channel, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Channel, ref message)) return false;
 						if (!CheckItemCount(ref tokens, rows[i], rec.Channel, j + 1 + 3 * rec.Channel, ref message)) return false;
 						rec.ResizeAll(rec.Channel);
 						for (int x = 0; x < rec.Channel; x++)
 						{
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Xs[x], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Ys[x], ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Zs[x], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Xs[x], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Ys[x], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Zs[x], ref message)) return false;
 							j += 3;
 						}
 
@@ -2236,22 +2236,22 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 67, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Label, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.RowCount, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.ColumnCount, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Depth, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Order, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Alpha, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.Beta, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Gamma, ref message)) return false;
-				if (!FieldParser.ng(tokens[12], ref rec.Delta, ref message)) return false;
-				if (!FieldParser.ng(tokens[13], ref rec.Epsilon, ref message)) return false;
-				if (!FieldParser.ng(tokens[14], ref rec.Zeta, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Label, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.RowCount, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.ColumnCount, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Depth, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Order, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Alpha, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.Beta, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Gamma, ref message)) return false;
+				if (!FieldParser.Parse(tokens[12], ref rec.Delta, ref message)) return false;
+				if (!FieldParser.Parse(tokens[13], ref rec.Epsilon, ref message)) return false;
+				if (!FieldParser.Parse(tokens[14], ref rec.Zeta, ref message)) return false;
 				if (!ReadMatrix(tokens, 16, out rec.CoefficientsA, ref message)) return false;
 				if (!ReadMatrix(tokens, 29, out rec.CoefficientsB, ref message)) return false;
 				if (!ReadMatrix(tokens, 42, out rec.CoefficientsC, ref message)) return false;
 				if (!ReadMatrix(tokens, 55, out rec.CoefficientsD, ref message)) return false;
-				if (!FieldParser.ng(tokens[67], ref rec.Status, ref message)) return false;
+				if (!FieldParser.Parse(tokens[67], ref rec.Status, ref message)) return false;
 				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, rec, (Records2.Schedule)null, (Records2.Container2)null);
 			}
 
@@ -2267,28 +2267,28 @@ namespace Reporting
 				string[] tokens = SectionLoader.SplitRecords(rows[i]);
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 14, ref message)) return false;
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
-				if (!FieldParser.ng(tokens[2], ref rec.Caption, ref message)) return false;
-				if (!FieldParser.ng(tokens[3], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[4], ref rec.Stage, ref message)) return false;
-				if (!FieldParser.ng(tokens[5], ref rec.Rank, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.Depth, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.StartTime, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.EndTime, ref message)) return false;
-				if (!FieldParser.ng(tokens[10], ref rec.Rate, ref message)) return false;
-				if (!FieldParser.ng(tokens[12], ref rec.Ratio, ref message)) return false;
-				if (!FieldParser.ng(tokens[13], ref rec.Cost, ref message)) return false;
-				if (!FieldParser.ng(tokens[14], ref rec.Budget, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref rec.Caption, ref message)) return false;
+				if (!FieldParser.Parse(tokens[3], ref rec.Index, ref message)) return false;
+				if (!FieldParser.Parse(tokens[4], ref rec.Stage, ref message)) return false;
+				if (!FieldParser.Parse(tokens[5], ref rec.Rank, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.Depth, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.StartTime, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.EndTime, ref message)) return false;
+				if (!FieldParser.Parse(tokens[10], ref rec.Rate, ref message)) return false;
+				if (!FieldParser.Parse(tokens[12], ref rec.Ratio, ref message)) return false;
+				if (!FieldParser.Parse(tokens[13], ref rec.Cost, ref message)) return false;
+				if (!FieldParser.Parse(tokens[14], ref rec.Budget, ref message)) return false;
 
 				int stepCount = 0;
 				if (!SectionLoader.CheckMinimumCount(ref tokens, 68, ref message)) return false;
-				if (!FieldParser.ng(tokens[68], ref stepCount, ref message)) return false;
+				if (!FieldParser.Parse(tokens[68], ref stepCount, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], stepCount, 68 + stepCount, ref message)) return false;
 				Array.Resize(ref rec.Steps, stepCount);
 				for (int x = 0; x < stepCount; x++)
 				{
-					if (!FieldParser.ng(tokens[x + 69], ref rec.Steps[x], ref message)) return false;
+					if (!FieldParser.Parse(tokens[x + 69], ref rec.Steps[x], ref message)) return false;
 				}
-				if (!FieldParser.ng(tokens[tokens.Count() - 1], ref rec.Revision, ref message)) return false;
+				if (!FieldParser.Parse(tokens[tokens.Count() - 1], ref rec.Revision, ref message)) return false;
 				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, rec, (Records2.Container2)null);
 			}
 
@@ -2306,7 +2306,7 @@ namespace Reporting
 				if (!SectionLoader.CheckCountRange(ref tokens, 0, ref message)) return false;
 
 				int count = 0;
-				if (!FieldParser.ng(tokens[2], ref count, ref message)) return false;
+				if (!FieldParser.Parse(tokens[2], ref count, ref message)) return false;
 				if (!CheckItemCount(ref tokens, rows[i], count, 2, ref message)) return false;
 				Array.Resize(ref rec.Intervals, count);
 
@@ -2324,16 +2324,16 @@ namespace Reporting
 							return false;
 						}
 						rec.Intervals[interval] = new Records2.Interval();
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Intervals[interval].Start, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Intervals[interval].End, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Intervals[interval].Start, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Intervals[interval].End, ref message)) return false;
 
 						int valueCount = 0;
-						if (!FieldParser.ng(tokens[j + 3], ref valueCount, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref valueCount, ref message)) return false;
 						if (!CheckItemCount(ref tokens, rows[i], valueCount, j + 3 + valueCount, ref message)) return false;
 						rec.Intervals[interval].Values = new int[valueCount];
 						for (int k = 0; k < valueCount; k++)
 						{
-							if (!FieldParser.ng(tokens[j + 4 + k], ref rec.Intervals[interval].Values[k], ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4 + k], ref rec.Intervals[interval].Values[k], ref message)) return false;
 						}
 						j += 3 + valueCount;
 						interval++;
@@ -2341,12 +2341,12 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice132544Len38())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 6, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Table.Label, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Table.RowCount, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Table.ColumnCount, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 5], ref rec.Table.Depth, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 6], ref rec.Table.Order, ref message)) return false;
-						if (!FieldParser.ng(tokens[tokens.Count() - 1], ref rec.Table.Status, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Table.Label, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Table.RowCount, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Table.ColumnCount, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 5], ref rec.Table.Depth, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 6], ref rec.Table.Order, ref message)) return false;
+						if (!FieldParser.Parse(tokens[tokens.Count() - 1], ref rec.Table.Status, ref message)) return false;
 						done = true;
 					}
 
@@ -2364,18 +2364,18 @@ namespace Reporting
 			matrix = new double[4, 3];
 
 			var i = -1;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[0, 0], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[0, 1], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[0, 2], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[1, 0], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[1, 1], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[1, 2], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[2, 0], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[2, 1], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[2, 2], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[3, 0], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[3, 1], ref message)) return false;
-			i++; if (!FieldParser.ng(tokens[start + i], ref matrix[3, 2], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[0, 0], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[0, 1], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[0, 2], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[1, 0], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[1, 1], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[1, 2], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[2, 0], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[2, 1], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[2, 2], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[3, 0], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[3, 1], ref message)) return false;
+			i++; if (!FieldParser.Parse(tokens[start + i], ref matrix[3, 2], ref message)) return false;
 
 			return true;
 		}
@@ -2457,7 +2457,7 @@ namespace Reporting
 			int i = index;
 			for (; i < lines.Count(); i++)
 			{
-				string key = FieldParser.ng(lines[i], 1, 1, (string)StringTable.ReadText9282Len2());
+				string key = FieldParser.ReadField(lines[i], 1, 1, (string)StringTable.ReadText9282Len2());
 
 				if (lines[i] != "")
 				{

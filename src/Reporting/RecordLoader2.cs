@@ -42,7 +42,7 @@ namespace Reporting
 					}
 					else
 					{
-						if ((i != sPrms.Count() - 1) && !(FieldParser.ng(sPrms[i + 1], 1, 1, StringTable.ReadText9282Len2()) == StringTable.dyq()))
+						if ((i != sPrms.Count() - 1) && !(FieldParser.ReadField(sPrms[i + 1], 1, 1, StringTable.ReadText9282Len2()) == StringTable.dyq()))
 						{
 							clsConvOutput.Append(sPrms[i]);
 							clsConvOutput.Append(StringTable.drh());
@@ -88,10 +88,10 @@ namespace Reporting
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 5, ref c)
 						&& SectionLoader.CheckCountRange(ref sTmp, 0, ref c)
-						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Width, ref c)
-						&& FieldParser.ng(sTmp[ii + 3], ref tFigParam.Height, ref c)
-						&& FieldParser.ng(sTmp[ii + 4], ref tFigParam.Depth, ref c)
-						&& FieldParser.ng(sTmp[ii + 5], ref tFigParam.Columns, ref c)
+						&& FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Width, ref c)
+						&& FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Height, ref c)
+						&& FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Depth, ref c)
+						&& FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Columns, ref c)
 						)
 						{
 							ii = ii + 5;
@@ -103,17 +103,17 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyr())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Rows, ref c)
-						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Levels, ref c)
-						&& FieldParser.ng(sTmp[ii + 3], ref tFigParam.Steps, ref c)
-						&& FieldParser.ng(sTmp[ii + 4], ref tFigParam.Offset, ref c)
-						&& FieldParser.ng(sTmp[ii + 5], ref tFigParam.Limit, ref c)
-						&& FieldParser.ng(sTmp[ii + 6], ref tFigParam.Cycles, ref c)
-						&& FieldParser.ng(sTmp[ii + 7], ref tFigParam.Ratio, ref c)
-						&& FieldParser.ng(sTmp[ii + 8], ref tFigParam.Scale, ref c)
-						&& FieldParser.ng(sTmp[ii + 9], ref tFigParam.FirstIndex, ref c)
-						&& FieldParser.ng(sTmp[ii + 10], ref tFigParam.LastIndex, ref c)
-						&& FieldParser.ng(sTmp[ii + 11], ref tFigParam.Mode, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Rows, ref c)
+						&& FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Levels, ref c)
+						&& FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Steps, ref c)
+						&& FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Offset, ref c)
+						&& FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Limit, ref c)
+						&& FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Cycles, ref c)
+						&& FieldParser.Parse(sTmp[ii + 7], ref tFigParam.Ratio, ref c)
+						&& FieldParser.Parse(sTmp[ii + 8], ref tFigParam.Scale, ref c)
+						&& FieldParser.Parse(sTmp[ii + 9], ref tFigParam.FirstIndex, ref c)
+						&& FieldParser.Parse(sTmp[ii + 10], ref tFigParam.LastIndex, ref c)
+						&& FieldParser.Parse(sTmp[ii + 11], ref tFigParam.Mode, ref c)
 						)
 						{
 							ii = ii + 11;
@@ -134,10 +134,10 @@ namespace Reporting
 							{
 								int p = 4 * n - 2;
 								tFigParam.Buckets[n - 1] = new Report.Records4.Bucket();
-								if (FieldParser.ng(sTmp[ii + p], ref tFigParam.Buckets[n - 1].Count, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 1], ref tFigParam.Buckets[n - 1].Rate, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 2], ref tFigParam.Buckets[n - 1].Ratio, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 3], ref tFigParam.Buckets[n - 1].Scale, ref c)
+								if (FieldParser.Parse(sTmp[ii + p], ref tFigParam.Buckets[n - 1].Count, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 1], ref tFigParam.Buckets[n - 1].Rate, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 2], ref tFigParam.Buckets[n - 1].Ratio, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 3], ref tFigParam.Buckets[n - 1].Scale, ref c)
 								) { }
 								else
 								{
@@ -150,20 +150,20 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyt())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Threshold, ref c)
-						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Gain, ref c)
-						&& FieldParser.ng(sTmp[ii + 3], ref tFigParam.Weight, ref c)
-						&& FieldParser.ng(sTmp[ii + 4], ref tFigParam.Phase, ref c)
-						&& FieldParser.ng(sTmp[ii + 5], ref tFigParam.Spread, ref c)
-						&& FieldParser.ng(sTmp[ii + 6], ref tFigParam.Drift, ref c)
-						&& FieldParser.ng(sTmp[ii + 7], ref tFigParam.Bias, ref c)
-						&& FieldParser.ng(sTmp[ii + 8], ref tFigParam.Shift, ref c)
-						&& FieldParser.ng(sTmp[ii + 9], ref tFigParam.Start, ref c)
-						&& FieldParser.ng(sTmp[ii + 10], ref tFigParam.Finish, ref c)
-						&& FieldParser.ng(sTmp[ii + 11], ref tFigParam.Group, ref c)
-						&& FieldParser.ng(sTmp[ii + 12], ref tFigParam.Cluster, ref c)
-						&& FieldParser.ng(sTmp[ii + 13], ref tFigParam.Ring, ref c)
-						&& FieldParser.ng(sTmp[ii + 14], ref tFigParam.Sector, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Threshold, ref c)
+						&& FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Gain, ref c)
+						&& FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Weight, ref c)
+						&& FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Phase, ref c)
+						&& FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Spread, ref c)
+						&& FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Drift, ref c)
+						&& FieldParser.Parse(sTmp[ii + 7], ref tFigParam.Bias, ref c)
+						&& FieldParser.Parse(sTmp[ii + 8], ref tFigParam.Shift, ref c)
+						&& FieldParser.Parse(sTmp[ii + 9], ref tFigParam.Start, ref c)
+						&& FieldParser.Parse(sTmp[ii + 10], ref tFigParam.Finish, ref c)
+						&& FieldParser.Parse(sTmp[ii + 11], ref tFigParam.Group, ref c)
+						&& FieldParser.Parse(sTmp[ii + 12], ref tFigParam.Cluster, ref c)
+						&& FieldParser.Parse(sTmp[ii + 13], ref tFigParam.Ring, ref c)
+						&& FieldParser.Parse(sTmp[ii + 14], ref tFigParam.Sector, ref c)
 						)
 						{
 							ii = ii + 14;
@@ -175,8 +175,8 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyu())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Index, ref c)
-						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pressure, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Index, ref c)
+						&& FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Pressure, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -197,11 +197,11 @@ namespace Reporting
 							{
 								int p = 5 * n - 3;
 								tFigParam.Items[n - 1] = new Report.Records4.Item();
-								if (FieldParser.ng(sTmp[ii + p], ref tFigParam.Items[n - 1].Quantity, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 1], ref tFigParam.Items[n - 1].Number, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 2], ref tFigParam.Items[n - 1].Index, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 3], ref tFigParam.Items[n - 1].Level, ref c)
-								&& FieldParser.ng(sTmp[ii + p + 4], ref tFigParam.Items[n - 1].Weight, ref c)
+								if (FieldParser.Parse(sTmp[ii + p], ref tFigParam.Items[n - 1].Quantity, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 1], ref tFigParam.Items[n - 1].Number, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 2], ref tFigParam.Items[n - 1].Index, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 3], ref tFigParam.Items[n - 1].Level, ref c)
+								&& FieldParser.Parse(sTmp[ii + p + 4], ref tFigParam.Items[n - 1].Weight, ref c)
 								) { }
 								else
 								{
@@ -212,7 +212,7 @@ namespace Reporting
 						}
 						else
 						{
-							if (FieldParser.ng(sTmp[ii + 1], ref iStep, ref c)
+							if (FieldParser.Parse(sTmp[ii + 1], ref iStep, ref c)
 								&& SectionLoader.CheckMinimumCount(ref sTmp, ii + iStep * 2, ref c)
 								) { }
 							else
@@ -236,11 +236,11 @@ namespace Reporting
 								tFigParam.Contacts[n - 1] = new Report.Records4.Contact();
 								if (n < 2)
 								{
-									if (FieldParser.ng(sTmp[ii + 2], ref tFigParam.Contacts[n - 1].Bins, ref c)
-									 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Contacts[n - 1].Minimum, ref c)
-									 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Contacts[n - 1].Maximum, ref c)
-									 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Contacts[n - 1].Step, ref c)
-									 && FieldParser.ng(sTmp[ii + 7], ref tFigParam.Contacts[n - 1].Count, ref c)
+									if (FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Contacts[n - 1].Bins, ref c)
+									 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Contacts[n - 1].Minimum, ref c)
+									 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Contacts[n - 1].Maximum, ref c)
+									 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Contacts[n - 1].Step, ref c)
+									 && FieldParser.Parse(sTmp[ii + 7], ref tFigParam.Contacts[n - 1].Count, ref c)
 									) { }
 									else
 									{
@@ -252,7 +252,7 @@ namespace Reporting
 										tFigParam.Contacts[n - 1].Values = new double[t];
 										for (int nn = 0; nn < t; nn++)
 										{
-											if (FieldParser.ng(sTmp[ii + nn + 8], ref tFigParam.Contacts[n - 1].Values[nn], ref c)){}
+											if (FieldParser.Parse(sTmp[ii + nn + 8], ref tFigParam.Contacts[n - 1].Values[nn], ref c)){}
 											else
 											{
 												return false;
@@ -264,11 +264,11 @@ namespace Reporting
 								else
 								{
 									int iBasePos = ii + iPos;
-									if (FieldParser.ng(sTmp[iBasePos + 1], ref tFigParam.Contacts[n - 1].Bins, ref c)
-									 && FieldParser.ng(sTmp[iBasePos + 2], ref tFigParam.Contacts[n - 1].Minimum, ref c)
-									 && FieldParser.ng(sTmp[iBasePos + 3], ref tFigParam.Contacts[n - 1].Maximum, ref c)
-									 && FieldParser.ng(sTmp[iBasePos + 4], ref tFigParam.Contacts[n - 1].Step, ref c)
-									 && FieldParser.ng(sTmp[iBasePos + 6], ref tFigParam.Contacts[n - 1].Count, ref c)
+									if (FieldParser.Parse(sTmp[iBasePos + 1], ref tFigParam.Contacts[n - 1].Bins, ref c)
+									 && FieldParser.Parse(sTmp[iBasePos + 2], ref tFigParam.Contacts[n - 1].Minimum, ref c)
+									 && FieldParser.Parse(sTmp[iBasePos + 3], ref tFigParam.Contacts[n - 1].Maximum, ref c)
+									 && FieldParser.Parse(sTmp[iBasePos + 4], ref tFigParam.Contacts[n - 1].Step, ref c)
+									 && FieldParser.Parse(sTmp[iBasePos + 6], ref tFigParam.Contacts[n - 1].Count, ref c)
 									) { }
 									else
 									{
@@ -281,7 +281,7 @@ namespace Reporting
 										tFigParam.Contacts[n - 1].Values = new double[t];
 										for (int nn = 0; nn < t; nn++)
 										{
-											if (FieldParser.ng(sTmp[iBasePos + nn + 7], ref tFigParam.Contacts[n - 1].Values[nn], ref c)){}
+											if (FieldParser.Parse(sTmp[iBasePos + nn + 7], ref tFigParam.Contacts[n - 1].Values[nn], ref c)){}
 											else
 											{
 												return false;
@@ -295,7 +295,7 @@ namespace Reporting
 						}
 						else
 						{
-							if (FieldParser.ng(sTmp[ii + 1], ref iStep, ref c)
+							if (FieldParser.Parse(sTmp[ii + 1], ref iStep, ref c)
 							&& SectionLoader.CheckMinimumCount(ref sTmp, ii + iStep * 2, ref c)
 							)
 							{
@@ -310,12 +310,12 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyv())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Lane, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Density, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Friction, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Gravity, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Velocity, ref c)
-						 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.Momentum, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Lane, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Density, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Friction, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Gravity, ref c)
+						 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Velocity, ref c)
+						 && FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Momentum, ref c)
 						)
 						{
 							ii = ii + 6;
@@ -327,12 +327,12 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyn())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Tension, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Load, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Stress, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Zone, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Sequence, ref c)
-						 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.Batch, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Tension, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Load, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Stress, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Zone, ref c)
+						 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Sequence, ref c)
+						 && FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Batch, ref c)
 						)
 						{
 							ii = ii + 6;
@@ -344,11 +344,11 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyw())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Lot, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pass, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Stage, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Band, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Division, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Lot, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Pass, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Stage, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Band, ref c)
+						 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Division, ref c)
 						)
 						{
 							ii = ii + 5;
@@ -360,8 +360,8 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.dyx())
 					{
-						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Bin, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Quota, ref c)
+						if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Bin, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Quota, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -375,8 +375,8 @@ namespace Reporting
 					{
 						if (sTmp[ii + 3] == StringTable.dzj())
 						{
-							if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Zeta, ref c)
-							 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Zoom, ref c)
+							if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Zeta, ref c)
+							 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Zoom, ref c)
 							)
 							{
 								ii = ii + 2;
@@ -388,14 +388,14 @@ namespace Reporting
 						}
 						else
 						{
-							if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.n, ref c)
-							 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.N, ref c)
-							 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.o, ref c)
-							 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.O, ref c)
-							 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.cdd, ref c)
-							 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.p, ref c)
-							 && FieldParser.ng(sTmp[ii + 7], ref tFigParam.P, ref c)
-							 && FieldParser.ng(sTmp[ii + 8], ref tFigParam.q, ref c)
+							if (FieldParser.Parse(sTmp[ii + 1], ref tFigParam.n, ref c)
+							 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.N, ref c)
+							 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.o, ref c)
+							 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.O, ref c)
+							 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.cdd, ref c)
+							 && FieldParser.Parse(sTmp[ii + 6], ref tFigParam.p, ref c)
+							 && FieldParser.Parse(sTmp[ii + 7], ref tFigParam.P, ref c)
+							 && FieldParser.Parse(sTmp[ii + 8], ref tFigParam.q, ref c)
 							)
 							{
 								ii = ii + 8;
@@ -409,15 +409,15 @@ namespace Reporting
 					else if (tDataType == StringTable.dxx())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 9, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Total, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.PrimaryWindow.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.PrimaryWindow.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.PrimaryWindow.Z9, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.PrimaryWindow.Scale, ref c)
-						 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.Noise, ref c)
-						 && FieldParser.ng(sTmp[ii + 7], ref tFigParam.Variance, ref c)
-						 && FieldParser.ng(sTmp[ii + 8], ref tFigParam.Deviation, ref c)
-						 && FieldParser.ng(sTmp[ii + 9], ref tFigParam.Median, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Total, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.PrimaryWindow.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.PrimaryWindow.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.PrimaryWindow.Z9, ref c)
+						 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.PrimaryWindow.Scale, ref c)
+						 && FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Noise, ref c)
+						 && FieldParser.Parse(sTmp[ii + 7], ref tFigParam.Variance, ref c)
+						 && FieldParser.Parse(sTmp[ii + 8], ref tFigParam.Deviation, ref c)
+						 && FieldParser.Parse(sTmp[ii + 9], ref tFigParam.Median, ref c)
 						)
 						{
 							ii = ii + 9;
@@ -430,11 +430,11 @@ namespace Reporting
 					else if (tDataType == StringTable.dyy())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 5, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Rank, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Window.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Window.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Window.Z9, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Window.Scale, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Rank, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Window.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Window.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Window.Z9, ref c)
+						 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Window.Scale, ref c)
 						)
 						{
 							ii = ii + 5;
@@ -447,10 +447,10 @@ namespace Reporting
 					else if (tDataType == StringTable.dyz())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 4, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Frame.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Frame.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Frame.Z9, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Frame.Scale, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Frame.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Frame.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Frame.Z9, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Frame.Scale, ref c)
 						)
 						{
 							ii = ii + 4;
@@ -463,9 +463,9 @@ namespace Reporting
 					else if (tDataType == StringTable.dza())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Span.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Span.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Mean, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Span.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Span.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Mean, ref c)
 						)
 						{
 							ii = ii + 3;
@@ -478,8 +478,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzb())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Pivot.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pivot.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Pivot.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Pivot.Y11, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -492,8 +492,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzc())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Anchor.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Anchor.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Anchor.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Anchor.Y11, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -506,8 +506,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzd())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Hinge.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Hinge.Y11, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Hinge.X12, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Hinge.Y11, ref c)
 						) { ii = ii + 2; }
 						else
 						{
@@ -517,7 +517,7 @@ namespace Reporting
 					else if (tDataType == StringTable.dze())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 1, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Reserve, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Reserve, ref c)
 						)
 						{
 							ii++;
@@ -530,7 +530,7 @@ namespace Reporting
 					else if (tDataType == StringTable.dzf())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 1, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Quantity, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Quantity, ref c)
 						)
 						{
 							ii++;
@@ -543,9 +543,9 @@ namespace Reporting
 					else if (tDataType == StringTable.dzg())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Capacity, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Delay, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Timeout, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Capacity, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Delay, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Timeout, ref c)
 						)
 						{
 							ii = ii + 3;
@@ -558,9 +558,9 @@ namespace Reporting
 					else if (tDataType == StringTable.dyo())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Ordinal, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Sway, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Yield, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Ordinal, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Sway, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Yield, ref c)
 						)
 						{
 							ii = ii + 3;
@@ -573,13 +573,13 @@ namespace Reporting
 					else if (tDataType == StringTable.dzh())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 7, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Priority, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Version, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Verbosity, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Wave, ref c)
-						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Wavelength, ref c)
-						 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.Flux, ref c)
-						 && FieldParser.ng(sTmp[ii + 7], ref tFigParam.Charge, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Priority, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Version, ref c)
+						 && FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Verbosity, ref c)
+						 && FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Wave, ref c)
+						 && FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Wavelength, ref c)
+						 && FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Flux, ref c)
+						 && FieldParser.Parse(sTmp[ii + 7], ref tFigParam.Charge, ref c)
 						)
 						{
 							ii = ii + 7;
@@ -592,13 +592,13 @@ namespace Reporting
 					else if (tDataType == StringTable.dtc())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 7, ref c)
-						&& FieldParser.ng(sTmp[ii + 1], ref tFigParam.Position, ref c)
-						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Extent, ref c)
-						&& FieldParser.ng(sTmp[ii + 3], ref tFigParam.Elevation, ref c)
-						&& FieldParser.ng(sTmp[ii + 4], ref tFigParam.Pitch, ref c)
-						&& FieldParser.ng(sTmp[ii + 5], ref tFigParam.Roll, ref c)
-						&& FieldParser.ng(sTmp[ii + 6], ref tFigParam.Yaw, ref c)
-						&& FieldParser.ng(sTmp[ii + 7], ref tFigParam.Ordinate, ref c)
+						&& FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Position, ref c)
+						&& FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Extent, ref c)
+						&& FieldParser.Parse(sTmp[ii + 3], ref tFigParam.Elevation, ref c)
+						&& FieldParser.Parse(sTmp[ii + 4], ref tFigParam.Pitch, ref c)
+						&& FieldParser.Parse(sTmp[ii + 5], ref tFigParam.Roll, ref c)
+						&& FieldParser.Parse(sTmp[ii + 6], ref tFigParam.Yaw, ref c)
+						&& FieldParser.Parse(sTmp[ii + 7], ref tFigParam.Ordinate, ref c)
 						)
 						{
 							ii = ii + 7;
@@ -611,8 +611,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzj())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Level, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Tempo, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Level, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Tempo, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -625,8 +625,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzk())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Beat, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pulse, ref c)
+						 && FieldParser.Parse(sTmp[ii + 1], ref tFigParam.Beat, ref c)
+						 && FieldParser.Parse(sTmp[ii + 2], ref tFigParam.Pulse, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -647,16 +647,16 @@ namespace Reporting
 							{
 								int p = ii + 10 * n - 8;
 								tFigParam.Packets[n - 1] = new Report.Records4.Profile();
-								if (FieldParser.ng(sTmp[p], ref tFigParam.Packets[n - 1].Level, ref c)
-								 && FieldParser.ng(sTmp[p + 1], ref tFigParam.Packets[n - 1].Rank, ref c)
-								 && FieldParser.ng(sTmp[p + 2], ref tFigParam.Packets[n - 1].Tier, ref c)
-								 && FieldParser.ng(sTmp[p + 3], ref tFigParam.Packets[n - 1].Ratio, ref c)
-								 && FieldParser.ng(sTmp[p + 4], ref tFigParam.Packets[n - 1].Weight, ref c)
-								 && FieldParser.ng(sTmp[p + 5], ref tFigParam.Packets[n - 1].Score, ref c)
-								 && FieldParser.ng(sTmp[p + 6], ref tFigParam.Packets[n - 1].Mean, ref c)
-								 && FieldParser.ng(sTmp[p + 7], ref tFigParam.Packets[n - 1].Deviation, ref c)
-								 && FieldParser.ng(sTmp[p + 8], ref tFigParam.Packets[n - 1].Bonus, ref c)
-								 && FieldParser.ng(sTmp[p + 9], ref tFigParam.Packets[n - 1].Margin, ref c)
+								if (FieldParser.Parse(sTmp[p], ref tFigParam.Packets[n - 1].Level, ref c)
+								 && FieldParser.Parse(sTmp[p + 1], ref tFigParam.Packets[n - 1].Rank, ref c)
+								 && FieldParser.Parse(sTmp[p + 2], ref tFigParam.Packets[n - 1].Tier, ref c)
+								 && FieldParser.Parse(sTmp[p + 3], ref tFigParam.Packets[n - 1].Ratio, ref c)
+								 && FieldParser.Parse(sTmp[p + 4], ref tFigParam.Packets[n - 1].Weight, ref c)
+								 && FieldParser.Parse(sTmp[p + 5], ref tFigParam.Packets[n - 1].Score, ref c)
+								 && FieldParser.Parse(sTmp[p + 6], ref tFigParam.Packets[n - 1].Mean, ref c)
+								 && FieldParser.Parse(sTmp[p + 7], ref tFigParam.Packets[n - 1].Deviation, ref c)
+								 && FieldParser.Parse(sTmp[p + 8], ref tFigParam.Packets[n - 1].Bonus, ref c)
+								 && FieldParser.Parse(sTmp[p + 9], ref tFigParam.Packets[n - 1].Margin, ref c)
 								) { }
 								else
 								{
@@ -678,16 +678,16 @@ namespace Reporting
 							{
 								int p = ii + 10 * n - 8;
 								tFigParam.Frames[n - 1] = new Report.Records4.Profile();
-								if (FieldParser.ng(sTmp[p], ref tFigParam.Frames[n - 1].Level, ref c)
-								 && FieldParser.ng(sTmp[p + 1], ref tFigParam.Frames[n - 1].Rank, ref c)
-								 && FieldParser.ng(sTmp[p + 2], ref tFigParam.Frames[n - 1].Tier, ref c)
-								 && FieldParser.ng(sTmp[p + 3], ref tFigParam.Frames[n - 1].Ratio, ref c)
-								 && FieldParser.ng(sTmp[p + 4], ref tFigParam.Frames[n - 1].Weight, ref c)
-								 && FieldParser.ng(sTmp[p + 5], ref tFigParam.Frames[n - 1].Score, ref c)
-								 && FieldParser.ng(sTmp[p + 6], ref tFigParam.Frames[n - 1].Mean, ref c)
-								 && FieldParser.ng(sTmp[p + 7], ref tFigParam.Frames[n - 1].Deviation, ref c)
-								 && FieldParser.ng(sTmp[p + 8], ref tFigParam.Frames[n - 1].Bonus, ref c)
-								 && FieldParser.ng(sTmp[p + 9], ref tFigParam.Frames[n - 1].Margin, ref c)
+								if (FieldParser.Parse(sTmp[p], ref tFigParam.Frames[n - 1].Level, ref c)
+								 && FieldParser.Parse(sTmp[p + 1], ref tFigParam.Frames[n - 1].Rank, ref c)
+								 && FieldParser.Parse(sTmp[p + 2], ref tFigParam.Frames[n - 1].Tier, ref c)
+								 && FieldParser.Parse(sTmp[p + 3], ref tFigParam.Frames[n - 1].Ratio, ref c)
+								 && FieldParser.Parse(sTmp[p + 4], ref tFigParam.Frames[n - 1].Weight, ref c)
+								 && FieldParser.Parse(sTmp[p + 5], ref tFigParam.Frames[n - 1].Score, ref c)
+								 && FieldParser.Parse(sTmp[p + 6], ref tFigParam.Frames[n - 1].Mean, ref c)
+								 && FieldParser.Parse(sTmp[p + 7], ref tFigParam.Frames[n - 1].Deviation, ref c)
+								 && FieldParser.Parse(sTmp[p + 8], ref tFigParam.Frames[n - 1].Bonus, ref c)
+								 && FieldParser.Parse(sTmp[p + 9], ref tFigParam.Frames[n - 1].Margin, ref c)
 								) { }
 								else
 								{
@@ -709,14 +709,14 @@ namespace Reporting
 							{
 								int p = ii + 8 * n - 6;
 								tFigParam.Tiles[n - 1] = new Report.Records4.Span();
-								if (FieldParser.ng(sTmp[p], ref tFigParam.Tiles[n - 1].Start, ref c)
-								 && FieldParser.ng(sTmp[p + 1], ref tFigParam.Tiles[n - 1].End, ref c)
-								 && FieldParser.ng(sTmp[p + 2], ref tFigParam.Tiles[n - 1].Width, ref c)
-								 && FieldParser.ng(sTmp[p + 3], ref tFigParam.Tiles[n - 1].Low, ref c)
-								 && FieldParser.ng(sTmp[p + 4], ref tFigParam.Tiles[n - 1].High, ref c)
-								 && FieldParser.ng(sTmp[p + 5], ref tFigParam.Tiles[n - 1].Steps, ref c)
-								 && FieldParser.ng(sTmp[p + 6], ref tFigParam.Tiles[n - 1].Center, ref c)
-								 && FieldParser.ng(sTmp[p + 7], ref tFigParam.Tiles[n - 1].Spread, ref c)
+								if (FieldParser.Parse(sTmp[p], ref tFigParam.Tiles[n - 1].Start, ref c)
+								 && FieldParser.Parse(sTmp[p + 1], ref tFigParam.Tiles[n - 1].End, ref c)
+								 && FieldParser.Parse(sTmp[p + 2], ref tFigParam.Tiles[n - 1].Width, ref c)
+								 && FieldParser.Parse(sTmp[p + 3], ref tFigParam.Tiles[n - 1].Low, ref c)
+								 && FieldParser.Parse(sTmp[p + 4], ref tFigParam.Tiles[n - 1].High, ref c)
+								 && FieldParser.Parse(sTmp[p + 5], ref tFigParam.Tiles[n - 1].Steps, ref c)
+								 && FieldParser.Parse(sTmp[p + 6], ref tFigParam.Tiles[n - 1].Center, ref c)
+								 && FieldParser.Parse(sTmp[p + 7], ref tFigParam.Tiles[n - 1].Spread, ref c)
 								) { }
 								else
 								{
@@ -737,8 +737,8 @@ namespace Reporting
 							for (int n = 1; n <= iCount; n++)
 							{
 								tFigParam.Panels[n - 1] = new Report.Records4.Coordinate();
-								if (FieldParser.ng(sTmp[ii + 4 * n], ref tFigParam.Panels[n - 1].Left, ref c)
-								 && FieldParser.ng(sTmp[ii + 4 * n + 1], ref tFigParam.Panels[n - 1].Right, ref c)
+								if (FieldParser.Parse(sTmp[ii + 4 * n], ref tFigParam.Panels[n - 1].Left, ref c)
+								 && FieldParser.Parse(sTmp[ii + 4 * n + 1], ref tFigParam.Panels[n - 1].Right, ref c)
 								)
 								{}
 								else
@@ -774,7 +774,7 @@ namespace Reporting
 			int ii = c;
 			for (; ii < a.Count(); ii++)
 			{
-				string sLabel = FieldParser.ng(a[ii], 1, 1, StringTable.ReadText9282Len2());
+				string sLabel = FieldParser.ReadField(a[ii], 1, 1, StringTable.ReadText9282Len2());
 				if (a[ii] != "")
 				{
 					//コメント行は除外

@@ -109,22 +109,22 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 18, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.FlangeWidth, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.FlangeThickness, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.WebThickness, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.Depth, ref message)) return false;
-                if (!FieldParser.ng(fields[10], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[11], ref section.Inertia, ref message)) return false;
-                if (!FieldParser.ng(fields[12], ref section.TorsionConstant, ref message)) return false;
-                if (!FieldParser.ng(fields[13], ref section.WarpingConstant, ref message)) return false;
-                if (!FieldParser.ng(fields[14], ref section.ShearAreaY, ref message)) return false;
-                if (!FieldParser.ng(fields[15], ref section.ShearAreaZ, ref message)) return false;
-                if (!FieldParser.ng(fields[16], ref section.Radius, ref message)) return false;
-                if (!FieldParser.ng(fields[17], ref section.Multiplier, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.FlangeWidth, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.FlangeThickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.WebThickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.Depth, ref message)) return false;
+                if (!FieldParser.Parse(fields[10], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[11], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[12], ref section.TorsionConstant, ref message)) return false;
+                if (!FieldParser.Parse(fields[13], ref section.WarpingConstant, ref message)) return false;
+                if (!FieldParser.Parse(fields[14], ref section.ShearAreaY, ref message)) return false;
+                if (!FieldParser.Parse(fields[15], ref section.ShearAreaZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[16], ref section.Radius, ref message)) return false;
+                if (!FieldParser.Parse(fields[17], ref section.Multiplier, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -144,13 +144,13 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 8, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Inertia, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -170,16 +170,16 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 12, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Inertia, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.ShearArea, ref message)) return false;
-                if (!FieldParser.ng(fields[10], ref section.Weight, ref message)) return false;
-                if (!FieldParser.ng(fields[11], ref section.Layers, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.ShearArea, ref message)) return false;
+                if (!FieldParser.Parse(fields[10], ref section.Weight, ref message)) return false;
+                if (!FieldParser.Parse(fields[11], ref section.Layers, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -199,13 +199,13 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 8, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Inertia, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -225,14 +225,14 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 10, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Length, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Material, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Depth, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.Count, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Length, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Material, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Depth, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.Count, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -252,10 +252,10 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 5, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Diameter, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Length, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Diameter, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Length, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -275,27 +275,27 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 22, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.FlangeWidth, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.FlangeThickness, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.WebThickness, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[10], ref section.Inertia, ref message)) return false;
-                if (!FieldParser.ng(fields[11], ref section.Weight, ref message)) return false;
-                if (!FieldParser.ng(fields[12], ref section.Length, ref message)) return false;
-                if (!FieldParser.ng(fields[13], ref section.Density, ref message)) return false;
-                if (!FieldParser.ng(fields[14], ref section.StartY, ref message)) return false;
-                if (!FieldParser.ng(fields[15], ref section.EndY, ref message)) return false;
-                if (!FieldParser.ng(fields[16], ref section.StartZ, ref message)) return false;
-                if (!FieldParser.ng(fields[17], ref section.EndZ, ref message)) return false;
-                if (!FieldParser.ng(fields[18], ref section.AngleX, ref message)) return false;
-                if (!FieldParser.ng(fields[19], ref section.AngleY, ref message)) return false;
-                if (!FieldParser.ng(fields[20], ref section.ShearY, ref message)) return false;
-                if (!FieldParser.ng(fields[21], ref section.ShearZ, ref message)) return false;
-                if (!FieldParser.ng(fields[22], ref section.Torsion, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.FlangeWidth, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.FlangeThickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.WebThickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[10], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[11], ref section.Weight, ref message)) return false;
+                if (!FieldParser.Parse(fields[12], ref section.Length, ref message)) return false;
+                if (!FieldParser.Parse(fields[13], ref section.Density, ref message)) return false;
+                if (!FieldParser.Parse(fields[14], ref section.StartY, ref message)) return false;
+                if (!FieldParser.Parse(fields[15], ref section.EndY, ref message)) return false;
+                if (!FieldParser.Parse(fields[16], ref section.StartZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[17], ref section.EndZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[18], ref section.AngleX, ref message)) return false;
+                if (!FieldParser.Parse(fields[19], ref section.AngleY, ref message)) return false;
+                if (!FieldParser.Parse(fields[20], ref section.ShearY, ref message)) return false;
+                if (!FieldParser.Parse(fields[21], ref section.ShearZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[22], ref section.Torsion, ref message)) return false;
                 if (tag == StringTable.ReadSlice4722Len30())
                 {
                     SectionLoader.Model.Defaults.AddSection(section);
@@ -327,24 +327,24 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 19, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.FlangeWidth, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.FlangeThickness, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.WebThickness, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[10], ref section.Inertia, ref message)) return false;
-                if (!FieldParser.ng(fields[11], ref section.Weight, ref message)) return false;
-                if (!FieldParser.ng(fields[12], ref section.Length, ref message)) return false;
-                if (!FieldParser.ng(fields[13], ref section.Density, ref message)) return false;
-                if (!FieldParser.ng(fields[14], ref section.StartY, ref message)) return false;
-                if (!FieldParser.ng(fields[15], ref section.EndY, ref message)) return false;
-                if (!FieldParser.ng(fields[16], ref section.StartZ, ref message)) return false;
-                if (!FieldParser.ng(fields[17], ref section.EndZ, ref message)) return false;
-                if (!FieldParser.ng(fields[18], ref section.StartAngle, ref message)) return false;
-                if (!FieldParser.ng(fields[19], ref section.EndAngle, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.FlangeWidth, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.FlangeThickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.WebThickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[10], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[11], ref section.Weight, ref message)) return false;
+                if (!FieldParser.Parse(fields[12], ref section.Length, ref message)) return false;
+                if (!FieldParser.Parse(fields[13], ref section.Density, ref message)) return false;
+                if (!FieldParser.Parse(fields[14], ref section.StartY, ref message)) return false;
+                if (!FieldParser.Parse(fields[15], ref section.EndY, ref message)) return false;
+                if (!FieldParser.Parse(fields[16], ref section.StartZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[17], ref section.EndZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[18], ref section.StartAngle, ref message)) return false;
+                if (!FieldParser.Parse(fields[19], ref section.EndAngle, ref message)) return false;
                 if (tag == StringTable.ReadSlice3524Len34())
                 {
                     SectionLoader.Model.Defaults.AddSection(section);
@@ -374,14 +374,14 @@ namespace Reporting
                 fields = SectionLoader.SplitRecords(blockLines[n]);
                 if (!SectionLoader.CheckMinimumCount(ref fields, 9, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Inertia, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.Weight, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.Weight, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -401,22 +401,22 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 18, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Inertia, ref message)) return false;
-                if (!FieldParser.ng(fields[9], ref section.Weight, ref message)) return false;
-                if (!FieldParser.ng(fields[10], ref section.Length, ref message)) return false;
-                if (!FieldParser.ng(fields[11], ref section.Density, ref message)) return false;
-                if (!FieldParser.ng(fields[12], ref section.Modulus, ref message)) return false;
-                if (!FieldParser.ng(fields[13], ref section.ShearArea, ref message)) return false;
-                if (!FieldParser.ng(fields[14], ref section.ShearAreaY, ref message)) return false;
-                if (!FieldParser.ng(fields[15], ref section.ShearAreaZ, ref message)) return false;
-                if (!FieldParser.ng(fields[16], ref section.Radius, ref message)) return false;
-                if (!FieldParser.ng(fields[17], ref section.Count, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Inertia, ref message)) return false;
+                if (!FieldParser.Parse(fields[9], ref section.Weight, ref message)) return false;
+                if (!FieldParser.Parse(fields[10], ref section.Length, ref message)) return false;
+                if (!FieldParser.Parse(fields[11], ref section.Density, ref message)) return false;
+                if (!FieldParser.Parse(fields[12], ref section.Modulus, ref message)) return false;
+                if (!FieldParser.Parse(fields[13], ref section.ShearArea, ref message)) return false;
+                if (!FieldParser.Parse(fields[14], ref section.ShearAreaY, ref message)) return false;
+                if (!FieldParser.Parse(fields[15], ref section.ShearAreaZ, ref message)) return false;
+                if (!FieldParser.Parse(fields[16], ref section.Radius, ref message)) return false;
+                if (!FieldParser.Parse(fields[17], ref section.Count, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -436,13 +436,13 @@ namespace Reporting
                 if (!SectionLoader.CheckMinimumCount(ref fields, 8, ref message)) return false;
                 if (!SectionLoader.CheckCountRange(ref fields, 0, ref message)) return false;
 
-                if (!FieldParser.ng(fields[2], ref section.Id, ref message)) return false;
-                if (!FieldParser.ng(fields[3], ref section.Name, ref message)) return false;
-                if (!FieldParser.ng(fields[4], ref section.Width, ref message)) return false;
-                if (!FieldParser.ng(fields[5], ref section.Height, ref message)) return false;
-                if (!FieldParser.ng(fields[6], ref section.Thickness, ref message)) return false;
-                if (!FieldParser.ng(fields[7], ref section.Area, ref message)) return false;
-                if (!FieldParser.ng(fields[8], ref section.Weight, ref message)) return false;
+                if (!FieldParser.Parse(fields[2], ref section.Id, ref message)) return false;
+                if (!FieldParser.Parse(fields[3], ref section.Name, ref message)) return false;
+                if (!FieldParser.Parse(fields[4], ref section.Width, ref message)) return false;
+                if (!FieldParser.Parse(fields[5], ref section.Height, ref message)) return false;
+                if (!FieldParser.Parse(fields[6], ref section.Thickness, ref message)) return false;
+                if (!FieldParser.Parse(fields[7], ref section.Area, ref message)) return false;
+                if (!FieldParser.Parse(fields[8], ref section.Weight, ref message)) return false;
                 SectionLoader.Model.Defaults.AddSection(section);
             }
             result = true;
@@ -476,7 +476,7 @@ namespace Reporting
             int l;
             for (l = index; l < lines.Count(); l++)
             {
-                string key = FieldParser.ng(lines[l], 1, 1, StringTable.ReadText9282Len2());
+                string key = FieldParser.ReadField(lines[l], 1, 1, StringTable.ReadText9282Len2());
                 if (lines[l] != "" && lines[l].Substring(0, 2) != StringTable.ReadSlice2104Len4())
                 {
                     if (IsSectionTag(key))

@@ -62,16 +62,16 @@ namespace Reporting
             string[] fields = SectionLoader.SplitRecords(line);
             if (!SectionLoader.CheckMinimumCount(ref fields, 12, ref message)) return false;
 
-            if (!FieldParser.ng(fields[2], ref label.Title, ref message)) return false;
-            if (!FieldParser.ng(fields[3], ref label.Tally.Total, ref message)) return false;
-            if (!FieldParser.ng(fields[4], ref label.Tally.Active, ref message)) return false;
-            if (!FieldParser.ng(fields[5], ref label.Tally.Pending, ref message)) return false;
-            if (!FieldParser.ng(fields[6], ref label.Tally.Failed, ref message)) return false;
-            if (!FieldParser.ng(fields[7], ref label.Tally.Retried, ref message)) return false;
-            if (!FieldParser.ng(fields[8], ref label.Tally.Skipped, ref message)) return false;
-            if (!FieldParser.ng(fields[9], ref label.Tally.Completed, ref message)) return false;
-            if (!FieldParser.ng(fields[10], ref label.Tally.Cancelled, ref message)) return false;
-            if (!FieldParser.ng(fields[11], ref label.Tally.Queued, ref message)) return false;
+            if (!FieldParser.Parse(fields[2], ref label.Title, ref message)) return false;
+            if (!FieldParser.Parse(fields[3], ref label.Tally.Total, ref message)) return false;
+            if (!FieldParser.Parse(fields[4], ref label.Tally.Active, ref message)) return false;
+            if (!FieldParser.Parse(fields[5], ref label.Tally.Pending, ref message)) return false;
+            if (!FieldParser.Parse(fields[6], ref label.Tally.Failed, ref message)) return false;
+            if (!FieldParser.Parse(fields[7], ref label.Tally.Retried, ref message)) return false;
+            if (!FieldParser.Parse(fields[8], ref label.Tally.Skipped, ref message)) return false;
+            if (!FieldParser.Parse(fields[9], ref label.Tally.Completed, ref message)) return false;
+            if (!FieldParser.Parse(fields[10], ref label.Tally.Cancelled, ref message)) return false;
+            if (!FieldParser.Parse(fields[11], ref label.Tally.Queued, ref message)) return false;
             SectionLoader.Model.Options.Details.AddParts(label: label);
             return true;
         }

@@ -96,7 +96,7 @@ namespace Reporting {
 		}
 		internal static bool CheckCountRange(ref string[] fields, int maximum, ref string message) {
 			int value = 0;
-		    if (!StatusBar.FieldParser.ng(fields[1], ref value, ref message)) { return false; }
+		    if (!StatusBar.FieldParser.Parse(fields[1], ref value, ref message)) { return false; }
 		    if (value <= maximum) { return true; }
 			string text = SectionLoader.TextOps.ConcatAll(new string[] { (string)App.Text.StringTable.ReadSlice147918Len36(), fields[0], (string)App.Text.StringTable.ReadText9282Len2(), fields[1], (string)App.Text.StringTable.ReadSlice147592Len10() });
 			if (SectionLoader.TextOps.IndexOfText(message, text) == -1)
