@@ -170,22 +170,22 @@ namespace Reporting {
 			internal static string AppendPathPart(string left, string right) { return left + right; }
 			internal static string JoinThree(string first, string second, string third) { return first + second + third; }
 			internal static string ConcatAll(string[] values) { return string.Join("", values); }
-			internal static int IndexOfText(object text, string value) { return ((string)text).IndexOf(value); }
+			internal static int IndexOfText(string text, string value) { return text.IndexOf(value); }
 			internal static string AppendTail(string left, string right) { return left + right; }
 			internal static string AppendHead(string left, string right) { return left + right; }
 			internal static string Concat3(string first, string second, string third) { return first + second + third; }
-			internal static string[] SplitText(object text, char[] separators) { return ((string)text).Split(separators); }
-			internal static string ReplaceText(object text, string oldValue, string newValue) { return ((string)text).Replace(oldValue, newValue); }
-			internal static bool StartsWithText(object text, string value) { return ((string)text).StartsWith(value); }
+			internal static string[] SplitText(string text, char[] separators) { return text.Split(separators); }
+			internal static string ReplaceText(string text, string oldValue, string newValue) { return text.Replace(oldValue, newValue); }
+			internal static bool StartsWithText(string text, string value) { return text.StartsWith(value); }
 			internal static bool IsNotEqual(string left, string right) { return left != right; }
 			internal static string AppendSeparator(string left, string right) { return left + right; }
 			internal static string AppendValue(string left, string right) { return left + right; }
-			internal static bool EndsWithText(object text, string value) { return ((string)text).EndsWith(value); }
-			internal static string ReplaceAll(object text, string oldValue, string newValue) { return ((string)text).Replace(oldValue, newValue); }
-			internal static int LengthOf(object text) { return ((string)text).Length; }
-			internal static string SubstringOf(object text, int start, int length) { return ((string)text).Substring(start, length); }
-			internal static string TrimText(object text) { return ((string)text).Trim(); }
-			internal static string TrimValue(object text) { return ((string)text).Trim(); }
+			internal static bool EndsWithText(string text, string value) { return text.EndsWith(value); }
+			internal static string ReplaceAll(string text, string oldValue, string newValue) { return text.Replace(oldValue, newValue); }
+			internal static int LengthOf(string text) { return text.Length; }
+			internal static string SubstringOf(string text, int start, int length) { return text.Substring(start, length); }
+			internal static string TrimText(string text) { return text.Trim(); }
+			internal static string TrimValue(string text) { return text.Trim(); }
 		}
 
 		//列挙型
