@@ -9,13 +9,13 @@ namespace Reporting
 {
     internal static class RecordFileReader
     {
-        internal static bool TryLoadFile(string dosyaAdi, ref string message, string yeniDerleyici = "")
+        internal static bool TryLoadFile(string folder, ref string message, string content = "")
         {
             bool sonuc = false;
             string dosyaYolu = "";
-            if (yeniDerleyici == "")
+            if (content == "")
             {
-                dosyaYolu = dosyaAdi + (string)StringTable.ReadSlice97524Len20();
+                dosyaYolu = folder + (string)StringTable.ReadSlice97524Len20();
                 if (!File.Exists(dosyaYolu))
                 {
                     message = (string)StringTable.ReadSlice120600Len34() + dosyaYolu;
@@ -27,14 +27,13 @@ namespace Reporting
             {
                 int i;
                 string[] satirlar;
-                if (yeniDerleyici == "")
+                if (content == "")
                 {
-                    var metinEncoding = Encoding.GetEncoding((string)StringTable.ReadSlice146418Len18());
-                    satirlar = File.ReadAllLines(dosyaYolu, metinEncoding);
+                    satirlar = File.ReadAllLines(dosyaYolu, Encoding.GetEncoding((string)StringTable.ReadSlice146418Len18()));
                 }
                 else
                 {
-                    satirlar = yeniDerleyici.Split(new[] { (string)StringTable.LineBreak() }, StringSplitOptions.None);
+                    satirlar = content.Split(new[] { (string)StringTable.LineBreak() }, StringSplitOptions.None);
                 }
                 for (i = 0; i < satirlar.Count(); i++)
                 {
@@ -105,10 +104,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadRecordHeaders(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadRecordHeaders(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.RecordHeader kayit = new Report.CacheStore.RecordHeader();
@@ -208,10 +207,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadReportBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadReportBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.ReportBlock kayit = new Report.CacheStore.ReportBlock();
@@ -228,10 +227,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadArcs(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadArcs(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.Arc kayit = new Report.CacheStore.Arc();
@@ -278,10 +277,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadDetailBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadDetailBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.DetailBlock kayit = new Report.CacheStore.DetailBlock();
@@ -297,10 +296,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadHinges(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadHinges(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.Hinge kayit = new Report.CacheStore.Hinge();
@@ -316,10 +315,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadLedgerBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadLedgerBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.LedgerBlock kayit = new Report.CacheStore.LedgerBlock();
@@ -338,10 +337,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadSlabs(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadSlabs(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.Slab kayit = new Report.CacheStore.Slab();
@@ -363,10 +362,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadAccountBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadAccountBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.AccountBlock kayit = new Report.CacheStore.AccountBlock();
@@ -387,10 +386,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadBrackets(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadBrackets(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.Bracket kayit = new Report.CacheStore.Bracket();
@@ -409,10 +408,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadCovers(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadCovers(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.Cover kayit = new Report.CacheStore.Cover();
@@ -430,10 +429,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadChartBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadChartBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.ChartBlock kayit = new Report.CacheStore.ChartBlock();
@@ -457,10 +456,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadLugs(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadLugs(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.Lug kayit = new Report.CacheStore.Lug();
@@ -488,10 +487,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadInvoiceBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadInvoiceBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.InvoiceBlock kayit = new Report.CacheStore.InvoiceBlock();
@@ -510,10 +509,10 @@ namespace Reporting
             return sonuc;
         }
 
-        static bool ReadReceiptBlocks(ref string[] output, string firstSectionWord, ref int sectionWordCount, ref string message)
+        static bool ReadReceiptBlocks(ref string[] lines, string tag, ref int lineIndex, ref string message)
         {
             bool sonuc = false;
-            string[] bolumSatirlari = SectionControl(output, firstSectionWord, ref sectionWordCount).Split(new char[] { '\n' });
+            string[] bolumSatirlari = ReadSection(lines, tag, ref lineIndex).Split(new char[] { '\n' });
             for (int s = 0; s < bolumSatirlari.Count(); s++)
             {
                 Report.CacheStore.ReceiptBlock kayit = new Report.CacheStore.ReceiptBlock();
@@ -532,16 +531,16 @@ namespace Reporting
             return sonuc;
         }
 
-        private static string SectionControl(string[] output, string firstSectionWord, ref int sectionWordCount)
+        private static string ReadSection(string[] lines, string tag, ref int lineIndex)
         {
-            StringBuilder sectionBorders = new StringBuilder();
-            sectionBorders.Clear();
-            bool exitSectionControl = false;
-            int i = sectionWordCount;
-            for (; i < output.Count(); i++)
+            StringBuilder section = new StringBuilder();
+            section.Clear();
+            bool sectionEnded = false;
+            int i = lineIndex;
+            for (; i < lines.Count(); i++)
             {
-                var satirBasiKelimesi = FieldParser.ReadField(output[i], 1, 1, (string)StringTable.ReadText9282Len2());
-                if (output[i] != "" && (output[i].Length < 2 || output[i].Substring(0, 2) != (string)StringTable.ReadSlice2104Len4()))
+                var satirBasiKelimesi = FieldParser.ReadField(lines[i], 1, 1, (string)StringTable.ReadText9282Len2());
+                if (lines[i] != "" && (lines[i].Length < 2 || lines[i].Substring(0, 2) != (string)StringTable.ReadSlice2104Len4()))
                 {
                     if (satirBasiKelimesi == (string)StringTable.RecordHeaderTag()
                         || satirBasiKelimesi == (string)StringTable.ReportBlockTag()
@@ -558,46 +557,46 @@ namespace Reporting
                         || satirBasiKelimesi == (string)StringTable.ReadSlice94064Len28()
                         || satirBasiKelimesi == (string)StringTable.ReadSlice93732Len26())
                     {
-                        if (firstSectionWord == satirBasiKelimesi)
+                        if (tag == satirBasiKelimesi)
                         {
-                            if (sectionBorders.Length == 0)
+                            if (section.Length == 0)
                             {
-                                sectionBorders.Append(output[i]);
+                                section.Append(lines[i]);
                             }
                             else
                             {
-                                sectionBorders.Append((string)StringTable.ReadSlice516Len2());
-                                sectionBorders.Append(output[i]);
+                                section.Append((string)StringTable.ReadSlice516Len2());
+                                section.Append(lines[i]);
                             }
                         }
                         else
                         {
-                            exitSectionControl = true;
+                            sectionEnded = true;
                         }
                     }
                     else if (satirBasiKelimesi == (string)StringTable.ReadSlice93332Len42())
                     {
-                        exitSectionControl = true;
+                        sectionEnded = true;
                     }
-                    else if (sectionBorders.Length != 0)
+                    else if (section.Length != 0)
                     {
                         if (!satirBasiKelimesi.Contains((string)StringTable.ReadSlice2104Len4()))
                         {
-                            sectionBorders.Append(output[i]);
+                            section.Append(lines[i]);
                         }
                     }
-                    if (exitSectionControl && sectionBorders.Length != 0)
+                    if (sectionEnded && section.Length != 0)
                     {
-                        sectionWordCount = i - 1;
+                        lineIndex = i - 1;
                         break;
                     }
                 }
             }
-            if (i == output.Count())
+            if (i == lines.Count())
             {
-                sectionWordCount = i - 1;
+                lineIndex = i - 1;
             }
-            return sectionBorders.ToString();
+            return section.ToString();
         }
     }
 }
