@@ -15,13 +15,13 @@ namespace Reporting
         //
         // TASSファイルの代入
         //
-        internal static bool ReadConfigFile(string tass, ref string err_msg, string kind="")
+        internal static bool ReadConfigFile(string tass, ref string err_msg, string content="")
         {
             bool ret = false;
             string tass_file_path = "";
             shtime_save.Clear();
             shtime_save.Append(SectionLoader.Model.Limits.Text);
-            if (kind == "")
+            if (content == "")
             {
                 tass_file_path = tass + (string)StringTable.ReadSlice80992Len20();
                 // ファイル存在確認
@@ -37,11 +37,11 @@ namespace Reporting
                 int it;
                 string[] list;
 
-                if (kind == "")
+                if (content == "")
                 {
                     list = File.ReadAllLines(tass_file_path, Encoding.GetEncoding((string)StringTable.ReadSlice146418Len18()));
                 } else {
-                    list = kind.Split(new string[] { (string)StringTable.LineBreak() }, StringSplitOptions.None);
+                    list = content.Split(new string[] { (string)StringTable.LineBreak() }, StringSplitOptions.None);
                 }
 
 
