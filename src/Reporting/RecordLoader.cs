@@ -402,7 +402,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, rec, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, rec, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -648,7 +648,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems(rec, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(rec, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -839,7 +839,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, rec, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, rec, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -895,7 +895,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, rec, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, rec, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1013,7 +1013,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, rec, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, rec, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1115,7 +1115,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, rec, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, null, rec, null, null, null, null, null);
 			}
 
 			return true;
@@ -1237,7 +1237,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, rec, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, null, null, rec, null, null, null, null);
 
 				headerRead = false;
 				entry = -1;
@@ -1315,7 +1315,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, rec, (Records2.Config)null, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, null, null, null, rec, null, null, null);
 			}
 
 			return true;
@@ -1361,7 +1361,7 @@ namespace Reporting
 					if (found) break;
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, rec, (Records2.Sheet)null, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, null, null, null, null, rec, null, null);
 			}
 
 			return true;
@@ -1410,7 +1410,7 @@ namespace Reporting
 					if (found) break;
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, rec, (Records2.MarkRecord)null);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, null, null, null, null, null, rec, null);
 			}
 
 			return true;
@@ -1460,7 +1460,7 @@ namespace Reporting
 					if (found) break;
 				}
 
-				SectionLoader.Model.Records.PrimaryPart.AddItems((Records2.Batch)null, (Records2.Character)null, (Records2.EdgeRecord)null, (Records2.PaneRecord)null, (Records2.FrameRecord)null, (Records2.Document2)null, (Records2.Ledger)null, (Records2.BlockRecord)null, (Records2.Config)null, (Records2.Sheet)null, rec);
+				SectionLoader.Model.Records.PrimaryPart.AddItems(null, null, null, null, null, null, null, null, null, null, rec);
 				SectionLoader.Model.Records.SecondaryPart.AddItems(rec, null, null, null, null, null);
 			}
 
@@ -1567,7 +1567,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[11], ref rec.Title, ref message)) return false;
 				if (!FieldParser.Parse(tokens[12], ref rec.Subtitle, ref message)) return false;
 				if (!FieldParser.Parse(tokens[13], ref rec.Footer, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries(rec, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(rec, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1591,7 +1591,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[8], ref rec.Z2, ref message)) return false;
 				if (!FieldParser.Parse(tokens[9], ref rec.W2, ref message)) return false;
 				if (!FieldParser.Parse(tokens[10], ref rec.Count, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, rec, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, rec, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1615,7 +1615,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[8], ref rec.Median, ref message)) return false;
 				if (!FieldParser.Parse(tokens[9], ref rec.Deviation, ref message)) return false;
 				if (!FieldParser.Parse(tokens[10], ref rec.Ordinal, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, rec, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, rec, null, null, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1641,7 +1641,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[10], ref rec.Length, ref message)) return false;
 				if (!FieldParser.Parse(tokens[11], ref rec.Volume, ref message)) return false;
 				if (!FieldParser.Parse(tokens[12], ref rec.Status, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, rec, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, rec, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1663,7 +1663,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[6], ref rec.Count, ref message)) return false;
 				if (!FieldParser.Parse(tokens[7], ref rec.Weight, ref message)) return false;
 				if (!FieldParser.Parse(tokens[8], ref rec.Tag, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, rec, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, rec, null, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1699,7 +1699,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.Parse(tokens[pos], ref rec.Trailer, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, rec, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, rec, null, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1735,7 +1735,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.Parse(tokens[pos], ref rec.Terminator, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, rec, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, rec, null, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1772,7 +1772,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.Parse(tokens[pos], ref rec.Remainder, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, rec, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, rec, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1808,7 +1808,7 @@ namespace Reporting
 				}
 				pos++;
 				if (!FieldParser.Parse(tokens[pos], ref rec.Trailer, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, rec, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, rec, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1830,7 +1830,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[6], ref rec.Precision, ref message)) return false;
 				if (!FieldParser.Parse(tokens[7], ref rec.Threshold, ref message)) return false;
 				if (!FieldParser.Parse(tokens[8], ref rec.Sequence, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, rec, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, rec, null);
 			}
 
 			return true;
@@ -1853,7 +1853,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[7], ref rec.Beta, ref message)) return false;
 				if (!FieldParser.Parse(tokens[8], ref rec.Gamma, ref message)) return false;
 				if (!FieldParser.Parse(tokens[9], ref rec.Revision, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, rec);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, rec);
 			}
 
 			return true;
@@ -1877,7 +1877,7 @@ namespace Reporting
 					if (!FieldParser.Parse(tokens[5 + x], ref rec.Items[x], ref message)) return false;
 				}
 				if (!FieldParser.Parse(tokens[5 + rec.Cursor], ref rec.Checksum, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, rec, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, rec, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1896,7 +1896,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[4], ref rec.Bucket, ref message)) return false;
 				if (!FieldParser.Parse(tokens[5], ref rec.Zone, ref message)) return false;
 				if (!FieldParser.Parse(tokens[6], ref rec.Tier, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, rec, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, null, rec, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1914,7 +1914,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[2], ref rec.Code, ref message)) return false;
 				if (!FieldParser.Parse(tokens[4], ref rec.Index, ref message)) return false;
 				if (!FieldParser.Parse(tokens[5], ref rec.Mode, ref message)) return false;
-				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, rec, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, null, null, rec, null, null, null, null, null);
 			}
 
 			return true;
@@ -1936,11 +1936,11 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[6], ref rec.AlternateId, ref message)) return false;
 				if (primary)
 				{
-					SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, rec, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+					SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, null, null, null, null, rec, null, null, null);
 				}
 				else
 				{
-					SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, (Records2.SummaryRecord)null, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, rec, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
+					SectionLoader.Model.Records.TertiaryPart.AddEntries(null, null, null, null, null, null, null, null, null, null, null, null, null, null, rec, null, null);
 				}
 			}
 
@@ -1968,7 +1968,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[14], ref rec.Bias, ref message)) return false;
 				if (!FieldParser.Parse(tokens[15], ref rec.Retries, ref message)) return false;
 				if (!FieldParser.Parse(tokens[16], ref rec.Timeout, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.AddItems(rec, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(rec, null, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -1998,7 +1998,7 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[14], ref rec.Weight, ref message)) return false;
 				if (!FieldParser.Parse(tokens[15], ref rec.Mode, ref message)) return false;
 				if (!FieldParser.Parse(tokens[16], ref rec.Flag, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, rec, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(null, rec, null, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -2058,7 +2058,7 @@ namespace Reporting
 						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.QuaternaryValues.Add(value);
 					}
-					SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, rec, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+					SectionLoader.Model.Records.ExtraPart.AddItems(null, null, null, null, rec, null, null, null, null, null);
 				}
 			}
 
@@ -2119,7 +2119,7 @@ namespace Reporting
 						if (!FieldParser.Parse(tokens[pos], ref value, ref message)) return false;
 						rec.QuaternaryValues.Add(value);
 					}
-					SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, rec, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+					SectionLoader.Model.Records.ExtraPart.AddItems(null, null, null, null, null, rec, null, null, null, null);
 				}
 			}
 
@@ -2153,7 +2153,7 @@ namespace Reporting
 				{
 					if (!FieldParser.Parse(tokens[10 + rec.Extent + x], ref rec.Footer.Bits[x], ref message)) return false;
 				}
-				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, rec, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(null, null, rec, null, null, null, null, null, null, null);
 			}
 
 			return true;
@@ -2221,7 +2221,7 @@ namespace Reporting
 					}
 				}
 
-				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, rec, (Records2.CoefficientTable)null, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(null, null, null, null, null, null, rec, null, null, null);
 			}
 
 			return true;
@@ -2252,7 +2252,7 @@ namespace Reporting
 				if (!ReadMatrix(tokens, 42, out rec.CoefficientsC, ref message)) return false;
 				if (!ReadMatrix(tokens, 55, out rec.CoefficientsD, ref message)) return false;
 				if (!FieldParser.Parse(tokens[67], ref rec.Status, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, rec, (Records2.Schedule)null, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(null, null, null, null, null, null, null, rec, null, null);
 			}
 
 			return true;
@@ -2289,7 +2289,7 @@ namespace Reporting
 					if (!FieldParser.Parse(tokens[x + 69], ref rec.Steps[x], ref message)) return false;
 				}
 				if (!FieldParser.Parse(tokens[tokens.Count() - 1], ref rec.Revision, ref message)) return false;
-				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, rec, (Records2.Container2)null);
+				SectionLoader.Model.Records.ExtraPart.AddItems(null, null, null, null, null, null, null, null, rec, null);
 			}
 
 			return true;
@@ -2353,7 +2353,7 @@ namespace Reporting
 					if (done) break;
 				}
 
-				SectionLoader.Model.Records.ExtraPart.AddItems((Records2.ConfigRecord)null, (Records2.Options)null, (Records2.Summary)null, (Records2.Tuning)null, (Records2.IndexLists)null, (Records2.LinkLists)null, (Records2.Series)null, (Records2.CoefficientTable)null, (Records2.Schedule)null, rec);
+				SectionLoader.Model.Records.ExtraPart.AddItems(null, null, null, null, null, null, null, null, null, rec);
 			}
 
 			return true;
