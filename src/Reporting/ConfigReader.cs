@@ -51,7 +51,7 @@ namespace Reporting
                     var str_split = list[it].Split(',')[0].Trim();
                     if (str_split == (string)StringTable.ReadText67176Len26())
                     {
-                        if (print_DisplayABCD(ref list, ref it, ref err_msg))
+                        if (ReadPrimaryRecords(ref list, ref it, ref err_msg))
                         {
                             continue;
                         }
@@ -59,7 +59,7 @@ namespace Reporting
                     }
                     if (str_split == (string)StringTable.ReadText8896Len26())
                     {
-                        if (print_DisplayPQSTKL(ref list, ref it, ref err_msg))
+                        if (ReadSecondaryRecords(ref list, ref it, ref err_msg))
                         {
                             continue;
                         }
@@ -67,7 +67,7 @@ namespace Reporting
                     }
                     if (str_split == (string)StringTable.ThirdSectionKey())
                     {
-                        if (print_DisplayEFG(ref list, ref it, ref err_msg))
+                        if (ReadTertiaryRecords(ref list, ref it, ref err_msg))
                         {
                             continue;
                         }
@@ -102,10 +102,10 @@ namespace Reporting
 
         }
 
-        private static bool print_DisplayABCD(ref string[] list, ref int it, ref string err_msg)
+        private static bool ReadPrimaryRecords(ref string[] list, ref int it, ref string err_msg)
         {
             bool ret = false;
-            var ab_str_list = print_abstract(list, (string)StringTable.ReadText67176Len26(), ref it).Split('\n');
+            var ab_str_list = ExtractSection(list, (string)StringTable.ReadText67176Len26(), ref it).Split('\n');
             for (int j = 0; j < ab_str_list.Count(); j++)
             {
                 var A = new Report.LimitSet.PrimaryRecord();
@@ -431,11 +431,11 @@ namespace Reporting
             return ret;
 
         }
-        private static bool print_DisplayPQSTKL(ref string[] list, ref int it, ref string err_msg)
+        private static bool ReadSecondaryRecords(ref string[] list, ref int it, ref string err_msg)
         {
             bool ret = false;
 
-            var ab_str_list = print_abstract(list, (string)StringTable.ReadText8896Len26(), ref it).Split('\n');
+            var ab_str_list = ExtractSection(list, (string)StringTable.ReadText8896Len26(), ref it).Split('\n');
             for (int j = 0; j < ab_str_list.Count(); j++) {
                 var N = new Report.LimitSet.SecondaryRecord();
                 var m = ab_str_list[j].Split(',');
@@ -759,11 +759,11 @@ namespace Reporting
             ret = true;
             return ret;
         }
-        private static bool print_DisplayEFG(ref string[] list, ref int it, ref string err_msg)
+        private static bool ReadTertiaryRecords(ref string[] list, ref int it, ref string err_msg)
         {
             bool ret = false;
 
-            var ab_str_list = print_abstract(list, (string)StringTable.ThirdSectionKey(), ref it).Split('\n');
+            var ab_str_list = ExtractSection(list, (string)StringTable.ThirdSectionKey(), ref it).Split('\n');
             for (int j = 0; j < ab_str_list.Count(); j++)
             {
                 var Y = new Report.LimitSet.TertiaryRecord();
@@ -1088,7 +1088,7 @@ namespace Reporting
             ret = true;
             return ret;
         }
-        static string print_abstract(string[] str, string section, ref int i)
+        static string ExtractSection(string[] str, string section, ref int i)
         {
             var sb = new StringBuilder();
             sb.Clear();
