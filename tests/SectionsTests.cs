@@ -44,7 +44,7 @@ public class SectionsTests
         Assert.Equal("ARC,1,2024,A,,,1,0,0,0,0,0,12,0" + Repeat(",0" + Repeat(",0,1,0,0,1,0,0,1,0,0,1,0", 2), 3), arc.ToString());
         var doc = new Report.DocumentBlocks.Document();
         Assert.Equal("", Report.DocumentBlocks.Document.DocumentFormatter.RenderDocument(doc));
-        doc.cwv = new[] { new Report.Records5.TotalsRecord() };
+        doc.Totals = new[] { new Report.Records5.TotalsRecord() };
         Assert.StartsWith("//TOTALS_RECORDS\r\nTOTALS,1,", Report.DocumentBlocks.Document.DocumentFormatter.RenderDocument(doc));
     }
 

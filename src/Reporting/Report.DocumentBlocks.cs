@@ -11,14 +11,14 @@ namespace Reporting
             #region Document
             internal partial class Document
             {
-                internal Report.Records5.SummaryRecord[] cwu = new Report.Records5.SummaryRecord[0];
-                internal Report.Records5.TotalsRecord[] cwv = new Report.Records5.TotalsRecord[0];
-                internal Report.Records5.DetailRecord[] cww = new Report.Records5.DetailRecord[0];
-                internal Report.Records5.NoteRecord[] cwx = new Report.Records5.NoteRecord[0];
-                internal Report.Records5.FooterRecord[] cwy = new Report.Records5.FooterRecord[0];
-                internal Report.Records5.LineRecord[] cwz = new Report.Records5.LineRecord[0];
-                internal Report.Records5.CounterRecord[] cxa = new Report.Records5.CounterRecord[0];
-                internal Report.Records5.Batch[] cxb = new Report.Records5.Batch[0];
+                internal Report.Records5.SummaryRecord[] Summaries = new Report.Records5.SummaryRecord[0];
+                internal Report.Records5.TotalsRecord[] Totals = new Report.Records5.TotalsRecord[0];
+                internal Report.Records5.DetailRecord[] Details = new Report.Records5.DetailRecord[0];
+                internal Report.Records5.NoteRecord[] Notes = new Report.Records5.NoteRecord[0];
+                internal Report.Records5.FooterRecord[] Footers = new Report.Records5.FooterRecord[0];
+                internal Report.Records5.LineRecord[] Lines = new Report.Records5.LineRecord[0];
+                internal Report.Records5.CounterRecord[] Counters = new Report.Records5.CounterRecord[0];
+                internal Report.Records5.Batch[] Batches = new Report.Records5.Batch[0];
                 #region Document_ToString
                 internal partial class DocumentFormatter
                 {
@@ -129,75 +129,75 @@ namespace Reporting
                     internal static string RenderDocument(Object value)
                     {
                           string text = "";
-                          if(((Document)value).cwu.Length != 0)
+                          if(((Document)value).Summaries.Length != 0)
                           {
                             text = Е(text, (string)StringTable.dti());
-                            for(int index = 0; index < ((Document)value).cwu.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Summaries.Count(); index++)
                             {
-                                 text = rmh(text, Е(((Document)value).cwu[index]));
+                                 text = rmh(text, Е(((Document)value).Summaries[index]));
                                  text = rmi(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cwv.Length != 0)
+                          if(((Document)value).Totals.Length != 0)
                           {
                             text = rmj(text, (string)StringTable.dtj());
-                            for(int index = 0; index < ((Document)value).cwv.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Totals.Count(); index++)
                             {
-                                 text = rmk(text, rne(((Document)value).cwv[index]));
+                                 text = rmk(text, rne(((Document)value).Totals[index]));
                                  text = rml(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cww.Length != 0)
+                          if(((Document)value).Details.Length != 0)
                           {
                             text = ConcatPart01(text, (string)StringTable.dtk());
-                            for(int index = 0; index < ((Document)value).cww.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Details.Count(); index++)
                             {
-                                 text = ConcatPart02(text, ObjectText01(((Document)value).cww[index]));
+                                 text = ConcatPart02(text, ObjectText01(((Document)value).Details[index]));
                                  text = ConcatPart03(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cwx.Length != 0)
+                          if(((Document)value).Notes.Length != 0)
                           {
                             text = ConcatPart04(text, (string)StringTable.dtl());
-                            for(int index = 0; index < ((Document)value).cwx.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Notes.Count(); index++)
                             {
-                                 text = ConcatPart05(text, ObjectText02(((Document)value).cwx[index]));
+                                 text = ConcatPart05(text, ObjectText02(((Document)value).Notes[index]));
                                  text = ConcatPart06(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cwy.Length != 0)
+                          if(((Document)value).Footers.Length != 0)
                           {
                             text = ConcatPart07(text, (string)StringTable.dtm());
-                            for(int index = 0; index < ((Document)value).cwy.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Footers.Count(); index++)
                             {
-                                 text = ConcatPart08(text, ObjectText03(((Document)value).cwy[index]));
+                                 text = ConcatPart08(text, ObjectText03(((Document)value).Footers[index]));
                                  text = ConcatPart09(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cwz.Length != 0)
+                          if(((Document)value).Lines.Length != 0)
                           {
                             text = ConcatPart10(text, (string)StringTable.dtn());
-                            for(int index = 0; index < ((Document)value).cwz.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Lines.Count(); index++)
                             {
-                                 text = ConcatPart11(text, ObjectText04(((Document)value).cwz[index]));
+                                 text = ConcatPart11(text, ObjectText04(((Document)value).Lines[index]));
                                  text = ConcatPart12(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cxa.Length != 0)
+                          if(((Document)value).Counters.Length != 0)
                           {
                             text = ConcatPart13(text, (string)StringTable.dto());
-                            for(int index = 0; index < ((Document)value).cxa.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Counters.Count(); index++)
                             {
-                                 text = ConcatPart14(text, ObjectText05(((Document)value).cxa[index]));
+                                 text = ConcatPart14(text, ObjectText05(((Document)value).Counters[index]));
                                  text = ConcatPart15(text, (string)StringTable.drh());
                             }
                           }
-                          if(((Document)value).cxb.Length != 0)
+                          if(((Document)value).Batches.Length != 0)
                           {
                             text = ConcatPart16(text, (string)StringTable.dtp());
-                            for(int index = 0; index < ((Document)value).cxb.Count(); index++)
+                            for(int index = 0; index < ((Document)value).Batches.Count(); index++)
                             {
-                                 text = ConcatPart17(text, ObjectText06(((Document)value).cxb[index]));
+                                 text = ConcatPart17(text, ObjectText06(((Document)value).Batches[index]));
                                  text = ConcatPart18(text, (string)StringTable.drh());
                             }
                           }
