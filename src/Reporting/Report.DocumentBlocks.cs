@@ -22,14 +22,14 @@ namespace Reporting
                 #region Document_ToString
                 internal partial class DocumentFormatter
                 {
-                    internal static string Е(string first, string second) { return first + second; }
-                    internal static string Е(Object value) { return value.ToString(); }
-                    internal static string rmh(string first, string second) { return first + second; }
-                    internal static string rmi(string first, string second) { return first + second; }
-                    internal static string rmj(string first, string second) { return first + second; }
-                    internal static string rne(Object value) { return value.ToString(); }
-                    internal static string rmk(string first, string second) { return first + second; }
-                    internal static string rml(string first, string second) { return first + second; }
+                    internal static string AppendSummariesHeader(string first, string second) { return first + second; }
+                    internal static string DescribeSummary(Object value) { return value.ToString(); }
+                    internal static string AppendSummary(string first, string second) { return first + second; }
+                    internal static string AppendSummarySeparator(string first, string second) { return first + second; }
+                    internal static string AppendTotalsHeader(string first, string second) { return first + second; }
+                    internal static string DescribeTotal(Object value) { return value.ToString(); }
+                    internal static string AppendTotal(string first, string second) { return first + second; }
+                    internal static string AppendTotalSeparator(string first, string second) { return first + second; }
                     internal static string ConcatPart01(string first, string second)
                     {
                         return first + second;
@@ -131,20 +131,20 @@ namespace Reporting
                           string text = "";
                           if(((Document)value).Summaries.Length != 0)
                           {
-                            text = Е(text, (string)StringTable.dti());
+                            text = AppendSummariesHeader(text, (string)StringTable.dti());
                             for(int index = 0; index < ((Document)value).Summaries.Count(); index++)
                             {
-                                 text = rmh(text, Е(((Document)value).Summaries[index]));
-                                 text = rmi(text, (string)StringTable.drh());
+                                 text = AppendSummary(text, DescribeSummary(((Document)value).Summaries[index]));
+                                 text = AppendSummarySeparator(text, (string)StringTable.drh());
                             }
                           }
                           if(((Document)value).Totals.Length != 0)
                           {
-                            text = rmj(text, (string)StringTable.dtj());
+                            text = AppendTotalsHeader(text, (string)StringTable.dtj());
                             for(int index = 0; index < ((Document)value).Totals.Count(); index++)
                             {
-                                 text = rmk(text, rne(((Document)value).Totals[index]));
-                                 text = rml(text, (string)StringTable.drh());
+                                 text = AppendTotal(text, DescribeTotal(((Document)value).Totals[index]));
+                                 text = AppendTotalSeparator(text, (string)StringTable.drh());
                             }
                           }
                           if(((Document)value).Details.Length != 0)
