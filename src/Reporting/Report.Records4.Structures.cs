@@ -12,7 +12,7 @@ namespace Reporting
             {
                 internal partial class CoordinateFormatter
                 {
-                    internal static string Е(string left, string right)
+                    internal static string Concat(string left, string right)
                     {
                         return left + right;
                     }
@@ -22,10 +22,10 @@ namespace Reporting
                         return left + right;
                     }
 
-                    internal static string Е(object value)
+                    internal static string Format(object value)
                     {
                         Coordinate coordinate = (Coordinate)value;
-                        return ConcatCoordinateText(Е("", FormatField(coordinate.Left, -1)), FormatField(coordinate.Right, -1));
+                        return ConcatCoordinateText(Concat("", FormatField(coordinate.Left, -1)), FormatField(coordinate.Right, -1));
                     }
                 }
             }
@@ -425,12 +425,12 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    return MetricsFormatter.Е(this);
+                    return MetricsFormatter.Format(this);
                 }
 
                 internal partial class MetricsFormatter
                 {
-                    internal static string Е(string left, string right)
+                    internal static string Concat(string left, string right)
                     {
                         return left + right;
                     }
@@ -480,11 +480,11 @@ namespace Reporting
                         return left + right;
                     }
 
-                    internal static string Е(object value)
+                    internal static string Format(object value)
                     {
                         Metrics metrics = (Metrics)value;
                         return AppendMetricI(AppendMetricH(AppendMetricG(AppendMetricF(AppendMetricE(AppendMetricD(AppendMetricC(AppendMetricB(AppendMetricA(
-                            Е("", FormatField(metrics.MeanX, StringTable.dqs(), -1, false) + FormatField(metrics.MeanY, StringTable.dqs(), -1, false)),
+                            Concat("", FormatField(metrics.MeanX, StringTable.dqs(), -1, false) + FormatField(metrics.MeanY, StringTable.dqs(), -1, false)),
                             FormatField(metrics.SampleCount, -1)),
                             FormatField(metrics.VarianceX, StringTable.dqs(), -1, false) + FormatField(metrics.VarianceY, StringTable.dqs(), -1, false)),
                             FormatField(metrics.Bins, -1)),

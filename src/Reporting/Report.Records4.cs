@@ -1051,7 +1051,7 @@ namespace Reporting {
                     Right = 0;
                 }
                 public override string ToString() {
-                    return CoordinateFormatter.Е(this);
+                    return CoordinateFormatter.Format(this);
                 }
                 internal partial class Formatter {
                 }
