@@ -69,7 +69,7 @@ public class Records34Tests
         Assert.Equal(0.75, a[0].Buckets[0].Ratio);
         Assert.Equal(2.5, a[0].Items[0].Weight);
         Assert.Equal(new object[] { 11, 4.0, 0.4 }, new object[] { a[0].Total, a[0].PrimaryWindow.Scale, a[0].Median });
-        Assert.Equal(6.5, a[0].Hinge.Y11);
+        Assert.Equal(6.5, a[0].Hinge.Y);
         Assert.Equal(0.5, a[0].Packets[0].Margin);
         Assert.Equal(0.8, a[0].Tiles[0].Spread);
         Assert.Equal(new[] { 7, 8 }, new[] { a[0].Panels[0].Left, a[0].Panels[0].Right });

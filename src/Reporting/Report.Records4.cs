@@ -892,14 +892,14 @@ namespace Reporting {
                 }
             }
             internal class Interval {
-                internal double X12;
-                internal double Y11;
-                internal double Z9;
+                internal double X;
+                internal double Y;
+                internal double Z;
                 internal double Scale;
                 internal Interval() {
-                    X12 = 0d;
-                    Y11 = 0d;
-                    Z9 = 0d;
+                    X = 0d;
+                    Y = 0d;
+                    Z = 0d;
                     Scale = 0d;
                 }
                 public override string ToString() {
@@ -919,7 +919,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Interval)q).X12, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Y11, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Z9, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Scale, (string)StringTable.dqs(), -1, false));
+                        return AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Interval)q).X, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Y, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Z, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Scale, (string)StringTable.dqs(), -1, false));
                     }
                 }
             }

@@ -410,9 +410,9 @@ namespace Reporting
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 9, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Total, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.PrimaryWindow.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.PrimaryWindow.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.PrimaryWindow.Z9, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.PrimaryWindow.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.PrimaryWindow.Y, ref c)
+						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.PrimaryWindow.Z, ref c)
 						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.PrimaryWindow.Scale, ref c)
 						 && FieldParser.ng(sTmp[ii + 6], ref tFigParam.Noise, ref c)
 						 && FieldParser.ng(sTmp[ii + 7], ref tFigParam.Variance, ref c)
@@ -431,9 +431,9 @@ namespace Reporting
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 5, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Rank, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Window.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Window.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Window.Z9, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Window.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Window.Y, ref c)
+						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Window.Z, ref c)
 						 && FieldParser.ng(sTmp[ii + 5], ref tFigParam.Window.Scale, ref c)
 						)
 						{
@@ -447,9 +447,9 @@ namespace Reporting
 					else if (tDataType == StringTable.dyz())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 4, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Frame.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Frame.Y11, ref c)
-						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Frame.Z9, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Frame.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Frame.Y, ref c)
+						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Frame.Z, ref c)
 						 && FieldParser.ng(sTmp[ii + 4], ref tFigParam.Frame.Scale, ref c)
 						)
 						{
@@ -463,8 +463,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dza())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Span.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Span.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Span.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Span.Y, ref c)
 						 && FieldParser.ng(sTmp[ii + 3], ref tFigParam.Mean, ref c)
 						)
 						{
@@ -478,8 +478,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzb())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Pivot.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pivot.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Pivot.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pivot.Y, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -492,8 +492,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzc())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Anchor.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Anchor.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Anchor.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Anchor.Y, ref c)
 						)
 						{
 							ii = ii + 2;
@@ -506,8 +506,8 @@ namespace Reporting
 					else if (tDataType == StringTable.dzd())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
-						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Hinge.X12, ref c)
-						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Hinge.Y11, ref c)
+						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Hinge.X, ref c)
+						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Hinge.Y, ref c)
 						) { ii = ii + 2; }
 						else
 						{
