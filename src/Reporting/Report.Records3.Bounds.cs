@@ -8,11 +8,11 @@ namespace Reporting
 		{
 			internal class Bounds
 			{
-				internal double X7;
+				internal double X;
 
-				internal double Y6;
+				internal double Y;
 
-				internal double Z6;
+				internal double Z;
 
 				internal double Width;
 
@@ -22,9 +22,9 @@ namespace Reporting
 
 				internal Bounds()
 				{
-					this.X7 = 0;
-					this.Y6 = 0;
-					this.Z6 = 0;
+					this.X = 0;
+					this.Y = 0;
+					this.Z = 0;
 					this.Width = 0;
 					this.Height = 0;
 					this.Depth = 0;
@@ -35,7 +35,7 @@ namespace Reporting
 				}
 				public string FormatBounds(bool flag)
 				{
-					return BoundsFormatter.AppendPart5(BoundsFormatter.AppendPart4(BoundsFormatter.AppendPart3(BoundsFormatter.AppendPart2(BoundsFormatter.AppendPart1(BoundsFormatter.Append("", Report.FormatField(this.X7, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Y6, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Z6, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Width, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Height, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Depth, StringTable.dqs(), -(1), flag));
+					return BoundsFormatter.AppendPart5(BoundsFormatter.AppendPart4(BoundsFormatter.AppendPart3(BoundsFormatter.AppendPart2(BoundsFormatter.AppendPart1(BoundsFormatter.Append("", Report.FormatField(this.X, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Y, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Z, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Width, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Height, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Depth, StringTable.dqs(), -(1), flag));
 				}
 				internal class BoundsFormatter
 				{

@@ -8,17 +8,17 @@ namespace Reporting
 		{
 			internal class Vector
 			{
-				internal double X8;
+				internal double X;
 
-				internal double Y7;
+				internal double Y;
 
-				internal double Z7;
+				internal double Z;
 
 				internal Vector()
 				{
-					this.X8 = 0;
-					this.Y7 = 0;
-					this.Z7 = 0;
+					this.X = 0;
+					this.Y = 0;
+					this.Z = 0;
 				}
 				public override string ToString()
 				{
@@ -43,7 +43,7 @@ namespace Reporting
 					}
 					internal static string Format(object item)
 					{
-						return AppendPart2(AppendPart1(Append("", Report.FormatField(((Vector)item).X8, StringTable.dqs(), -(1), false)), Report.FormatField(((Vector)item).Y7, StringTable.dqs(), -(1), false)), Report.FormatField(((Vector)item).Z7, StringTable.dqs(), -(1), false));
+						return AppendPart2(AppendPart1(Append("", Report.FormatField(((Vector)item).X, StringTable.dqs(), -(1), false)), Report.FormatField(((Vector)item).Y, StringTable.dqs(), -(1), false)), Report.FormatField(((Vector)item).Z, StringTable.dqs(), -(1), false));
 					}
 				}
 			}

@@ -201,21 +201,21 @@ namespace Reporting
             internal class Cell // CS:HS構造体(区間力勾配)
             {
                 internal int Index;    // 区間ID
-                internal double X10;    // 区間の左側の値
-                internal double Y9;    // 区間の右側の値
+                internal double LeftValue;    // 区間の左側の値
+                internal double RightValue;    // 区間の右側の値
                 internal int Kind;    // 区間の形状
 
                 internal Cell()
                 {
                     Index = 0;
-                    X10 = 0;
-                    Y9 = 0;
+                    LeftValue = 0;
+                    RightValue = 0;
                     Kind = 0;
                 }
                 public override string ToString()
                 {
-                    return "" + FormatField(Index, -1) + FormatField(X10, StringTable.dqs(), -1, false)
-                        + FormatField(Y9, StringTable.dqs(), -1, false) + FormatField(Kind, -1) + StringTable.drq();
+                    return "" + FormatField(Index, -1) + FormatField(LeftValue, StringTable.dqs(), -1, false)
+                        + FormatField(RightValue, StringTable.dqs(), -1, false) + FormatField(Kind, -1) + StringTable.drq();
                 }
             }
 
@@ -239,19 +239,19 @@ namespace Reporting
             internal class Note //CS:CD用区間
             {
                 internal int Id;		// ID
-                internal double X11;    // Start
-                internal double Y10;    // End
+                internal double Start;    // 区間の始点
+                internal double End;    // 区間の終点
 
                 internal Note()
                 {
                     Id = 0;
-                    X11 = 0;
-                    Y10 = 0;
+                    Start = 0;
+                    End = 0;
                 }
                 public override string ToString()
                 {
-                    return "" + FormatField(Id, -1) + FormatField(X11, StringTable.dqs(), -1, false)
-                        + FormatField(Y10, StringTable.dqs(), -1, false) + StringTable.drq();
+                    return "" + FormatField(Id, -1) + FormatField(Start, StringTable.dqs(), -1, false)
+                        + FormatField(End, StringTable.dqs(), -1, false) + StringTable.drq();
                 }
             }
 
