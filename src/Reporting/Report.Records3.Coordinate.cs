@@ -34,7 +34,7 @@ namespace Reporting
 					}
 					internal static string Format(object item)
 					{
-						return AppendPart1(Append("", Report.FormatField(((Coordinate)item).Start, -(1))), Report.FormatField(((Coordinate)item).End, -(1)));
+						return AppendPart1(Append("", Report.FormatField(((Coordinate)item).Start, -1)), Report.FormatField(((Coordinate)item).End, -1));
 					}
 				}
 			}

@@ -83,7 +83,7 @@ namespace Reporting
 					}
 					internal static string Format(object item)
 					{
-						return AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Counts)item).Total, -(1))), Report.FormatField(((Counts)item).Active, -(1))), Report.FormatField(((Counts)item).Pending, -(1))), Report.FormatField(((Counts)item).Failed, -(1))), Report.FormatField(((Counts)item).Retried, -(1))), Report.FormatField(((Counts)item).Skipped, -(1))), Report.FormatField(((Counts)item).Completed, -(1))), Report.FormatField(((Counts)item).Cancelled, -(1))), Report.FormatField(((Counts)item).Queued, -(1)));
+						return AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Counts)item).Total, -1)), Report.FormatField(((Counts)item).Active, -1)), Report.FormatField(((Counts)item).Pending, -1)), Report.FormatField(((Counts)item).Failed, -1)), Report.FormatField(((Counts)item).Retried, -1)), Report.FormatField(((Counts)item).Skipped, -1)), Report.FormatField(((Counts)item).Completed, -1)), Report.FormatField(((Counts)item).Cancelled, -1)), Report.FormatField(((Counts)item).Queued, -1));
 					}
 				}
 			}

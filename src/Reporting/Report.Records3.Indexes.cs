@@ -64,17 +64,17 @@ namespace Reporting
 					{
 						string result = "";
 						result = Append(result, StringTable.dzi());
-						result = AppendPart1(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Primary), -(1)));
+						result = AppendPart1(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Primary), -1));
 						for (int index = 0; index < System.Linq.Enumerable.Count<int>(((Indexes)item).Primary); index++)
 						{
-							result = AppendPart2(result, Report.FormatField(((Indexes)item).Primary[index], -(1)));
+							result = AppendPart2(result, Report.FormatField(((Indexes)item).Primary[index], -1));
 						}
 						result = AppendPart3(result, StringTable.drq());
 						result = AppendPart4(result, (string)StringTable.ReadText86070Len26());
-						result = AppendPart5(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary), -(1)));
+						result = AppendPart5(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary), -1));
 						for (int secondaryIndex = 0; secondaryIndex < System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary); secondaryIndex++)
 						{
-							result = AppendPart6(result, Report.FormatField(((Indexes)item).Secondary[secondaryIndex], -(1)));
+							result = AppendPart6(result, Report.FormatField(((Indexes)item).Secondary[secondaryIndex], -1));
 						}
 						result = AppendPart7(result, StringTable.drq());
 						return result;

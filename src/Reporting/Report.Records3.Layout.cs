@@ -54,13 +54,13 @@ namespace Reporting
 					internal static string SerializeLayout(object item)
 					{
 						string result = "";
-						result = Append(result, Report.FormatField(((Layout)item).Id, -(1)));
-						result = AppendPart1(result, Report.FormatField(System.Linq.Enumerable.Count<Vector>(((Layout)item).Vectors), -(1)));
+						result = Append(result, Report.FormatField(((Layout)item).Id, -1));
+						result = AppendPart1(result, Report.FormatField(System.Linq.Enumerable.Count<Vector>(((Layout)item).Vectors), -1));
 						for (int index = 0; index < System.Linq.Enumerable.Count<Vector>(((Layout)item).Vectors); index++)
 						{
 							result = AppendPart2(result, Describe(((Layout)item).Vectors[index]));
 						}
-						result = AppendPart3(result, Report.FormatField(((Layout)item).Scale, StringTable.dqs(), -(1), false));
+						result = AppendPart3(result, Report.FormatField(((Layout)item).Scale, StringTable.dqs(), -1, false));
 						return result;
 					}
 				}
