@@ -103,7 +103,7 @@ namespace Reporting
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Level, -1));
                         for (int j = 0; j < ((Report.CacheStore.RecordHeader)h).Segments.Length; j++)
                         {
-                            i = JoinTwoD(i, ToText((object)((Report.CacheStore.RecordHeader)h).Segments[j]));
+                            i = JoinTwoD(i, ToText(((Report.CacheStore.RecordHeader)h).Segments[j]));
                         }
                         return i;
                     }
@@ -127,14 +127,14 @@ namespace Reporting
                     Tax = 0;
                     TaxKind = 0;
                     Items = new Report.CacheStore.ItemBlock[5];
-                    for (int h = 0; h < System.Linq.Enumerable.Count<Report.CacheStore.ItemBlock>((System.Collections.Generic.IEnumerable<Report.CacheStore.ItemBlock>)Items); h++)
+                    for (int h = 0; h < System.Linq.Enumerable.Count<Report.CacheStore.ItemBlock>(Items); h++)
                     {
                         Items[h] = new Report.CacheStore.ItemBlock();
                     }
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.Segment.Formatter.FormatTotals((object)this);
+                    return Report.CacheStore.Segment.Formatter.FormatTotals(this);
                 }
                 internal class Formatter
                 {
@@ -217,7 +217,7 @@ namespace Reporting
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.Segment)h).TaxKind, -1));
                         for (int j = 0; j < ((Report.CacheStore.Segment)h).Items.Length; j++)
                         {
-                            i = JoinTwoD(i, ToText((object)((Report.CacheStore.Segment)h).Items[j]));
+                            i = JoinTwoD(i, ToText(((Report.CacheStore.Segment)h).Items[j]));
                         }
                         return i;
                     }
@@ -234,7 +234,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.ItemBlock.Formatter.FormatItem((object)this);
+                    return Report.CacheStore.ItemBlock.Formatter.FormatItem(this);
                 }
                 internal class Formatter
                 {
@@ -300,7 +300,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.ReportBlock.Formatter.FormatReport((object)this);
+                    return Report.CacheStore.ReportBlock.Formatter.FormatReport(this);
                 }
                 internal class Formatter
                 {
@@ -393,7 +393,7 @@ namespace Reporting
                         i = JoinTwoH(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).PageCount, -1));
                         for (int j = 0; j < ((Report.CacheStore.ReportBlock)h).Segments.Length; j++)
                         {
-                            i = JoinTwoI(i, ToText((object)((Report.CacheStore.ReportBlock)h).Segments[j]));
+                            i = JoinTwoI(i, ToText(((Report.CacheStore.ReportBlock)h).Segments[j]));
                         }
                         return i;
                     }
@@ -418,7 +418,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.SegmentBlock.Formatter.FormatSegment((object)this);
+                    return Report.CacheStore.SegmentBlock.Formatter.FormatSegment(this);
                 }
                 internal class Formatter
                 {
@@ -534,7 +534,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.Arc.Formatter.FormatStatement((object)this);
+                    return Report.CacheStore.Arc.Formatter.FormatStatement(this);
                 }
                 internal class Formatter
                 {
@@ -615,7 +615,7 @@ namespace Reporting
                         i = JoinTwoL(i, Report.FormatField(((Report.CacheStore.Arc)h).Fee, (string)StringTable.dqs(), -1, false));
                         for (int j = 0; j < ((Report.CacheStore.Arc)h).Groups.Length; j++)
                         {
-                            i = JoinTwoM(i, ToText((object)((Report.CacheStore.Arc)h).Groups[j]));
+                            i = JoinTwoM(i, ToText(((Report.CacheStore.Arc)h).Groups[j]));
                         }
                         return i;
                     }
@@ -634,7 +634,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.GroupBlock.Formatter.FormatGroup((object)this);
+                    return Report.CacheStore.GroupBlock.Formatter.FormatGroup(this);
                 }
                 internal class Formatter
                 {
@@ -659,7 +659,7 @@ namespace Reporting
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.GroupBlock)h).Balance, (string)StringTable.dqs(), -1, false));
                         for (int j = 0; j < ((Report.CacheStore.GroupBlock)h).Rows.Length; j++)
                         {
-                            i = JoinTwoB(i, ToText((object)((Report.CacheStore.GroupBlock)h).Rows[j]));
+                            i = JoinTwoB(i, ToText(((Report.CacheStore.GroupBlock)h).Rows[j]));
                         }
                         return i;
                     }
@@ -696,7 +696,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.RowBlock.Formatter.FormatRow((object)this);
+                    return Report.CacheStore.RowBlock.Formatter.FormatRow(this);
                 }
                 internal class Formatter
                 {
@@ -776,7 +776,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.Hinge.Formatter.FormatHinge((object)this);
+                    return Report.CacheStore.Hinge.Formatter.FormatHinge(this);
                 }
                 internal class Formatter
                 {
@@ -840,7 +840,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.DetailBlock.Formatter.FormatDetail((object)this);
+                    return Report.CacheStore.DetailBlock.Formatter.FormatDetail(this);
                 }
                 internal class Formatter
                 {
@@ -992,7 +992,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.LedgerBlock.Formatter.FormatLedger((object)this);
+                    return Report.CacheStore.LedgerBlock.Formatter.FormatLedger(this);
                 }
                 internal class Formatter
                 {
@@ -1056,7 +1056,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.Slab.Formatter.FormatSlab((object)this);
+                    return Report.CacheStore.Slab.Formatter.FormatSlab(this);
                 }
                 internal class Formatter
                 {
@@ -1090,7 +1090,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return Report.CacheStore.AccountBlock.Formatter.FormatAccount((object)this);
+                    return Report.CacheStore.AccountBlock.Formatter.FormatAccount(this);
                 }
                 internal class Formatter
                 {

@@ -44,7 +44,7 @@ namespace Reporting {
 				        result = JoinTwoE(result, (string)App.Text.StringTable.ReadSlice13274Len18());
 				        for (int i = 0; i < ((Report.CacheStore)record).Strips.Length; i++)
 				        {
-				            result = JoinTwoF(result, ToText((object)((Report.CacheStore)record).Strips[i]));
+				            result = JoinTwoF(result, ToText(((Report.CacheStore)record).Strips[i]));
 				            result = JoinTwoG(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -53,7 +53,7 @@ namespace Reporting {
 				        result = JoinTwoH(result, (string)App.Text.StringTable.ReadSlice104282Len24());
 				        for (int i = 0; i < ((Report.CacheStore)record).Hinges.Length; i++)
 				        {
-				            result = AppendText01(result, ToText2((object)((Report.CacheStore)record).Hinges[i]));
+				            result = AppendText01(result, ToText2(((Report.CacheStore)record).Hinges[i]));
 				            result = AppendText02(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -62,7 +62,7 @@ namespace Reporting {
 				        result = AppendText03(result, (string)App.Text.StringTable.ReadSlice12902Len26());
 				        for (int i = 0; i < ((Report.CacheStore)record).Sections.Length; i++)
 				        {
-				            result = AppendText04(result, ToTextK((object)((Report.CacheStore)record).Sections[i]));
+				            result = AppendText04(result, ToTextK(((Report.CacheStore)record).Sections[i]));
 				            result = AppendText05(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -71,7 +71,7 @@ namespace Reporting {
 				        result = AppendText06(result, (string)App.Text.StringTable.ReadSlice12564Len18());
 				        for (int i = 0; i < ((Report.CacheStore)record).Arcs.Length; i++)
 				        {
-				            result = AppendText07(result, ToTextM((object)((Report.CacheStore)record).Arcs[i]));
+				            result = AppendText07(result, ToTextM(((Report.CacheStore)record).Arcs[i]));
 				            result = AppendText08(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -80,7 +80,7 @@ namespace Reporting {
 				        result = AppendText09(result, (string)App.Text.StringTable.StiffenerHeader());
 				        for (int i = 0; i < ((Report.CacheStore)record).Stiffeners.Length; i++)
 				        {
-				            result = AppendText10(result, ToTextN((object)((Report.CacheStore)record).Stiffeners[i]));
+				            result = AppendText10(result, ToTextN(((Report.CacheStore)record).Stiffeners[i]));
 				            result = AppendText11(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -89,7 +89,7 @@ namespace Reporting {
 				        result = AppendText12(result, (string)App.Text.StringTable.ReadSlice12226Len30());
 				        for (int i = 0; i < ((Report.CacheStore)record).Rods.Length; i++)
 				        {
-				            result = AppendText13(result, ToTextO((object)((Report.CacheStore)record).Rods[i]));
+				            result = AppendText13(result, ToTextO(((Report.CacheStore)record).Rods[i]));
 				            result = AppendText14(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -98,7 +98,7 @@ namespace Reporting {
 				        result = AppendText15(result, (string)App.Text.StringTable.ReadSlice11876Len22());
 				        for (int i = 0; i < ((Report.CacheStore)record).Slabs.Length; i++)
 				        {
-				            result = AppendText16(result, ToTextP((object)((Report.CacheStore)record).Slabs[i]));
+				            result = AppendText16(result, ToTextP(((Report.CacheStore)record).Slabs[i]));
 				            result = AppendText17(result, (string)App.Text.StringTable.drh());
 				        }
 				    }
@@ -107,7 +107,7 @@ namespace Reporting {
 				        result = AppendText18(result, (string)App.Text.StringTable.ReadSlice149270Len22());
 				        for (int i = 0; i < ((Report.CacheStore)record).Anchors.Length; i++)
 				        {
-				            result = AppendText19(result, ToTextQ((object)((Report.CacheStore)record).Anchors[i]));
+				            result = AppendText19(result, ToTextQ(((Report.CacheStore)record).Anchors[i]));
 				            result = AppendText20(result, (string)App.Text.StringTable.drh());
 				        }
 				    }

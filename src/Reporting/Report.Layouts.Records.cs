@@ -100,14 +100,14 @@ namespace Reporting
 						text = AppendItemCount(text, Report.FormatField(layout.Items.Count(), -1));
 						for (int i = 0; i < layout.Items.Count(); i++)
 						{
-							text = AppendItem(text, Describe((object)layout.Items[i]));
+							text = AppendItem(text, Describe(layout.Items[i]));
 						}
 						text = AppendSeparator(text, (string)StringTable.SectionEnd());
 						text = AppendFooter(text, (string)StringTable.SectionsHeader());
 						text = AppendSectionCount(text, Report.FormatField(layout.Sections.Count(), -1));
 						for (int i = 0; i < layout.Sections.Count(); i++)
 						{
-							text = AppendSection(text, DescribeSection((object)layout.Sections[i]));
+							text = AppendSection(text, DescribeSection(layout.Sections[i]));
 						}
 						text = AppendEnd(text, (string)StringTable.SectionEnd());
 						return text;
@@ -211,7 +211,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return StateTextBuilder.DescribeState((object)this);
+					return StateTextBuilder.DescribeState(this);
 				}
 
 				internal class StateTextBuilder
@@ -586,26 +586,26 @@ namespace Reporting
 						text = AppendDepth(text, Report.FormatField(beam.depth, -1));
 						text = AppendLayers(text, Report.FormatField(beam.layerCount, -1));
 						text = AppendCells(text, Report.FormatField(beam.cellCount, -1));
-						text = AppendOrigin(text, Describe((object)beam.origin));
+						text = AppendOrigin(text, Describe(beam.origin));
 						text = AppendScaleX(text, Report.FormatField(beam.scaleX, (string)StringTable.NumberFormat(), -1, false));
 						text = AppendScaleY(text, Report.FormatField(beam.scaleY, (string)StringTable.NumberFormat(), -1, false));
 						text = AppendLineC(text, (string)StringTable.SectionEnd());
 						text = AppendSampleHeader(text, (string)StringTable.SamplesHeader());
 						text = AppendSampleCount(text, Report.FormatField(beam.samples.Count(), -1));
-						text = AppendSamples(text, DescribeSamples((object)beam.samples));
+						text = AppendSamples(text, DescribeSamples(beam.samples));
 						text = AppendLineD(text, (string)StringTable.SectionEnd());
 						text = AppendProfileHeader(text, (string)StringTable.ProfilesHeader());
 						text = AppendProfileCount(text, Report.FormatField(beam.profiles.Count(), -1));
 						for (int i = 0; i < beam.profiles.Count(); i++)
 						{
-							text = AppendProfile(text, DescribeProfile((object)beam.profiles[i]));
+							text = AppendProfile(text, DescribeProfile(beam.profiles[i]));
 						}
 						text = AppendLineE(text, (string)StringTable.SectionEnd());
 						text = AppendNodeHeader(text, (string)StringTable.NodesHeader());
 						text = AppendNodeCount(text, Report.FormatField(beam.nodes.Count(), -1));
 						for (int i = 0; i < beam.nodes.Count(); i++)
 						{
-							text = AppendNode(text, DescribeNode((object)beam.nodes[i]));
+							text = AppendNode(text, DescribeNode(beam.nodes[i]));
 						}
 						text = AppendLineF(text, (string)StringTable.SectionEnd());
 						text = AppendMarkerHeader(text, (string)StringTable.MarkersHeader());
@@ -616,7 +616,7 @@ namespace Reporting
 						text = AppendMarkerCount(text, Report.FormatField(beam.markers.Count(), -1));
 						for (int i = 0; i < beam.markers.Count(); i++)
 						{
-							text = AppendMarker(text, DescribeMarker((object)beam.markers[i]));
+							text = AppendMarker(text, DescribeMarker(beam.markers[i]));
 						}
 						text = AppendLineH(text, (string)StringTable.SectionEnd());
 						text = AppendZoneHeader(text, (string)StringTable.ZonesHeader());
@@ -624,7 +624,7 @@ namespace Reporting
 						text = AppendLineI(text, (string)StringTable.SectionEnd());
 						for (int i = 0; i < beam.zones.Count(); i++)
 						{
-							text = AppendZone(text, DescribeZone((object)beam.zones[i]));
+							text = AppendZone(text, DescribeZone(beam.zones[i]));
 						}
 						text = AppendZoneFooter(text, (string)StringTable.ZonesFooter());
 						text = AppendMinLevel(text, Report.FormatField(beam.minLevel, (string)StringTable.NumberFormat(), -1, false));
@@ -671,7 +671,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return HeaderTextBuilder.BuildHeader((object)this);
+					return HeaderTextBuilder.BuildHeader(this);
 				}
 
 				internal class HeaderTextBuilder
@@ -713,7 +713,7 @@ namespace Reporting
 
 					internal static string BuildHeader(object value)
 					{
-						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.ColumnHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.ColumnRecord)value).lineCount, -1)), Describe((object)((Report.Layouts.ColumnRecord)value).info));
+						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.ColumnHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.ColumnRecord)value).lineCount, -1)), Describe(((Report.Layouts.ColumnRecord)value).info));
 					}
 				}
 			}
@@ -731,7 +731,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return FooterTextBuilder.BuildFooter((object)this);
+					return FooterTextBuilder.BuildFooter(this);
 				}
 
 				internal class FooterTextBuilder
@@ -773,7 +773,7 @@ namespace Reporting
 
 					internal static string BuildFooter(object value)
 					{
-						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.BraceHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.BraceRecord)value).lineCount, -1)), Describe((object)((Report.Layouts.BraceRecord)value).info));
+						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.BraceHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.BraceRecord)value).lineCount, -1)), Describe(((Report.Layouts.BraceRecord)value).info));
 					}
 				}
 			}
@@ -791,7 +791,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return TrailerTextBuilder.BuildTrailer((object)this);
+					return TrailerTextBuilder.BuildTrailer(this);
 				}
 
 				internal class TrailerTextBuilder
@@ -833,7 +833,7 @@ namespace Reporting
 
 					internal static string BuildTrailer(object value)
 					{
-						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.PlateHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.PlateRecord)value).lineCount, -1)), Describe((object)((Report.Layouts.PlateRecord)value).info));
+						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.PlateHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.PlateRecord)value).lineCount, -1)), Describe(((Report.Layouts.PlateRecord)value).info));
 					}
 				}
 			}
@@ -851,7 +851,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return NoteTextBuilder.BuildNote((object)this);
+					return NoteTextBuilder.BuildNote(this);
 				}
 
 				internal class NoteTextBuilder
@@ -893,7 +893,7 @@ namespace Reporting
 
 					internal static string BuildNote(object value)
 					{
-						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.BoltHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.BoltRecord)value).lineCount, -1)), Describe((object)((Report.Layouts.BoltRecord)value).info));
+						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.BoltHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.BoltRecord)value).lineCount, -1)), Describe(((Report.Layouts.BoltRecord)value).info));
 					}
 				}
 			}
@@ -911,7 +911,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return SummaryTextBuilder.BuildSummary((object)this);
+					return SummaryTextBuilder.BuildSummary(this);
 				}
 
 				internal class SummaryTextBuilder
@@ -953,7 +953,7 @@ namespace Reporting
 
 					internal static string BuildSummary(object value)
 					{
-						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.SummaryHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.SummaryBlock)value).lineCount, -1)), Describe((object)((Report.Layouts.SummaryBlock)value).info));
+						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.SummaryHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.SummaryBlock)value).lineCount, -1)), Describe(((Report.Layouts.SummaryBlock)value).info));
 					}
 				}
 			}
@@ -972,7 +972,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return DetailTextBuilder.BuildDetail((object)this);
+					return DetailTextBuilder.BuildDetail(this);
 				}
 
 				internal class DetailTextBuilder
@@ -1014,7 +1014,7 @@ namespace Reporting
 
 					internal static string BuildDetail(object value)
 					{
-						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.DetailHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.DetailBlock)value).lineCount, -1)), Describe((object)((Report.Layouts.DetailBlock)value).info));
+						return AppendInfoLine(AppendCountLine(AppendTitleLine(Concat("", (string)StringTable.DetailHeader()), Report.FormatField((string)StringTable.VersionTag(), -1)), Report.FormatField(((Report.Layouts.DetailBlock)value).lineCount, -1)), Describe(((Report.Layouts.DetailBlock)value).info));
 					}
 				}
 			}
@@ -1086,7 +1086,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return ConfigBlockFormatter.FormatElement((object)this);
+					return ConfigBlockFormatter.FormatElement(this);
 				}
 
 				internal partial class ConfigFormatter
