@@ -791,14 +791,14 @@ namespace Reporting
             }
             internal class PositionBlock
             {
-                internal double X13;
-                internal double Y12;
-                internal double Z10;
+                internal double X;
+                internal double Y;
+                internal double Z;
                 internal PositionBlock()
                 {
-                    X13 = 0;
-                    Y12 = 0;
-                    Z10 = 0;
+                    X = 0;
+                    Y = 0;
+                    Z = 0;
                 }
             }
             internal class DetailBlock
