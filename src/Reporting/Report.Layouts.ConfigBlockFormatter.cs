@@ -42,7 +42,7 @@ namespace Reporting
 						text += App.Text.StringTable.dru();
 						text += App.Text.StringTable.drq();
 						text += App.Text.StringTable.drv();
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).dpi2, -1);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).dpi, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).quality, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).colorMode, -1);
 						text += ((Report.Layouts.ConfigBlock)d).paperSize;

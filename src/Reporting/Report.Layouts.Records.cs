@@ -1040,7 +1040,7 @@ namespace Reporting
 				internal double bottomMargin;
 				internal double headerOffset;
 				internal double footerOffset;
-				internal int dpi2;
+				internal int dpi;
 				internal int quality;
 				internal int colorMode;
 				internal Report.Layouts.Dimensions paperSize;
@@ -1072,7 +1072,7 @@ namespace Reporting
 					bottomMargin = 0;
 					headerOffset = 0;
 					footerOffset = 0;
-					dpi2 = 0;
+					dpi = 0;
 					quality = 0;
 					colorMode = 0;
 					paperSize = new Report.Layouts.Dimensions();
