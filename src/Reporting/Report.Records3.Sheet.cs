@@ -122,9 +122,8 @@ namespace Reporting
                     }
                     if (band != null)
                     {
-                        int size = Bands.Length + 1;
-                        Array.Resize(ref Bands, size);
-                        index = size - 1;
+                        Array.Resize(ref Bands, Bands.Length + 1);
+                        index = Bands.Length - 1;
                         Bands[index] = band;
                     }
                     if (mark != null)
@@ -189,16 +188,14 @@ namespace Reporting
                     }
                     if (frame != null)
                     {
-                        int size = Frames.Length + 1;
-                        Array.Resize(ref Frames, size);
-                        index = size - 1;
+                        Array.Resize(ref Frames, Frames.Length + 1);
+                        index = Frames.Length - 1;
                         Frames[index] = frame;
                     }
                     if (note != null)
                     {
-                        int size = Notes.Length + 1;
-                        Array.Resize(ref Notes, size);
-                        index = size - 1;
+                        Array.Resize(ref Notes, Notes.Length + 1);
+                        index = Notes.Length - 1;
                         Notes[index] = note;
                     }
                 }
