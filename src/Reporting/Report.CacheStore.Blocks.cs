@@ -59,21 +59,21 @@ namespace Reporting
                     {
                         string i = "";
                         i = Concat(i, (string)StringTable.dre());
-                        i = AppendSegmentId(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Id, -1));
-                        i = AppendSegmentKind(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Kind, -1));
-                        i = AppendSegmentLength(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Name, -1));
-                        i = AppendSegmentRatio(i, (string)StringTable.drf());
-                        i = AppendSegmentShape(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Code, -1));
-                        i = AppendSegmentTail(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Area, (string)StringTable.dqs(), -1, false));
+                        i = AppendId(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Id, -1));
+                        i = AppendKind(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Kind, -1));
+                        i = AppendName(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Name, -1));
+                        i = AppendNameSuffix(i, (string)StringTable.drf());
+                        i = AppendCode(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Code, -1));
+                        i = AppendArea(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Area, (string)StringTable.dqs(), -1, false));
                         if (((Report.CacheStore.RecordHeader)h).Group == 0)
                         {
                             i = Concat(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
                         }
                         else
                         {
-                            i = JoinSegmentParts(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false));
+                            i = JoinInertia(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false));
                         }
-                        i = AppendSegmentEnd(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Group, -1));
+                        i = AppendGroup(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Group, -1));
                         if (((Report.CacheStore.RecordHeader)h).Rank == 0)
                         {
                             i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Mass, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());

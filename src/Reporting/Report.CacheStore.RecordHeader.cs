@@ -51,32 +51,32 @@ namespace Reporting
 						return h + i;
 					}
 
-					internal static string AppendSegmentId(string h, string i)
+					internal static string AppendId(string h, string i)
 					{
 						return h + i;
 					}
 
-					internal static string AppendSegmentKind(string h, string i)
+					internal static string AppendKind(string h, string i)
 					{
 						return h + i;
 					}
 
-					internal static string AppendSegmentLength(string h, string i)
+					internal static string AppendName(string h, string i)
 					{
 						return h + i;
 					}
 
-					internal static string AppendSegmentRatio(string h, string i)
+					internal static string AppendNameSuffix(string h, string i)
 					{
 						return h + i;
 					}
 
-					internal static string AppendSegmentShape(string h, string i)
+					internal static string AppendCode(string h, string i)
 					{
 						return h + i;
 					}
 
-					internal static string AppendSegmentTail(string h, string i)
+					internal static string AppendArea(string h, string i)
 					{
 						return h + i;
 					}
@@ -86,12 +86,12 @@ namespace Reporting
 						return h + i + j;
 					}
 
-					internal static string JoinSegmentParts(string h, string i, string j)
+					internal static string JoinInertia(string h, string i, string j)
 					{
 						return h + i + j;
 					}
 
-					internal static string AppendSegmentEnd(string h, string i)
+					internal static string AppendGroup(string h, string i)
 					{
 						return h + i;
 					}
