@@ -1,5 +1,4 @@
 using System.Collections.Generic; //List<>等で使用
-using Reporting;
 
 namespace Reporting {
 	partial class Report {
