@@ -6,7 +6,7 @@ namespace Reporting
 	{
 		internal partial class Records3
 		{
-			internal class Profile
+			internal class Window2
 			{
 				internal double Start1;
 
@@ -32,7 +32,7 @@ namespace Reporting
 
 				internal int Channel;
 
-				internal Profile()
+				internal Window2()
 				{
 					this.Start1 = 0;
 					this.Start2 = 0;
@@ -49,11 +49,11 @@ namespace Reporting
 				}
 				public override string ToString()
 				{
-					return ProfileFormatter.Format(this);
+					return WindowFormatter.Format(this);
 				}
-				internal class ProfileFormatter
+				internal class WindowFormatter
 				{
-					public ProfileFormatter()
+					public WindowFormatter()
 					{
 					}
 					internal static string Append(string text, string part)
@@ -110,7 +110,7 @@ namespace Reporting
 					}
 					internal static string Format(object item)
 					{
-						return AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Profile)item).Start1, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Start2, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Mode, -(1))), Report.FormatField(((Profile)item).Min, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Max, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Steps, -(1))), Report.FormatField(((Profile)item).Offset, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Scale, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Phase, -(1))), Report.FormatField(((Profile)item).Gain, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Bias, StringTable.dqs(), -(1), false)), Report.FormatField(((Profile)item).Channel, -(1))), StringTable.drq());
+						return AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Window2)item).Start1, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Start2, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Mode, -1)), Report.FormatField(((Window2)item).Min, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Max, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Steps, -1)), Report.FormatField(((Window2)item).Offset, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Scale, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Phase, -1)), Report.FormatField(((Window2)item).Gain, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Bias, StringTable.dqs(), -1, false)), Report.FormatField(((Window2)item).Channel, -1)), StringTable.drq());
 					}
 				}
 			}
