@@ -446,8 +446,8 @@ namespace Reporting
                 for (int s2 = 0; s2 < kayit.Series.Count(); s2++)
                 {
                     var seri = new Report.CacheStore.ChartBlock.ChartSeries();
-                    if (FieldParser.Parse(parcalar[s2 * 2 + 5], ref seri.Index, ref message) == false) return sonuc;
-                    if (FieldParser.Parse(parcalar[s2 * 2 + 6], ref seri.Weight, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.ChartBlock.ChartSeries.DimensionCount + 5], ref seri.Index, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.ChartBlock.ChartSeries.DimensionCount + 6], ref seri.Weight, ref message) == false) return sonuc;
                     kayit.Series[s2] = seri;
                 }
                 SectionLoader.Model.Cache.Add(kayit);
@@ -473,12 +473,12 @@ namespace Reporting
                 for (int s2 = 0; s2 < kayit.Columns.Count(); s2++)
                 {
                     var sutun = new Report.CacheStore.Lug.TableColumn();
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 5], ref sutun.Position, ref message) == false) return sonuc;
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 6], ref sutun.Kind, ref message) == false) return sonuc;
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 7], ref sutun.Min, ref message) == false) return sonuc;
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 8], ref sutun.Max, ref message) == false) return sonuc;
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 9], ref sutun.Mean, ref message) == false) return sonuc;
-                    if (FieldParser.Parse(parcalar[s2 * 6 + 10], ref sutun.Sigma, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.Lug.TableColumn.FieldCount + 5], ref sutun.Position, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.Lug.TableColumn.FieldCount + 6], ref sutun.Kind, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.Lug.TableColumn.FieldCount + 7], ref sutun.Min, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.Lug.TableColumn.FieldCount + 8], ref sutun.Max, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.Lug.TableColumn.FieldCount + 9], ref sutun.Mean, ref message) == false) return sonuc;
+                    if (FieldParser.Parse(parcalar[s2 * Report.CacheStore.Lug.TableColumn.FieldCount + 10], ref sutun.Sigma, ref message) == false) return sonuc;
                     kayit.Columns[s2] = sutun;
                 }
                 SectionLoader.Model.Cache.Add(kayit);
