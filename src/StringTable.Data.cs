@@ -559,12 +559,12 @@ namespace App.Text
         internal static object GetStringAt176770() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 176770, 28); }
         internal static object ReadSlice37922Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 2); }
 
-        internal static string dqs() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182400, 10); }
-        internal static string drq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182412, 4); }
-        internal static string drh() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182416, 4); }
-        internal static string dqy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182420, 2); }
-        internal static string dxa() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182424, 2); }
-        internal static string drc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182428, 2); }
+        internal static string DecimalFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182400, 10); }
+        internal static string NewLine() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182412, 4); }
+        internal static string LineEnd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182416, 4); }
+        internal static string RecordVersion() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182420, 2); }
+        internal static string ZeroValue() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182424, 2); }
+        internal static string Comma() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182428, 2); }
         internal static string dsk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182432, 14); }
         internal static string drw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182448, 14); }
         internal static string dtg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182464, 14); }
@@ -611,7 +611,7 @@ namespace App.Text
         internal static string ReadSlice47998Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47998, 28); }
         internal static string ReadSlice47732Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47732, 28); }
         internal static string ReadSlice47508Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47508, 14); }
-        internal static string ewr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 230000, 0); }
+        internal static string EmptyText() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 230000, 0); }
         internal static string GetStringAt37922() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 0); }
         internal static string GetStringAt38188() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 38188, 56); }
         internal static string ReadSlice80992Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 80992, 20); }
@@ -773,9 +773,9 @@ namespace App.Text
         internal static string LedgerBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210096, 6); }
         internal static string ReadSlice75578Len12() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 75578, 12); }
         internal static string dqx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210102, 6); }
-        internal static string drb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210108, 4); }
+        internal static string TwoEmptyFields() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210108, 4); }
         internal static string ReadSlice6778Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 6778, 34); }
-        internal static string drf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210112, 4); }
+        internal static string EmptyRatioField() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210112, 4); }
         internal static string ReadSlice21158Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 21158, 14); }
         internal static string ReadSlice17922Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 17922, 34); }
         internal static string ReadSlice15950Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 15950, 28); }

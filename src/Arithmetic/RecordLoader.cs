@@ -35,7 +35,7 @@ namespace Reporting
 				}
 				else
 				{
-					lines = text.Split(new string[] { (string)StringTable.drh() }, StringSplitOptions.None);
+					lines = text.Split(new string[] { (string)StringTable.LineEnd() }, StringSplitOptions.None);
 				}
 
 				for (int i = 0; i < lines.Count(); i++)

@@ -1686,7 +1686,7 @@ namespace Reporting
 					internal static string Format(object record)
 					{
 						Report.Records2.Character c = (Report.Records2.Character)record;
-						string next = (string)StringTable.drc() + (string)StringTable.drq();
+						string next = (string)StringTable.Comma() + (string)StringTable.NewLine();
 						string text = (string)StringTable.ReadSlice95938Len8() + Report.FormatField(1, -1) + Report.FormatField(c.Rank, -1) + Report.FormatField(c.Nickname, -1);
 						foreach (double value in new double[] { c.Health, c.Mana, c.Stamina, c.Speed, c.Experience, c.Gold })
 						{
@@ -1817,7 +1817,7 @@ namespace Reporting
 					internal static string Format(object record)
 					{
 						Report.Records2.FrameRecord f = (Report.Records2.FrameRecord)record;
-						string next = (string)StringTable.drc() + (string)StringTable.drq();
+						string next = (string)StringTable.Comma() + (string)StringTable.NewLine();
 						string text = (string)StringTable.eal() + Report.FormatField(1, -1) + Report.FormatField(f.Identifier, -1) + Report.FormatField(f.Title, -1) + Report.FormatField(f.Sequence, -1) + Report.FormatField(f.Flags, -1) + Report.FormatField(f.Mode, -1) + Report.FormatField(f.Amount, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Priority, -1);
 						text += next + (string)StringTable.dvp() + Report.FormatField(f.Header.dor, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dos, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dot, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.dou, -1);
@@ -1827,7 +1827,7 @@ namespace Reporting
 						}
 						text += next + (string)StringTable.ReadSlice528Len10() + Report.FormatField(f.Stats.dow, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dox, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.doy, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice68752Len10() + Report.FormatField(f.Stats.doz, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpa, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpd, (string)StringTable.ReadNumberFormat(), -1, false);
-						text += next + (string)StringTable.ReadSlice129178Len10() + Report.FormatField(f.Spacing, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.drb();
+						text += next + (string)StringTable.ReadSlice129178Len10() + Report.FormatField(f.Spacing, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.TwoEmptyFields();
 						return text + next + (string)StringTable.ReadSlice94664Len8() + Report.FormatField(f.AnchorIndex, -1) + Report.FormatField(f.Delay, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Weight2, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Revision, -1);
 					}
 				}
@@ -1867,11 +1867,11 @@ namespace Reporting
 					internal static string Format(object record)
 					{
 						Report.Records2.Document2 d = (Report.Records2.Document2)record;
-						string next = (string)StringTable.drc() + (string)StringTable.drq();
+						string next = (string)StringTable.Comma() + (string)StringTable.NewLine();
 						string text = (string)StringTable.dzi() + Report.FormatField(1, -1) + Report.FormatField(d.Format, -1) + Report.FormatField(d.Caption, -1) + Report.FormatField(d.Rows, -1) + Report.FormatField(d.Columns, -1) + Report.FormatField(d.Zoom, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Opacity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Start, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.End, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Tolerance, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Lifetime, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice5412Len2() + Report.FormatField(d.Origin.ajb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajd, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.aje, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajf, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice76Len2() + Report.FormatField(d.Target.ajb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajd, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.aje, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajf, (string)StringTable.ReadNumberFormat(), -1, false);
-						text += next + (string)StringTable.ReadSlice1154Len2() + (string)StringTable.drc() + Report.FormatField(d.Path.Radius, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.drc() + Report.FormatField(d.Path.Count, -1);
+						text += next + (string)StringTable.ReadSlice1154Len2() + (string)StringTable.Comma() + Report.FormatField(d.Path.Radius, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.Comma() + Report.FormatField(d.Path.Count, -1);
 						for (int i = 0; i < d.Path.Count; i++)
 						{
 							text += next + d.Path.Segments[i].ToString();

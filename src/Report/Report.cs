@@ -47,7 +47,7 @@ namespace Reporting {
                     static string ToText(object value) => value.ToString();
                     static string AppendText1(string left, string right) => left + right;
                     static string AppendText2(string left, string right) => left + right;
-                    internal static string Render(object item) => AppendText2(AppendText1(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.ReadText100966Len74(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Report.Sections.Appendix)item).Position, -1)), Report.FormatField(((Report.Sections.Appendix)item).Number, -1)), Report.FormatField(((Report.Sections.Appendix)item).Heading, -1)), Report.FormatField(((Report.Sections.Appendix)item).Description, -1)), Report.FormatField(((Report.Sections.Appendix)item).Count, -1)), Report.FormatField(((Report.Sections.Appendix)item).Ratio, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Appendix)item).Group, -1)), Report.FormatField(((Report.Sections.Appendix)item).Bucket, -1)), Report.FormatField(((Report.Sections.Appendix)item).Slot, -1)), (string)StringTable.drq()), (string)StringTable.ReadText139046Len32()), ToText(((Report.Sections.Appendix)item).Details)), (string)StringTable.drq());
+                    internal static string Render(object item) => AppendText2(AppendText1(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.ReadText100966Len74(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Report.Sections.Appendix)item).Position, -1)), Report.FormatField(((Report.Sections.Appendix)item).Number, -1)), Report.FormatField(((Report.Sections.Appendix)item).Heading, -1)), Report.FormatField(((Report.Sections.Appendix)item).Description, -1)), Report.FormatField(((Report.Sections.Appendix)item).Count, -1)), Report.FormatField(((Report.Sections.Appendix)item).Ratio, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Appendix)item).Group, -1)), Report.FormatField(((Report.Sections.Appendix)item).Bucket, -1)), Report.FormatField(((Report.Sections.Appendix)item).Slot, -1)), (string)StringTable.NewLine()), (string)StringTable.ReadText139046Len32()), ToText(((Report.Sections.Appendix)item).Details)), (string)StringTable.NewLine());
                 }
             }
             internal class Account {
@@ -89,14 +89,14 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += (string)StringTable.ReadText99094Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
+                        v = Append(v, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         v = AppendText1(v, Report.FormatField(((Report.Sections.Account)item).Code, -1));
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Account)item).Label, -1));
                         v = AppendText3(v, Report.FormatField(((Report.Sections.Account)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
+                        v = AppendText4(v, (string)StringTable.NewLine());
                         v = AppendText5(v, (string)StringTable.ReadText41110Len8());
                         v = AppendText6(v, Report.FormatField(((Report.Sections.Account)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        v = AppendText7(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Account)item).Lines.Count(); i++) {
                             v = AppendText8(v, ToText(((Report.Sections.Account)item).Lines[i]));
                         }
@@ -104,7 +104,7 @@ namespace Reporting {
                         v = AppendText10(v, Report.FormatField(((Report.Sections.Account)item).Width, -1));
                         v = AppendText11(v, Report.FormatField(((Report.Sections.Account)item).Height, -1));
                         v = AppendText12(v, Report.FormatField(((Report.Sections.Account)item).Depth, -1));
-                        v = AppendText13(v, (string)StringTable.drq());
+                        v = AppendText13(v, (string)StringTable.NewLine());
                         return v;
                     }
                 }
@@ -137,14 +137,14 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += (string)StringTable.ReadText99616Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
+                        v = Append(v, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         v = AppendText1(v, Report.FormatField(((Report.Sections.Shipment)item).Code, -1));
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Shipment)item).Label, -1));
                         v = AppendText3(v, Report.FormatField(((Report.Sections.Shipment)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
+                        v = AppendText4(v, (string)StringTable.NewLine());
                         v = AppendText5(v, (string)StringTable.ReadText41110Len8());
                         v = AppendText6(v, Report.FormatField(((Report.Sections.Shipment)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        v = AppendText7(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Shipment)item).Lines.Count(); i++) {
                             v = AppendText8(v, ToText(((Report.Sections.Shipment)item).Lines[i]));
                         }
@@ -194,14 +194,14 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += (string)StringTable.ReadText99094Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
+                        v = Append(v, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         v = AppendText1(v, Report.FormatField(((Report.Sections.Receipt)item).Code, -1));
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Receipt)item).Label, -1));
                         v = AppendText3(v, Report.FormatField(((Report.Sections.Receipt)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
+                        v = AppendText4(v, (string)StringTable.NewLine());
                         v = AppendText5(v, (string)StringTable.ReadText41110Len8());
                         v = AppendText6(v, Report.FormatField(((Report.Sections.Receipt)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        v = AppendText7(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Receipt)item).Lines.Count(); i++) {
                             v = AppendText8(v, ToText(((Report.Sections.Receipt)item).Lines[i]));
                         }
@@ -209,10 +209,10 @@ namespace Reporting {
                         v = AppendText10(v, Report.FormatField(((Report.Sections.Receipt)item).Width, -1));
                         v = AppendText11(v, Report.FormatField(((Report.Sections.Receipt)item).Height, -1));
                         v = AppendText12(v, Report.FormatField(((Report.Sections.Receipt)item).Depth, -1));
-                        v = AppendText13(v, (string)StringTable.drq());
+                        v = AppendText13(v, (string)StringTable.NewLine());
                         v = AppendText14(v, (string)StringTable.ReadText110006Len8());
-                        v = AppendText15(v, Report.FormatField(((Report.Sections.Receipt)item).Ratio, (string)StringTable.dqs(), -1, false));
-                        v = AppendText16(v, (string)StringTable.drq());
+                        v = AppendText15(v, Report.FormatField(((Report.Sections.Receipt)item).Ratio, (string)StringTable.DecimalFormat(), -1, false));
+                        v = AppendText16(v, (string)StringTable.NewLine());
                         return v;
                     }
                 }
@@ -248,20 +248,20 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += (string)StringTable.ReadText99616Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
+                        v = Append(v, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         v = AppendText1(v, Report.FormatField(((Report.Sections.Payment)item).Code, -1));
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Payment)item).Label, -1));
                         v = AppendText3(v, Report.FormatField(((Report.Sections.Payment)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
+                        v = AppendText4(v, (string)StringTable.NewLine());
                         v = AppendText5(v, (string)StringTable.ReadText41110Len8());
                         v = AppendText6(v, Report.FormatField(((Report.Sections.Payment)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        v = AppendText7(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Payment)item).Lines.Count(); i++) {
                             v = AppendText8(v, ToText(((Report.Sections.Payment)item).Lines[i]));
                         }
                         v = AppendText9(v, (string)StringTable.ReadText110006Len8());
-                        v = AppendText10(v, Report.FormatField(((Report.Sections.Payment)item).Ratio, (string)StringTable.dqs(), -1, false));
-                        v = AppendText11(v, (string)StringTable.drq());
+                        v = AppendText10(v, Report.FormatField(((Report.Sections.Payment)item).Ratio, (string)StringTable.DecimalFormat(), -1, false));
+                        v = AppendText11(v, (string)StringTable.NewLine());
                         return v;
                     }
                 }
@@ -312,18 +312,18 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += (string)StringTable.ReadText5648Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
+                        v = Append(v, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         v = AppendText1(v, Report.FormatField(((Report.Sections.Statement)item).Code, -1));
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Statement)item).Name, -1));
                         v = AppendText3(v, Report.FormatField(((Report.Sections.Statement)item).Note, -1));
-                        v = AppendText4(v, Report.FormatField(((Report.Sections.Statement)item).Total, (string)StringTable.dqs(), -1, false));
+                        v = AppendText4(v, Report.FormatField(((Report.Sections.Statement)item).Total, (string)StringTable.DecimalFormat(), -1, false));
                         v = AppendText5(v, Report.FormatField(((Report.Sections.Statement)item).Tier, -1));
                         v = AppendText6(v, Report.FormatField(((Report.Sections.Statement)item).Count, -1));
                         v = AppendText7(v, Report.FormatField(((Report.Sections.Statement)item).Weight, -1));
-                        v = AppendText8(v, (string)StringTable.drq());
+                        v = AppendText8(v, (string)StringTable.NewLine());
                         v = AppendText9(v, (string)StringTable.dsk());
                         v = AppendText10(v, Report.FormatField(((Report.Sections.Statement)item).Details.Count(), -1));
-                        v = AppendText11(v, (string)StringTable.drq());
+                        v = AppendText11(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Statement)item).Details.Count(); i++) {
                             v = AppendText12(v, ToText(((Report.Sections.Statement)item).Details[i]));
                         }
@@ -384,7 +384,7 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += (string)StringTable.ReadText98128Len54();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
+                        v = Append(v, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         v = AppendText1(v, Report.FormatField(((Report.Sections.Contract)item).Code, -1));
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Contract)item).Revision, -1));
                         v = AppendText3(v, Report.FormatField(((Report.Sections.Contract)item).Term, -1));
@@ -394,16 +394,16 @@ namespace Reporting {
                         v = AppendText7(v, Report.FormatField(((Report.Sections.Contract)item).Hour, -1));
                         v = AppendText8(v, Report.FormatField(((Report.Sections.Contract)item).Minute, -1));
                         v = AppendText9(v, Report.FormatField(((Report.Sections.Contract)item).Second, -1));
-                        v = AppendText10(v, (string)StringTable.drq());
+                        v = AppendText10(v, (string)StringTable.NewLine());
                         v = AppendText11(v, (string)StringTable.ReadText41110Len8());
                         v = AppendText12(v, Report.FormatField(((Report.Sections.Contract)item).Clauses.Count(), -1));
-                        v = AppendText13(v, (string)StringTable.drq());
+                        v = AppendText13(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Contract)item).Clauses.Count(); i++) {
                             v = AppendText14(v, ToText(((Report.Sections.Contract)item).Clauses[i]));
                         }
                         v = AppendText15(v, (string)StringTable.ReadText77700Len8());
                         v = AppendText16(v, Report.FormatField(((Report.Sections.Contract)item).Amendments.Count(), -1));
-                        v = AppendText17(v, (string)StringTable.drq());
+                        v = AppendText17(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Contract)item).Amendments.Count(); i++) {
                             v = AppendText18(v, ToTextValue(((Report.Sections.Contract)item).Amendments[i]));
                         }
@@ -445,7 +445,7 @@ namespace Reporting {
                     static string AppendText10(string left, string right) => left + right;
                     static string AppendText11(string left, string right) => left + right;
                     static string AppendText12(string left, string right) => left + right;
-                    internal static string Render(object item) => AppendText12(AppendText11(AppendText10(AppendText9(AppendText8(AppendText7(AppendText6(AppendText5(AppendText4(AppendText3(AppendText2(AppendText1(Append("", Report.FormatField(((Report.Sections.Dimensions)item).Code, -1)), Report.FormatField(((Report.Sections.Dimensions)item).Label, -1)), Report.FormatField(((Report.Sections.Dimensions)item).Level, -1)), Report.FormatField(((Report.Sections.Dimensions)item).Count, -1)), (string)StringTable.drq()), (string)StringTable.ReadText140200Len18()), Report.FormatField(((Report.Sections.Dimensions)item).Mass, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Dimensions)item).Length, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Dimensions)item).Width, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq()), (string)StringTable.ReadText89352Len8()), Report.FormatField(((Report.Sections.Dimensions)item).Grade, -1)), (string)StringTable.drq());
+                    internal static string Render(object item) => AppendText12(AppendText11(AppendText10(AppendText9(AppendText8(AppendText7(AppendText6(AppendText5(AppendText4(AppendText3(AppendText2(AppendText1(Append("", Report.FormatField(((Report.Sections.Dimensions)item).Code, -1)), Report.FormatField(((Report.Sections.Dimensions)item).Label, -1)), Report.FormatField(((Report.Sections.Dimensions)item).Level, -1)), Report.FormatField(((Report.Sections.Dimensions)item).Count, -1)), (string)StringTable.NewLine()), (string)StringTable.ReadText140200Len18()), Report.FormatField(((Report.Sections.Dimensions)item).Mass, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Dimensions)item).Length, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Dimensions)item).Width, (string)StringTable.DecimalFormat(), -1, false)), (string)StringTable.NewLine()), (string)StringTable.ReadText89352Len8()), Report.FormatField(((Report.Sections.Dimensions)item).Grade, -1)), (string)StringTable.NewLine());
                 }
             }
             internal class Bucket {
@@ -474,7 +474,7 @@ namespace Reporting {
                     static string AppendText4(string left, string right) => left + right;
                     static string AppendText5(string left, string right) => left + right;
                     static string AppendText6(string left, string right) => left + right;
-                    internal static string Render(object item) => AppendText6(AppendText5(AppendText4(AppendText3(AppendText2(AppendText1(Append("", Report.FormatField(((Report.Sections.Bucket)item).Index, -1)), Report.FormatField(((Report.Sections.Bucket)item).X9, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Y8, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Z8, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Pitch, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Yaw, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Roll, (string)StringTable.dqs(), -1, false));
+                    internal static string Render(object item) => AppendText6(AppendText5(AppendText4(AppendText3(AppendText2(AppendText1(Append("", Report.FormatField(((Report.Sections.Bucket)item).Index, -1)), Report.FormatField(((Report.Sections.Bucket)item).X9, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Y8, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Z8, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Pitch, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Yaw, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Roll, (string)StringTable.DecimalFormat(), -1, false));
                 }
             }
             internal class Sample {
@@ -541,40 +541,40 @@ namespace Reporting {
                     internal static string Render(object item) {
                         var v = "";
                         v += Report.FormatField(((Report.Sections.Sample)item).Kind, -1);
-                        v = AppendText1(v, (string)StringTable.drq());
+                        v = AppendText1(v, (string)StringTable.NewLine());
                         v = AppendText2(v, Report.FormatField(((Report.Sections.Sample)item).Version, -1));
                         if (((Report.Sections.Sample)item).Kind == 1 || ((Report.Sections.Sample)item).Kind == 5) {
-                            v = AppendText3(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText4(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
+                            v = AppendText3(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText4(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.DecimalFormat(), -1, false));
                             v = AppendText5(v, (string)StringTable.ReadText138668Len12());
-                            v = AppendText6(v, (string)StringTable.drq());
+                            v = AppendText6(v, (string)StringTable.NewLine());
                         } else if (((Report.Sections.Sample)item).Kind == 2 || ((Report.Sections.Sample)item).Kind == 4) {
                             v = AppendText7(v, Report.FormatField(((Report.Sections.Sample)item).Mode, -1));
-                            v = AppendText8(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText9(v, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.dqs(), -1, false));
-                            v = AppendText10(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
-                            v = AppendText11(v, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.dqs(), -1, false));
-                            v = AppendText12(v, (string)StringTable.drq());
+                            v = AppendText8(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText9(v, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText10(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText11(v, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText12(v, (string)StringTable.NewLine());
                         } else if (((Report.Sections.Sample)item).Kind == 6) {
-                            v = AppendText13(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText14(v, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.dqs(), -1, false));
-                            v = AppendText15(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
+                            v = AppendText13(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText14(v, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText15(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.DecimalFormat(), -1, false));
                             v = AppendText16(v, (string)StringTable.ReadText138562Len8());
-                            v = AppendText17(v, (string)StringTable.drq());
+                            v = AppendText17(v, (string)StringTable.NewLine());
                         } else if (((Report.Sections.Sample)item).Kind == 7 || ((Report.Sections.Sample)item).Kind == 8) {
-                            v = AppendText18(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText19(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
-                            v = AppendText20(v, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.dqs(), -1, false));
+                            v = AppendText18(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText19(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText20(v, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.DecimalFormat(), -1, false));
                             v = AppendText21(v, Report.FormatField(((Report.Sections.Sample)item).Steps, -1));
-                            v = AppendText22(v, (string)StringTable.drc());
-                            v = AppendText23(v, (string)StringTable.drq());
+                            v = AppendText22(v, (string)StringTable.Comma());
+                            v = AppendText23(v, (string)StringTable.NewLine());
                         } else if (((Report.Sections.Sample)item).Kind == 9) {
-                            v = AppendText24(v, Report.FormatField(((Report.Sections.Sample)item).Min, (string)StringTable.dqs(), -1, false));
-                            v = AppendText25(v, Report.FormatField(((Report.Sections.Sample)item).Max, (string)StringTable.dqs(), -1, false));
-                            v = AppendText26(v, Report.FormatField(((Report.Sections.Sample)item).Mean, (string)StringTable.dqs(), -1, false));
-                            v = AppendText27(v, Report.FormatField(((Report.Sections.Sample)item).Variance, (string)StringTable.dqs(), -1, false));
-                            v = AppendText28(v, Report.FormatField(((Report.Sections.Sample)item).Deviation, (string)StringTable.dqs(), -1, false));
-                            v = AppendText29(v, (string)StringTable.drq());
+                            v = AppendText24(v, Report.FormatField(((Report.Sections.Sample)item).Min, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText25(v, Report.FormatField(((Report.Sections.Sample)item).Max, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText26(v, Report.FormatField(((Report.Sections.Sample)item).Mean, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText27(v, Report.FormatField(((Report.Sections.Sample)item).Variance, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText28(v, Report.FormatField(((Report.Sections.Sample)item).Deviation, (string)StringTable.DecimalFormat(), -1, false));
+                            v = AppendText29(v, (string)StringTable.NewLine());
                         }
                         return v;
                     }
@@ -590,7 +590,7 @@ namespace Reporting {
                     Discount = 0;
                 }
                 public override string ToString() => Report.Sections.Amount.AmountFormatter.Render(this);
-                public string FormatAmount(bool flag) => Report.Sections.Amount.AmountFormatter.AppendText3(Report.Sections.Amount.AmountFormatter.AppendText2(Report.Sections.Amount.AmountFormatter.AppendText1(Report.Sections.Amount.AmountFormatter.Append("", Report.FormatField(Price, (string)StringTable.dqs(), -1, flag)), Report.FormatField(Tax, (string)StringTable.dqs(), -1, flag)), Report.FormatField(Discount, (string)StringTable.dqs(), -1, flag)), (string)StringTable.drq());
+                public string FormatAmount(bool flag) => Report.Sections.Amount.AmountFormatter.AppendText3(Report.Sections.Amount.AmountFormatter.AppendText2(Report.Sections.Amount.AmountFormatter.AppendText1(Report.Sections.Amount.AmountFormatter.Append("", Report.FormatField(Price, (string)StringTable.DecimalFormat(), -1, flag)), Report.FormatField(Tax, (string)StringTable.DecimalFormat(), -1, flag)), Report.FormatField(Discount, (string)StringTable.DecimalFormat(), -1, flag)), (string)StringTable.NewLine());
                 internal class AmountFormatter {
                     internal static string Append(string left, string right) => left + right;
                     internal static string AppendText1(string left, string right) => left + right;

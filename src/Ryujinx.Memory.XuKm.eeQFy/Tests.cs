@@ -22,7 +22,7 @@ namespace Reporting
                             while (num < ((Paragraph)obj).Cells.Length)
                             {
                                 text += ((Paragraph)obj).Cells[num].ToString();
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                                 num++;
                             }
                         }
@@ -32,7 +32,7 @@ namespace Reporting
                             for (int i = 0; i < ((Paragraph)obj).Rows.Length; i++)
                             {
                                 text += ItemToText1((object)((Paragraph)obj).Rows[i]);
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Paragraph)obj).Columns.Length != 0)
@@ -41,7 +41,7 @@ namespace Reporting
                             for (int j = 0; j < ((Paragraph)obj).Columns.Length; j++)
                             {
                                 text += ItemToText2((object)((Paragraph)obj).Columns[j]);
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Paragraph)obj).Labels.Length != 0)
@@ -68,7 +68,7 @@ namespace Reporting
                             for (int m = 0; m < ((Paragraph)obj).Groups.Length; m++)
                             {
                                 text += ItemToText5((object)((Paragraph)obj).Groups[m]);
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Paragraph)obj).Tags.Length != 0)
@@ -78,7 +78,7 @@ namespace Reporting
                             {
                                 text += ItemToText6((object)((Paragraph)obj).Tags[n]);
                             }
-                            text += (string)StringTable.drh();
+                            text += (string)StringTable.LineEnd();
                         }
                         if (((Paragraph)obj).Blocks.Length != 0)
                         {
@@ -86,7 +86,7 @@ namespace Reporting
                             for (int num2 = 0; num2 < ((Paragraph)obj).Blocks.Length; num2++)
                             {
                                 text += ItemToText7((object)((Paragraph)obj).Blocks[num2]);
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         return text;
@@ -177,7 +177,7 @@ namespace Reporting
                             while (num < ((SecondaryBlock)obj).Rows.Length)
                             {
                                 text += ((SecondaryBlock)obj).Rows[num].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                                 num++;
                             }
                         }
@@ -187,7 +187,7 @@ namespace Reporting
                             for (int i = 0; i < ((SecondaryBlock)obj).Columns.Length; i++)
                             {
                                 text += ((SecondaryBlock)obj).Columns[i].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((SecondaryBlock)obj).Cells.Length != 0)
@@ -196,7 +196,7 @@ namespace Reporting
                             for (int j = 0; j < ((SecondaryBlock)obj).Cells.Length; j++)
                             {
                                 text += ((SecondaryBlock)obj).Cells[j].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((SecondaryBlock)obj).Images.Length != 0)
@@ -205,7 +205,7 @@ namespace Reporting
                             for (int k = 0; k < ((SecondaryBlock)obj).Images.Length; k++)
                             {
                                 text += ((SecondaryBlock)obj).Images[k].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((SecondaryBlock)obj).Links.Length != 0)
@@ -214,7 +214,7 @@ namespace Reporting
                             for (int l = 0; l < ((SecondaryBlock)obj).Links.Length; l++)
                             {
                                 text += ((SecondaryBlock)obj).Links[l].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((SecondaryBlock)obj).Notes.Length != 0)
@@ -223,7 +223,7 @@ namespace Reporting
                             for (int m = 0; m < ((SecondaryBlock)obj).Notes.Length; m++)
                             {
                                 text += ((SecondaryBlock)obj).Notes[m].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         return text;
@@ -428,7 +428,7 @@ namespace Reporting
                             for (int i = 0; i < ((Document)obj).Sections.Length; i++)
                             {
                                 text += ((Document)obj).Sections[i].ToString();
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Document)obj).Headers.Length != 0)
@@ -437,7 +437,7 @@ namespace Reporting
                             for (int j = 0; j < ((Document)obj).Headers.Length; j++)
                             {
                                 text += ((Document)obj).Headers[j].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Tracks.Length != 0)
@@ -446,7 +446,7 @@ namespace Reporting
                             for (int k = 0; k < ((Document)obj).Tracks.Length; k++)
                             {
                                 text += ((Document)obj).Tracks[k].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Totals.Length != 0)
@@ -455,7 +455,7 @@ namespace Reporting
                             for (int l = 0; l < ((Document)obj).Totals.Length; l++)
                             {
                                 text += ((Document)obj).Totals[l].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Metrics.Length != 0)
@@ -464,7 +464,7 @@ namespace Reporting
                             for (int m = 0; m < ((Document)obj).Metrics.Length; m++)
                             {
                                 text += ((Document)obj).Metrics[m].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Buckets.Length != 0)
@@ -473,7 +473,7 @@ namespace Reporting
                             for (int n = 0; n < ((Document)obj).Buckets.Length; n++)
                             {
                                 text += ((Document)obj).Buckets[n].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Indexes.Length != 0)
@@ -482,7 +482,7 @@ namespace Reporting
                             for (int num = 0; num < ((Document)obj).Indexes.Length; num++)
                             {
                                 text += ((Document)obj).Indexes[num].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Channels.Length != 0)
@@ -491,7 +491,7 @@ namespace Reporting
                             for (int num2 = 0; num2 < ((Document)obj).Channels.Length; num2++)
                             {
                                 text += ((Document)obj).Channels[num2].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Rates.Length != 0)
@@ -500,7 +500,7 @@ namespace Reporting
                             for (int num3 = 0; num3 < ((Document)obj).Rates.Length; num3++)
                             {
                                 text += ((Document)obj).Rates[num3].ToString();
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Document)obj).Lists.Length != 0)
@@ -509,7 +509,7 @@ namespace Reporting
                             for (int num4 = 0; num4 < ((Document)obj).Lists.Length; num4++)
                             {
                                 text += ((Document)obj).Lists[num4].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Links.Length != 0)
@@ -518,7 +518,7 @@ namespace Reporting
                             for (int num5 = 0; num5 < ((Document)obj).Links.Length; num5++)
                             {
                                 text += ((Document)obj).Links[num5].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Scores.Length != 0)
@@ -527,7 +527,7 @@ namespace Reporting
                             for (int num6 = 0; num6 < ((Document)obj).Scores.Length; num6++)
                             {
                                 text += ((Document)obj).Scores[num6].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Slots.Length != 0)
@@ -536,7 +536,7 @@ namespace Reporting
                             for (int num7 = 0; num7 < ((Document)obj).Slots.Length; num7++)
                             {
                                 text += ((Document)obj).Slots[num7].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Selections.Length != 0)
@@ -545,7 +545,7 @@ namespace Reporting
                             for (int num8 = 0; num8 < ((Document)obj).Selections.Length; num8++)
                             {
                                 text += ((Document)obj).Selections[num8].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).SecondarySelections.Length != 0)
@@ -554,7 +554,7 @@ namespace Reporting
                             for (int num9 = 0; num9 < ((Document)obj).SecondarySelections.Length; num9++)
                             {
                                 text += ((Document)obj).SecondarySelections[num9].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         if (((Document)obj).Limits.Length != 0)
@@ -563,7 +563,7 @@ namespace Reporting
                             for (int num10 = 0; num10 < ((Document)obj).Limits.Length; num10++)
                             {
                                 text += ((Document)obj).Limits[num10].ToString();
-                                text += (string)StringTable.drq();
+                                text += (string)StringTable.NewLine();
                             }
                         }
                         return text;

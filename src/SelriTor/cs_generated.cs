@@ -20,20 +20,20 @@ namespace Reporting
                     {
                         string dest = "";
                         dest = (string)StringTable.dta();
-                        dest = Join(dest, Report.FormatField(StringTable.dqy(), -1));
+                        dest = Join(dest, Report.FormatField(StringTable.RecordVersion(), -1));
                         dest = Join1(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Title, -1));
                         dest = Join2(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Mode, -1));
                         dest = Join3(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Factor, -1));
-                        dest = Join4(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Minimum, StringTable.dqs(), -1, false));
-                        dest = Join5(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Maximum, StringTable.dqs(), -1, false));
-                        dest = Join6(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Start, StringTable.dqs(), -1, false));
+                        dest = Join4(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Minimum, StringTable.DecimalFormat(), -1, false));
+                        dest = Join5(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Maximum, StringTable.DecimalFormat(), -1, false));
+                        dest = Join6(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Start, StringTable.DecimalFormat(), -1, false));
                         if (((Report.Records2.ConfigRecord)that).End >= 1.7 * Power(10.0, 308.0))
                         {
                             dest = Join7(dest, Report.FormatField((string)StringTable.ReadText157816Len46(), -1));
                         }
                         else
                         {
-                            dest = Join8(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).End, StringTable.dqs(), -1, false));
+                            dest = Join8(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).End, StringTable.DecimalFormat(), -1, false));
                         }
                         if (((Report.Records2.ConfigRecord)that).Tolerance >= 1.7 * RaisePower(10.0, 308.0))
                         {
@@ -41,13 +41,13 @@ namespace Reporting
                         }
                         else
                         {
-                            dest = Join10(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Tolerance, StringTable.dqs(), -1, false));
+                            dest = Join10(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Tolerance, StringTable.DecimalFormat(), -1, false));
                         }
-                        dest = Join11(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinCost, StringTable.dqs(), -1, false));
-                        dest = Join12(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinDistance, StringTable.dqs(), -1, false));
-                        dest = Join13(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinScore, StringTable.dqs(), -1, false));
-                        dest = Join14(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinWeight, StringTable.dqs(), -1, false));
-                        dest = Join15(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Bias, StringTable.dqs(), -1, false));
+                        dest = Join11(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinCost, StringTable.DecimalFormat(), -1, false));
+                        dest = Join12(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinDistance, StringTable.DecimalFormat(), -1, false));
+                        dest = Join13(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinScore, StringTable.DecimalFormat(), -1, false));
+                        dest = Join14(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).MinWeight, StringTable.DecimalFormat(), -1, false));
+                        dest = Join15(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Bias, StringTable.DecimalFormat(), -1, false));
                         dest = Join16(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Retries, -1));
                         dest = Join17(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Timeout, -1));
                         return dest;
@@ -118,20 +118,20 @@ namespace Reporting
                     internal static string Format(object that)
                     {
                         Report.Records2.Options options = (Report.Records2.Options)that;
-                        string dest = AppendStart((string)StringTable.ReadText130120Len10(), Report.FormatField(StringTable.dqy(), -1));
+                        string dest = AppendStart((string)StringTable.ReadText130120Len10(), Report.FormatField(StringTable.RecordVersion(), -1));
                         dest = AppendPart1(dest, Report.FormatField(options.Title, -1));
-                        dest = AppendPart2(dest, Report.FormatField(options.Offset, StringTable.dqs(), -1, false));
+                        dest = AppendPart2(dest, Report.FormatField(options.Offset, StringTable.DecimalFormat(), -1, false));
                         dest = AppendPart3(dest, Report.FormatField(options.Version, -1));
-                        dest = AppendPart4(dest, Report.FormatField(options.Gain, StringTable.dqs(), -1, false));
-                        dest = AppendPart5(dest, Report.FormatField(options.Bias, StringTable.dqs(), -1, false));
-                        dest = AppendPart6(dest, Report.FormatField(options.Threshold, StringTable.dqs(), -1, false));
-                        dest = AppendPart7(dest, Report.FormatField(options.UpperBound, StringTable.dqs(), -1, false));
-                        dest = AppendPart8(dest, Report.FormatField(options.LowerBound, StringTable.dqs(), -1, false));
-                        dest = AppendPart9(dest, Report.FormatField(options.Floor, StringTable.dqs(), -1, false));
-                        dest = AppendPart10(dest, Report.FormatField(options.Iterations, StringTable.dqs(), -1, false));
-                        dest = AppendPart11(dest, Report.FormatField(options.SampleCount, StringTable.dqs(), -1, false));
-                        dest = AppendPart12(dest, Report.FormatField(options.Resolution, StringTable.dqs(), -1, false));
-                        dest = AppendPart13(dest, Report.FormatField(options.Weight, StringTable.dqs(), -1, false));
+                        dest = AppendPart4(dest, Report.FormatField(options.Gain, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart5(dest, Report.FormatField(options.Bias, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart6(dest, Report.FormatField(options.Threshold, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart7(dest, Report.FormatField(options.UpperBound, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart8(dest, Report.FormatField(options.LowerBound, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart9(dest, Report.FormatField(options.Floor, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart10(dest, Report.FormatField(options.Iterations, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart11(dest, Report.FormatField(options.SampleCount, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart12(dest, Report.FormatField(options.Resolution, StringTable.DecimalFormat(), -1, false));
+                        dest = AppendPart13(dest, Report.FormatField(options.Weight, StringTable.DecimalFormat(), -1, false));
                         dest = AppendPart14(dest, Report.FormatField(options.Mode, -1));
                         dest = AppendPart15(dest, Report.FormatField(options.Flag, -1));
                         return dest;
@@ -311,7 +311,7 @@ namespace Reporting
                     {
                         string dest = "";
                         dest = (string)StringTable.ReadText138908Len24();
-                        dest = AppendStart(dest, Report.FormatField(StringTable.dqy(), -1));
+                        dest = AppendStart(dest, Report.FormatField(StringTable.RecordVersion(), -1));
                         dest = AppendPart1(dest, Report.FormatField(((Report.Records2.IndexLists)that).PrimaryCount, -1));
                         dest = AppendPart2(dest, Report.FormatField(((Report.Records2.IndexLists)that).PrimaryLength, -1));
                         for (int i = 0; i < ((Report.Records2.IndexLists)that).PrimaryLength; i++)
@@ -452,7 +452,7 @@ namespace Reporting
                     {
                         string dest = "";
                         dest = (string)StringTable.ReadText130106Len24();
-                        dest = AppendStart(dest, Report.FormatField(StringTable.dqy(), -1));
+                        dest = AppendStart(dest, Report.FormatField(StringTable.RecordVersion(), -1));
                         dest = AppendPart1(dest, Report.FormatField(((Report.Records2.LinkLists)that).PrimaryCount, -1));
                         dest = AppendPart2(dest, Report.FormatField(((Report.Records2.LinkLists)that).PrimaryLength, -1));
                         for (int i = 0; i < ((Report.Records2.LinkLists)that).PrimaryLength; i++)
@@ -684,7 +684,7 @@ namespace Reporting
                     internal static string SerializeSummary(object that)
                     {
                         Report.Records2.Summary summary = (Report.Records2.Summary)that;
-                        string dest = AppendStart((string)StringTable.ReadText138382Len28(), Report.FormatField(StringTable.dqy(), -1));
+                        string dest = AppendStart((string)StringTable.ReadText138382Len28(), Report.FormatField(StringTable.RecordVersion(), -1));
                         dest = AppendPart1(dest, Report.FormatField(summary.Kind, -1));
                         dest = AppendPart2(dest, Report.FormatField(summary.Label, -1));
                         dest = AppendPart3(dest, Report.FormatField(summary.Level, -1));
@@ -1080,7 +1080,7 @@ namespace Reporting
                 {
                     internal static string Format(object that)
                     {
-                        return AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(AppendStart("", (string)StringTable.ReadText129400Len18()), Report.FormatField(StringTable.dqy(), -1)), Report.FormatField(((Report.Records2.Tuning)that).Major, -1)), Report.FormatField(((Report.Records2.Tuning)that).Minor, -1)), Report.FormatField(((Report.Records2.Tuning)that).Scale, StringTable.dqs(), -1, false)), Report.FormatField(((Report.Records2.Tuning)that).Revision, -1)), StringTable.drq());
+                        return AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(AppendStart("", (string)StringTable.ReadText129400Len18()), Report.FormatField(StringTable.RecordVersion(), -1)), Report.FormatField(((Report.Records2.Tuning)that).Major, -1)), Report.FormatField(((Report.Records2.Tuning)that).Minor, -1)), Report.FormatField(((Report.Records2.Tuning)that).Scale, StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Records2.Tuning)that).Revision, -1)), StringTable.NewLine());
                     }
                     /// <summary>
                     /// 文字列で出力する際のメソッド

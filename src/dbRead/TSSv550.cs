@@ -293,7 +293,7 @@ namespace Reporting
 							for (int i = 0; i < ((Catalog)value).Entries.Length; i++)
 							{
 								text = Report.Records2.Catalog.CatalogFormatter.Append(text, Report.Records2.Catalog.CatalogFormatter.ToText(((Catalog)value).Entries[i]));
-								text = Report.Records2.Catalog.CatalogFormatter.Append2(text, Convert.ToString(StringTable.drq()));
+								text = Report.Records2.Catalog.CatalogFormatter.Append2(text, Convert.ToString(StringTable.NewLine()));
 							}
 						}
 						if (((Catalog)value).Groups.Length != 0)
@@ -302,7 +302,7 @@ namespace Reporting
 							for (int j = 0; j < ((Catalog)value).Groups.Length; j++)
 							{
 								text = Report.Records2.Catalog.CatalogFormatter.Combine(text, Report.Records2.Catalog.CatalogFormatter.Stringify(((Catalog)value).Groups[j]));
-								text = Report.Records2.Catalog.CatalogFormatter.Merge(text, Convert.ToString(StringTable.drq()));
+								text = Report.Records2.Catalog.CatalogFormatter.Merge(text, Convert.ToString(StringTable.NewLine()));
 							}
 						}
 						if (((Catalog)value).Markers.Length != 0)
@@ -311,7 +311,7 @@ namespace Reporting
 							for (int k = 0; k < ((Catalog)value).Markers.Length; k++)
 							{
 								text = Report.Records2.Catalog.CatalogFormatter.Suffix(text, Report.Records2.Catalog.CatalogFormatter.FormatRow(((Catalog)value).Markers[k]));
-								text = Report.Records2.Catalog.CatalogFormatter.Prefix(text, Convert.ToString(StringTable.drq()));
+								text = Report.Records2.Catalog.CatalogFormatter.Prefix(text, Convert.ToString(StringTable.NewLine()));
 							}
 						}
 						if (((Catalog)value).Summary != null)
@@ -325,7 +325,7 @@ namespace Reporting
 							for (int l = 0; l < ((Catalog)value).Indexes.Length; l++)
 							{
 								text = Report.Records2.Catalog.CatalogFormatter.Stitch(text, Report.Records2.Catalog.CatalogFormatter.FormatEntry(((Catalog)value).Indexes[l]));
-								text = Report.Records2.Catalog.CatalogFormatter.Weave(text, Convert.ToString(StringTable.drq()));
+								text = Report.Records2.Catalog.CatalogFormatter.Weave(text, Convert.ToString(StringTable.NewLine()));
 							}
 						}
 
@@ -679,24 +679,24 @@ namespace Reporting
 					{
 						string text = "";
 						text = Convert.ToString(StringTable.ReadText92678Len44());
-						text = Report.Records3.SheetHeader.TotalsWriter.Append(text, Report.FormatField(Convert.ToString(StringTable.dqy()), -1));
+						text = Report.Records3.SheetHeader.TotalsWriter.Append(text, Report.FormatField(Convert.ToString(StringTable.RecordVersion()), -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Append4(text, Report.FormatField(((Report.Records3.SheetHeader)value).Wins, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Extend(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Extend(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Combine(text, Convert.ToString(StringTable.ReadText159908Len14()));
-						text = Report.Records3.SheetHeader.TotalsWriter.Merge(text, Report.FormatField(((Report.Records3.SheetHeader)value).WinRate, Convert.ToString(StringTable.dqs()), -1, false));
-						text = Report.Records3.SheetHeader.TotalsWriter.Attach(text, Convert.ToString(StringTable.drc()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Merge(text, Report.FormatField(((Report.Records3.SheetHeader)value).WinRate, Convert.ToString(StringTable.DecimalFormat()), -1, false));
+						text = Report.Records3.SheetHeader.TotalsWriter.Attach(text, Convert.ToString(StringTable.Comma()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Suffix(text, Report.FormatField(((Report.Records3.SheetHeader)value).Losses, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Prefix(text, Report.FormatField(((Report.Records3.SheetHeader)value).LossRate, Convert.ToString(StringTable.dqs()), -1, false));
-						text = Report.Records3.SheetHeader.TotalsWriter.Chain(text, Convert.ToString(StringTable.drc()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Prefix(text, Report.FormatField(((Report.Records3.SheetHeader)value).LossRate, Convert.ToString(StringTable.DecimalFormat()), -1, false));
+						text = Report.Records3.SheetHeader.TotalsWriter.Chain(text, Convert.ToString(StringTable.Comma()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Link(text, Report.FormatField(((Report.Records3.SheetHeader)value).Draws, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Glue(text, Report.FormatField(((Report.Records3.SheetHeader)value).DrawRate, Convert.ToString(StringTable.dqs()), -1, false));
-						text = Report.Records3.SheetHeader.TotalsWriter.Stitch(text, Convert.ToString(StringTable.drc()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Glue(text, Report.FormatField(((Report.Records3.SheetHeader)value).DrawRate, Convert.ToString(StringTable.DecimalFormat()), -1, false));
+						text = Report.Records3.SheetHeader.TotalsWriter.Stitch(text, Convert.ToString(StringTable.Comma()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Weave(text, Report.FormatField(((Report.Records3.SheetHeader)value).Streak, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Fuse(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Fuse(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Bind(text, Convert.ToString(StringTable.dvq()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Pair(text, Report.FormatField(((Report.Records3.SheetHeader)value).Best, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Tie(text, Report.FormatField(((Report.Records3.SheetHeader)value).Worst, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Tack(text, Report.FormatField(((Report.Records3.SheetHeader)value).Average, Convert.ToString(StringTable.dqs()), -1, false));
+						text = Report.Records3.SheetHeader.TotalsWriter.Tack(text, Report.FormatField(((Report.Records3.SheetHeader)value).Average, Convert.ToString(StringTable.DecimalFormat()), -1, false));
 						text = Report.Records3.SheetHeader.TotalsWriter.Splice(text, Report.FormatField(((Report.Records3.SheetHeader)value).Peak, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Insert(text, Report.FormatField(((Report.Records3.SheetHeader)value).Low, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Add(text, Report.FormatField(((Report.Records3.SheetHeader)value).Rank, -1));
@@ -704,16 +704,16 @@ namespace Reporting
 						text = Report.Records3.SheetHeader.TotalsWriter.Stack(text, Report.FormatField(((Report.Records3.SheetHeader)value).Minimum, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Sew(text, Report.FormatField(((Report.Records3.SheetHeader)value).Maximum, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Knot(text, Report.FormatField(((Report.Records3.SheetHeader)value).Midpoint, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Lace(text, Report.FormatField(((Report.Records3.SheetHeader)value).Spread, Convert.ToString(StringTable.dqs()), -1, false));
+						text = Report.Records3.SheetHeader.TotalsWriter.Lace(text, Report.FormatField(((Report.Records3.SheetHeader)value).Spread, Convert.ToString(StringTable.DecimalFormat()), -1, false));
 						text = Report.Records3.SheetHeader.TotalsWriter.Hitch(text, Report.FormatField(((Report.Records3.SheetHeader)value).Bonus, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Bridge(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Bridge(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Hook(text, Convert.ToString(StringTable.ReadText159518Len24()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Seam(text, Report.FormatField(((Report.Records3.SheetHeader)value).Carry, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Tag(text, Report.FormatField(((Report.Records3.SheetHeader)value).Carryover, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Wrap(text, Report.FormatField(((Report.Records3.SheetHeader)value).Delta, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Pin(text, Report.FormatField(((Report.Records3.SheetHeader)value).DeltaTotal, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Fix(text, Report.FormatField(((Report.Records3.SheetHeader)value).ExtraTotal, -1));
-						text = Report.Records3.SheetHeader.TotalsWriter.Join(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Join(text, Convert.ToString(StringTable.NewLine()));
 
 						return text;
 					}
@@ -1101,7 +1101,7 @@ namespace Reporting
 					{
 						string text = "";
 						text = Convert.ToString(StringTable.ReadText29478Len26());
-						text = Report.Records3.Record.RecordFormatter.Append(text, Report.FormatField(Convert.ToString(StringTable.dqy()), -1));
+						text = Report.Records3.Record.RecordFormatter.Append(text, Report.FormatField(Convert.ToString(StringTable.RecordVersion()), -1));
 						text = Report.Records3.Record.RecordFormatter.Append5(text, Report.FormatField(((Report.Records3.Record)value).Id, -1));
 						text = Report.Records3.Record.RecordFormatter.Extend(text, Report.FormatField(((Report.Records3.Record)value).Label, -1));
 						text = Report.Records3.Record.RecordFormatter.Combine(text, Report.FormatField(((Report.Records3.Record)value).Year, -1));
@@ -1113,24 +1113,24 @@ namespace Reporting
 						text = Report.Records3.Record.RecordFormatter.Link(text, Report.FormatField(((Report.Records3.Record)value).Code, -1));
 						text = Report.Records3.Record.RecordFormatter.Glue(text, Report.FormatField(((Report.Records3.Record)value).Kind, -1));
 						text = Report.Records3.Record.RecordFormatter.Stitch(text, Report.FormatField(((Report.Records3.Record)value).Level, -1));
-						text = Report.Records3.Record.RecordFormatter.Weave(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Weave(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Record.RecordFormatter.Fuse(text, Convert.ToString(StringTable.ReadText89352Len8()));
 						text = Report.Records3.Record.RecordFormatter.Bind(text, Report.FormatField(Enumerable.Count<LineItem>(((Report.Records3.Record)value).Entries), -1));
-						text = Report.Records3.Record.RecordFormatter.Pair(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Pair(text, Convert.ToString(StringTable.NewLine()));
 						for (int i = 0; i < Enumerable.Count<LineItem>(((Report.Records3.Record)value).Entries); i++)
 						{
 							text = Report.Records3.Record.RecordFormatter.Tie(text, Report.Records3.Record.RecordFormatter.ToText(((Report.Records3.Record)value).Entries[i]));
 						}
 						text = Report.Records3.Record.RecordFormatter.Tack(text, Convert.ToString(StringTable.ReadText159304Len28()));
 						text = Report.Records3.Record.RecordFormatter.Splice(text, Report.FormatField(Enumerable.Count<LineItem>(((Report.Records3.Record)value).Notes), -1));
-						text = Report.Records3.Record.RecordFormatter.Insert(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Insert(text, Convert.ToString(StringTable.NewLine()));
 						for (int j = 0; j < Enumerable.Count<LineItem>(((Report.Records3.Record)value).Notes); j++)
 						{
 							text = Report.Records3.Record.RecordFormatter.Add(text, Report.Records3.Record.RecordFormatter.FormatNote(((Report.Records3.Record)value).Notes[j]));
 						}
 						text = Report.Records3.Record.RecordFormatter.Push(text, Convert.ToString(StringTable.ReadText158884Len20()));
 						text = Report.Records3.Record.RecordFormatter.Stack(text, Report.FormatField(Enumerable.Count<LineItem>(((Report.Records3.Record)value).Extras), -1));
-						text = Report.Records3.Record.RecordFormatter.Sew(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Sew(text, Convert.ToString(StringTable.NewLine()));
 						for (int k = 0; k < Enumerable.Count<LineItem>(((Report.Records3.Record)value).Extras); k++)
 						{
 							text = Report.Records3.Record.RecordFormatter.Knot(text, Report.Records3.Record.RecordFormatter.FormatExtra(((Report.Records3.Record)value).Extras[k]));
@@ -1141,7 +1141,7 @@ namespace Reporting
 						text = Report.Records3.Record.RecordFormatter.Hook(text, Report.FormatField(((Report.Records3.Record)value).Step, -1));
 						text = Report.Records3.Record.RecordFormatter.Seam(text, Report.FormatField(((Report.Records3.Record)value).Unit, -1));
 						text = Report.Records3.Record.RecordFormatter.Tag(text, Report.FormatField(((Report.Records3.Record)value).Source, -1));
-						text = Report.Records3.Record.RecordFormatter.Wrap(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Wrap(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Record.RecordFormatter.Pin(text, Convert.ToString(StringTable.ReadText158564Len26()));
 						text = Report.Records3.Record.RecordFormatter.Fix(text, Report.FormatField(((Report.Records3.Record)value).Weight, -1));
 						text = Report.Records3.Record.RecordFormatter.Join(text, Report.FormatField(((Report.Records3.Record)value).Cost, -1));
@@ -1151,19 +1151,19 @@ namespace Reporting
 						text = Report.Records3.Record.RecordFormatter.Clip(text, Report.FormatField(((Report.Records3.Record)value).Total, -1));
 						text = Report.Records3.Record.RecordFormatter.Patch(text, Report.FormatField(((Report.Records3.Record)value).Grand, -1));
 						text = Report.Records3.Record.RecordFormatter.Mend(text, Report.FormatField(((Report.Records3.Record)value).Balance, -1));
-						text = Report.Records3.Record.RecordFormatter.Paste(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Paste(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Record.RecordFormatter.Graft(text, Convert.ToString(StringTable.ReadText158322Len24()));
 						text = Report.Records3.Record.RecordFormatter.Affix(text, Report.FormatField(Enumerable.Count<int>(((Report.Records3.Record)value).Flags), -1));
-						text = Report.Records3.Record.RecordFormatter.Mount(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Mount(text, Convert.ToString(StringTable.NewLine()));
 						for (int l = 0; l < Enumerable.Count<int>(((Report.Records3.Record)value).Flags); l++)
 						{
 							text = Report.Records3.Record.RecordFormatter.Anchor(text, Report.FormatField(((Report.Records3.Record)value).Flags[l], -1));
 						}
-						text = Report.Records3.Record.RecordFormatter.Rivet(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Rivet(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Record.RecordFormatter.Nail(text, Convert.ToString(StringTable.ReadText158010Len24()));
 						text = Report.Records3.Record.RecordFormatter.Staple(text, Report.FormatField(((Report.Records3.Record)value).Flag, -1));
 						text = Report.Records3.Record.RecordFormatter.Bolt(text, Report.FormatField(((Report.Records3.Record)value).Version, -1));
-						text = Report.Records3.Record.RecordFormatter.Lash(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Record.RecordFormatter.Lash(text, Convert.ToString(StringTable.NewLine()));
 
 						return text;
 					}
@@ -1378,15 +1378,15 @@ namespace Reporting
 					{
 						string text = "";
 						text = Convert.ToString(StringTable.ReadText91588Len20());
-						text = Report.Records3.Footer.FooterFormatter.Append(text, Report.FormatField(Convert.ToString(StringTable.dqy()), -1));
+						text = Report.Records3.Footer.FooterFormatter.Append(text, Report.FormatField(Convert.ToString(StringTable.RecordVersion()), -1));
 						text = Report.Records3.Footer.FooterFormatter.Append6(text, Report.FormatField(((Report.Records3.Footer)value).Pages, -1));
 						text = Report.Records3.Footer.FooterFormatter.Extend(text, Report.FormatField(((Report.Records3.Footer)value).Lines, -1));
-						text = Report.Records3.Footer.FooterFormatter.Combine(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Footer.FooterFormatter.Combine(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Footer.FooterFormatter.Merge(text, Convert.ToString(StringTable.ReadText88804Len10()));
-						text = Report.Records3.Footer.FooterFormatter.Attach(text, Report.FormatField(((Report.Records3.Footer)value).Width, Convert.ToString(StringTable.dqs()), -1, false));
-						text = Report.Records3.Footer.FooterFormatter.Suffix(text, Report.FormatField(((Report.Records3.Footer)value).Height, Convert.ToString(StringTable.dqs()), -1, false));
-						text = Report.Records3.Footer.FooterFormatter.Prefix(text, Report.FormatField(((Report.Records3.Footer)value).Depth, Convert.ToString(StringTable.dqs()), -1, false));
-						text = Report.Records3.Footer.FooterFormatter.Chain(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Footer.FooterFormatter.Attach(text, Report.FormatField(((Report.Records3.Footer)value).Width, Convert.ToString(StringTable.DecimalFormat()), -1, false));
+						text = Report.Records3.Footer.FooterFormatter.Suffix(text, Report.FormatField(((Report.Records3.Footer)value).Height, Convert.ToString(StringTable.DecimalFormat()), -1, false));
+						text = Report.Records3.Footer.FooterFormatter.Prefix(text, Report.FormatField(((Report.Records3.Footer)value).Depth, Convert.ToString(StringTable.DecimalFormat()), -1, false));
+						text = Report.Records3.Footer.FooterFormatter.Chain(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Footer.FooterFormatter.Link(text, Convert.ToString(StringTable.ReadText41110Len8()));
 						text = Report.Records3.Footer.FooterFormatter.Glue(text, Report.FormatField(((Report.Records3.Footer)value).Top, -1));
 						text = Report.Records3.Footer.FooterFormatter.Stitch(text, Report.FormatField(((Report.Records3.Footer)value).Bottom, -1));
@@ -1397,11 +1397,11 @@ namespace Reporting
 						text = Report.Records3.Footer.FooterFormatter.Tie(text, Report.FormatField(((Report.Records3.Footer)value).Offset, -1));
 						text = Report.Records3.Footer.FooterFormatter.Tack(text, Report.FormatField(((Report.Records3.Footer)value).Padding, -1));
 						text = Report.Records3.Footer.FooterFormatter.Splice(text, Report.FormatField(((Report.Records3.Footer)value).Leading, -1));
-						text = Report.Records3.Footer.FooterFormatter.Insert(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Footer.FooterFormatter.Insert(text, Convert.ToString(StringTable.NewLine()));
 						text = Report.Records3.Footer.FooterFormatter.Add(text, Convert.ToString(StringTable.ReadText131346Len16()));
 						text = Report.Records3.Footer.FooterFormatter.Push(text, Report.FormatField(((Report.Records3.Footer)value).Trailing, -1));
 						text = Report.Records3.Footer.FooterFormatter.Stack(text, Report.FormatField(Enumerable.Count<FrameModel>(((Report.Records3.Footer)value).Items), -1));
-						text = Report.Records3.Footer.FooterFormatter.Sew(text, Convert.ToString(StringTable.drq()));
+						text = Report.Records3.Footer.FooterFormatter.Sew(text, Convert.ToString(StringTable.NewLine()));
 						for (int i = 0; i < Enumerable.Count<FrameModel>(((Report.Records3.Footer)value).Items); i++)
 						{
 							text = Report.Records3.Footer.FooterFormatter.Knot(text, Report.Records3.Footer.FooterFormatter.ToText(((Report.Records3.Footer)value).Items[i]));

@@ -35,7 +35,7 @@ namespace Reporting
 				}
 				public string FormatBounds(bool flag)
 				{
-					return BoundsFormatter.AppendPart5(BoundsFormatter.AppendPart4(BoundsFormatter.AppendPart3(BoundsFormatter.AppendPart2(BoundsFormatter.AppendPart1(BoundsFormatter.Append("", Report.FormatField(this.X7, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Y6, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Z6, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Width, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Height, StringTable.dqs(), -(1), flag)), Report.FormatField(this.Depth, StringTable.dqs(), -(1), flag));
+					return BoundsFormatter.AppendPart5(BoundsFormatter.AppendPart4(BoundsFormatter.AppendPart3(BoundsFormatter.AppendPart2(BoundsFormatter.AppendPart1(BoundsFormatter.Append("", Report.FormatField(this.X7, StringTable.DecimalFormat(), -(1), flag)), Report.FormatField(this.Y6, StringTable.DecimalFormat(), -(1), flag)), Report.FormatField(this.Z6, StringTable.DecimalFormat(), -(1), flag)), Report.FormatField(this.Width, StringTable.DecimalFormat(), -(1), flag)), Report.FormatField(this.Height, StringTable.DecimalFormat(), -(1), flag)), Report.FormatField(this.Depth, StringTable.DecimalFormat(), -(1), flag));
 				}
 				internal class BoundsFormatter
 				{

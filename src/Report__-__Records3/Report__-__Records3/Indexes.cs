@@ -69,14 +69,14 @@ namespace Reporting
 						{
 							result = AppendPart2(result, Report.FormatField(((Indexes)item).Primary[index], -(1)));
 						}
-						result = AppendPart3(result, StringTable.drq());
+						result = AppendPart3(result, StringTable.NewLine());
 						result = AppendPart4(result, (string)StringTable.ReadText86070Len26());
 						result = AppendPart5(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary), -(1)));
 						for (int secondaryIndex = 0; secondaryIndex < System.Linq.Enumerable.Count<int>(((Indexes)item).Secondary); secondaryIndex++)
 						{
 							result = AppendPart6(result, Report.FormatField(((Indexes)item).Secondary[secondaryIndex], -(1)));
 						}
-						result = AppendPart7(result, StringTable.drq());
+						result = AppendPart7(result, StringTable.NewLine());
 						return result;
 					}
 				}

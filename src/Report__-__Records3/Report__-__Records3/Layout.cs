@@ -60,7 +60,7 @@ namespace Reporting
 						{
 							result = AppendPart2(result, Describe(((Layout)item).Vectors[index]));
 						}
-						result = AppendPart3(result, Report.FormatField(((Layout)item).Scale, StringTable.dqs(), -(1), false));
+						result = AppendPart3(result, Report.FormatField(((Layout)item).Scale, StringTable.DecimalFormat(), -(1), false));
 						return result;
 					}
 				}

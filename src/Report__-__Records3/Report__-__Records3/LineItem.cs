@@ -40,7 +40,7 @@ namespace Reporting
 					}
 					internal static string Format(object item)
 					{
-						return AppendPart2(AppendPart1(Append("", Report.FormatField(((LineItem)item).Width, -(1))), Report.FormatField(((LineItem)item).Height, -(1))), StringTable.drq());
+						return AppendPart2(AppendPart1(Append("", Report.FormatField(((LineItem)item).Width, -(1))), Report.FormatField(((LineItem)item).Height, -(1))), StringTable.NewLine());
 					}
 				}
 			}

@@ -136,26 +136,26 @@ namespace Reporting
 						result = AppendPart1(result, Report.FormatField(((Section)item).Level, -(1)));
 						result = AppendPart2(result, Report.FormatField(((Section)item).Kind, -(1)));
 						result = AppendPart3(result, Report.FormatField(((Section)item).Flags, -(1)));
-						result = AppendPart4(result, StringTable.drq());
+						result = AppendPart4(result, StringTable.NewLine());
 						result = AppendPart5(result, (string)StringTable.ReadText88804Len10());
 						result = AppendPart6(result, Report.FormatField(System.Linq.Enumerable.Count<Coordinate>(((Section)item).Primary), -(1)));
 						for (int index = 0; index < System.Linq.Enumerable.Count<Coordinate>(((Section)item).Primary); index++)
 						{
 							result = AppendPart7(result, Describe(((Section)item).Primary[index]));
 						}
-						result = AppendPart8(result, StringTable.drq());
+						result = AppendPart8(result, StringTable.NewLine());
 						result = AppendPart9(result, (string)StringTable.ReadText77700Len8());
 						result = AppendPart10(result, Report.FormatField(System.Linq.Enumerable.Count<Coordinate>(((Section)item).Secondary), -(1)));
 						for (int secondaryIndex = 0; secondaryIndex < System.Linq.Enumerable.Count<Coordinate>(((Section)item).Secondary); secondaryIndex++)
 						{
 							result = AppendPart11(result, DescribeItem(((Section)item).Secondary[secondaryIndex]));
 						}
-						result = AppendPart12(result, StringTable.drq());
+						result = AppendPart12(result, StringTable.NewLine());
 						result = AppendPart13(result, (string)StringTable.ReadText84504Len32());
-						result = AppendPart14(result, Report.FormatField(((Section)item).Start, StringTable.dqs(), -(1), false));
-						result = AppendPart15(result, Report.FormatField(((Section)item).End, StringTable.dqs(), -(1), false));
-						result = AppendPart16(result, Report.FormatField(((Section)item).Weight, StringTable.dqs(), -(1), false));
-						result = AppendPart17(result, StringTable.drq());
+						result = AppendPart14(result, Report.FormatField(((Section)item).Start, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart15(result, Report.FormatField(((Section)item).End, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart16(result, Report.FormatField(((Section)item).Weight, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart17(result, StringTable.NewLine());
 						return result;
 					}
 				}

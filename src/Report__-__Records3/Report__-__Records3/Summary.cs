@@ -258,43 +258,43 @@ namespace Reporting
 					internal static string Format(object item)
 					{
 						string result = "";
-						result = Report.FormatField(((Summary)item).Value1, StringTable.dqs(), -(1), false);
-						result = AppendPart1(result, Report.FormatField(((Summary)item).Value2, StringTable.dqs(), -(1), false));
+						result = Report.FormatField(((Summary)item).Value1, StringTable.DecimalFormat(), -(1), false);
+						result = AppendPart1(result, Report.FormatField(((Summary)item).Value2, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart2(result, Report.FormatField(((Summary)item).Count1, -(1)));
-						result = AppendPart3(result, Report.FormatField(((Summary)item).Value3, StringTable.dqs(), -(1), false));
-						result = AppendPart4(result, Report.FormatField(((Summary)item).Value4, StringTable.dqs(), -(1), false));
+						result = AppendPart3(result, Report.FormatField(((Summary)item).Value3, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart4(result, Report.FormatField(((Summary)item).Value4, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart5(result, Report.FormatField(((Summary)item).Count2, -(1)));
 						result = AppendPart6(result, Report.FormatField(((Summary)item).Count3, -(1)));
-						result = AppendPart7(result, Report.FormatField(((Summary)item).Value5, StringTable.dqs(), -(1), false));
-						result = AppendPart8(result, Report.FormatField(((Summary)item).Value6, StringTable.dqs(), -(1), false));
+						result = AppendPart7(result, Report.FormatField(((Summary)item).Value5, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart8(result, Report.FormatField(((Summary)item).Value6, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart9(result, Report.FormatField(((Summary)item).Count4, -(1)));
-						result = AppendPart10(result, Report.FormatField(((Summary)item).Value7, StringTable.dqs(), -(1), false));
-						result = AppendPart11(result, Report.FormatField(((Summary)item).Value8, StringTable.dqs(), -(1), false));
+						result = AppendPart10(result, Report.FormatField(((Summary)item).Value7, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart11(result, Report.FormatField(((Summary)item).Value8, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart12(result, Report.FormatField(((Summary)item).Count5, -(1)));
-						result = AppendPart13(result, Report.FormatField(((Summary)item).Value9, StringTable.dqs(), -(1), false));
-						result = AppendPart14(result, Report.FormatField(((Summary)item).Value10, StringTable.dqs(), -(1), false));
+						result = AppendPart13(result, Report.FormatField(((Summary)item).Value9, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart14(result, Report.FormatField(((Summary)item).Value10, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart15(result, Report.FormatField(((Summary)item).Count6, -(1)));
-						result = AppendPart16(result, Report.FormatField(((Summary)item).Value11, StringTable.dqs(), -(1), false));
-						result = AppendPart17(result, Report.FormatField(((Summary)item).Value12, StringTable.dqs(), -(1), false));
+						result = AppendPart16(result, Report.FormatField(((Summary)item).Value11, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart17(result, Report.FormatField(((Summary)item).Value12, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart18(result, Report.FormatField(((Summary)item).Count7, -(1)));
 						result = AppendPart19(result, Report.FormatField(((Summary)item).Count8, -(1)));
-						result = AppendPart20(result, Report.FormatField(((Summary)item).Value13, StringTable.dqs(), -(1), false));
-						result = AppendPart21(result, Report.FormatField(((Summary)item).Value14, StringTable.dqs(), -(1), false));
+						result = AppendPart20(result, Report.FormatField(((Summary)item).Value13, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart21(result, Report.FormatField(((Summary)item).Value14, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart22(result, Report.FormatField(((Summary)item).Count9, -(1)));
-						result = AppendPart23(result, Report.FormatField(((Summary)item).Value15, StringTable.dqs(), -(1), false));
-						result = AppendPart24(result, Report.FormatField(((Summary)item).Value16, StringTable.dqs(), -(1), false));
+						result = AppendPart23(result, Report.FormatField(((Summary)item).Value15, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart24(result, Report.FormatField(((Summary)item).Value16, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart25(result, Report.FormatField(((Summary)item).Count10, -(1)));
-						result = AppendPart26(result, Report.FormatField(((Summary)item).Value17, StringTable.dqs(), -(1), false));
-						result = AppendPart27(result, Report.FormatField(((Summary)item).Value18, StringTable.dqs(), -(1), false));
+						result = AppendPart26(result, Report.FormatField(((Summary)item).Value17, StringTable.DecimalFormat(), -(1), false));
+						result = AppendPart27(result, Report.FormatField(((Summary)item).Value18, StringTable.DecimalFormat(), -(1), false));
 						result = AppendPart28(result, Report.FormatField(((Summary)item).Count11, -(1)));
-						result = AppendPart29(result, StringTable.drq());
+						result = AppendPart29(result, StringTable.NewLine());
 						result = AppendPart30(result, (string)StringTable.ReadText122316Len38());
 						result = AppendPart31(result, Report.FormatField(((Summary)item).Count12, -(1)));
 						result = AppendPart32(result, Report.FormatField(((Summary)item).Count13, -(1)));
 						result = AppendPart33(result, Report.FormatField(((Summary)item).ItemCount, -(1)));
 						for (int index = 0; index < ((Summary)item).ItemCount; index++)
 						{
-							result = AppendPart33(result, Report.FormatField(((Summary)item).Items[index], StringTable.dqs(), -(1), false));
+							result = AppendPart33(result, Report.FormatField(((Summary)item).Items[index], StringTable.DecimalFormat(), -(1), false));
 						}
 						return result;
 					}

@@ -43,7 +43,7 @@ namespace Reporting
 					}
 					internal static string Format(object item)
 					{
-						return AppendPart2(AppendPart1(Append("", Report.FormatField(((Vector)item).X8, StringTable.dqs(), -(1), false)), Report.FormatField(((Vector)item).Y7, StringTable.dqs(), -(1), false)), Report.FormatField(((Vector)item).Z7, StringTable.dqs(), -(1), false));
+						return AppendPart2(AppendPart1(Append("", Report.FormatField(((Vector)item).X8, StringTable.DecimalFormat(), -(1), false)), Report.FormatField(((Vector)item).Y7, StringTable.DecimalFormat(), -(1), false)), Report.FormatField(((Vector)item).Z7, StringTable.DecimalFormat(), -(1), false));
 					}
 				}
 			}

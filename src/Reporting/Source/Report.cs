@@ -104,14 +104,14 @@ namespace Reporting
 			Report.Matrix = new string[,]
 			{
 				{
-					(string)StringTable.dxa(),
+					(string)StringTable.ZeroValue(),
 					(string)StringTable.ReadSlice156302Len22(),
-					(string)StringTable.dxa()
+					(string)StringTable.ZeroValue()
 				},
 				{
 					(string)StringTable.ReadSlice22Len2(),
 					(string)StringTable.ReadSlice156286Len38(),
-					(string)StringTable.dxa()
+					(string)StringTable.ZeroValue()
 				},
 				{
 					(string)StringTable.ReadSlice292Len2(),
@@ -136,17 +136,17 @@ namespace Reporting
 				{
 					(string)StringTable.ReadSlice132Len2(),
 					(string)StringTable.ReadSlice154584Len24(),
-					(string)StringTable.dqy()
+					(string)StringTable.RecordVersion()
 				},
 				{
 					(string)StringTable.ReadSlice46Len2(),
 					(string)StringTable.ReadSlice154310Len26(),
-					(string)StringTable.dqy()
+					(string)StringTable.RecordVersion()
 				},
 				{
 					(string)StringTable.ReadSlice98Len2(),
 					(string)StringTable.ReadSlice153922Len36(),
-					(string)StringTable.dqy()
+					(string)StringTable.RecordVersion()
 				},
 				{
 					(string)StringTable.ReadSlice880Len4(),
@@ -421,26 +421,26 @@ namespace Reporting
 					text += Report.FormatField(this.Priority, -1);
 					text += Report.FormatField(this.Weight, -1);
 					text += Report.FormatField(this.Mode, -1);
-					text += Report.FormatField(this.Ratio, (string)StringTable.dqs(), -1, false);
-					text += Report.FormatField(this.Scale, (string)StringTable.dqs(), -1, false);
-					text += Report.FormatField(this.Offset, (string)StringTable.dqs(), -1, false);
+					text += Report.FormatField(this.Ratio, (string)StringTable.DecimalFormat(), -1, false);
+					text += Report.FormatField(this.Scale, (string)StringTable.DecimalFormat(), -1, false);
+					text += Report.FormatField(this.Offset, (string)StringTable.DecimalFormat(), -1, false);
 					text += Report.FormatField(this.Slots, -1);
 					text += Report.FormatField(this.Rank, -1);
-					text += (string)StringTable.drq();
+					text += (string)StringTable.NewLine();
 					text += (string)StringTable.ReadSlice136764Len12();
 					text += this.Stages[0].ToString();
-					text += (string)StringTable.drq();
+					text += (string)StringTable.NewLine();
 					text += (string)StringTable.ReadSlice136660Len12();
 					text += this.Stages[1].ToString();
-					text += (string)StringTable.drq();
+					text += (string)StringTable.NewLine();
 					if (this.Mode == 0)
 					{
 						text += (string)StringTable.ReadSlice173266Len12();
 						text += this.Timings[0].ToString();
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += (string)StringTable.ReadSlice123082Len12();
 						text += this.Timings[1].ToString();
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += (string)StringTable.ReadSlice9272Len12();
 						text += this.Timings[2].ToString();
 					}
@@ -448,10 +448,10 @@ namespace Reporting
 					{
 						text += (string)StringTable.ReadSlice136482Len10();
 						text += this.Segments[0];
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += (string)StringTable.ReadSlice123082Len10();
 						text += this.Segments[1];
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += (string)StringTable.ReadSlice9272Len10();
 						text += this.Segments[2];
 					}
@@ -459,17 +459,17 @@ namespace Reporting
 					{
 						text += (string)StringTable.ReadSlice136482Len10();
 						text += this.Segments[0];
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += this.Timings[0].ToString();
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += (string)StringTable.ReadSlice123082Len10();
 						text += this.Segments[1];
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += this.Timings[1].ToString();
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += (string)StringTable.ReadSlice9272Len10();
 						text += this.Segments[2];
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 						text += this.Timings[2].ToString();
 					}
 					return text;
@@ -568,16 +568,16 @@ namespace Reporting
 					builder.Append(Report.FormatField(this.Top, -1));
 					builder.Append(Report.FormatField(this.Right, -1));
 					builder.Append(Report.FormatField(this.Bottom, -1));
-					builder.Append(Report.FormatField(this.Xscale, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.Yscale, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.Zoom, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.Pan, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.Tilt, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.Roll, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.MinLevel, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.StartTime, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.Energy, (string)StringTable.dqs(), -1, false));
-					builder.Append(Report.FormatField(this.EndTime, (string)StringTable.dqs(), -1, false));
+					builder.Append(Report.FormatField(this.Xscale, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.Yscale, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.Zoom, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.Pan, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.Tilt, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.Roll, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.MinLevel, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.StartTime, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.Energy, (string)StringTable.DecimalFormat(), -1, false));
+					builder.Append(Report.FormatField(this.EndTime, (string)StringTable.DecimalFormat(), -1, false));
 					builder.Append(Report.FormatField(this.Flag, -1));
 					builder.Append(Report.FormatField(this.StartPoint.Y3, -1));
 					builder.Append(Report.FormatField(this.StartPoint.Z3, -1));
@@ -628,7 +628,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return (string)StringTable.ReadText91996Len4() + Report.FormatField(this.Start, (string)StringTable.dqs(), -1, false) + Report.FormatField(this.End, (string)StringTable.dqs(), -1, false) + Report.FormatField(this.Index, -1) + (string)StringTable.drq() + this.Channel.ToString();
+					return (string)StringTable.ReadText91996Len4() + Report.FormatField(this.Start, (string)StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.End, (string)StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.Index, -1) + (string)StringTable.NewLine() + this.Channel.ToString();
 				}
 			}
 
@@ -654,15 +654,15 @@ namespace Reporting
 				public override string ToString()
 				{
 					string text = (string)StringTable.ReadSlice17950Len6();
-					text += (string)StringTable.drc();
+					text += (string)StringTable.Comma();
 					if (this.Gain == 0.0)
 					{
-						text += Report.FormatField(this.Gain, (string)StringTable.dqs(), -1, false);
-						text += (string)StringTable.drc();
+						text += Report.FormatField(this.Gain, (string)StringTable.DecimalFormat(), -1, false);
+						text += (string)StringTable.Comma();
 					}
 					else
 					{
-						text += Report.FormatField(this.Gain, (string)StringTable.dqs(), -1, false);
+						text += Report.FormatField(this.Gain, (string)StringTable.DecimalFormat(), -1, false);
 						text += (string)StringTable.ReadText69000Len4();
 					}
 					text += (string)StringTable.ReadSlice173522Len6();
@@ -706,16 +706,16 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					string text = (string)StringTable.drc();
-					text += Report.FormatField(this.Version, (string)StringTable.dqs(), -1, false);
+					string text = (string)StringTable.Comma();
+					text += Report.FormatField(this.Version, (string)StringTable.DecimalFormat(), -1, false);
 					text += Report.FormatField(this.Width, -1);
 					text += Report.FormatField(this.Height, -1);
 					text += Report.FormatField(this.Count, -1);
-					text += (string)StringTable.drq();
+					text += (string)StringTable.NewLine();
 					for (int i = 0; i <= this.Count - 1; i++)
 					{
 						text += this.Slots[i].ToString();
-						text += (string)StringTable.drq();
+						text += (string)StringTable.NewLine();
 					}
 					return text;
 				}
@@ -748,7 +748,7 @@ namespace Reporting
 
 					internal static string Format(object record)
 					{
-						return Join4(Join3(Join2(Join((string)StringTable.ReadSlice78414Len10(), Report.FormatField(((Report.Records2.FooterInfo)record).Checksum, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Length, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Padding, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Scale, (string)StringTable.dqs(), -1, false));
+						return Join4(Join3(Join2(Join((string)StringTable.ReadSlice78414Len10(), Report.FormatField(((Report.Records2.FooterInfo)record).Checksum, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Length, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Padding, -1)), Report.FormatField(((Report.Records2.FooterInfo)record).Scale, (string)StringTable.DecimalFormat(), -1, false));
 					}
 				}
 
@@ -804,7 +804,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return (string)StringTable.ReadSlice528Len10() + Report.FormatField(this.Delay, -1) + Report.FormatField(this.Repeat, -1) + Report.FormatField(this.Period, -1) + Report.FormatField(this.Attack, (string)StringTable.dqs(), -1, false) + Report.FormatField(this.Decay, (string)StringTable.dqs(), -1, false) + Report.FormatField(this.Hold, -1) + Report.FormatField(this.Release, (string)StringTable.dqs(), -1, false);
+					return (string)StringTable.ReadSlice528Len10() + Report.FormatField(this.Delay, -1) + Report.FormatField(this.Repeat, -1) + Report.FormatField(this.Period, -1) + Report.FormatField(this.Attack, (string)StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.Decay, (string)StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.Hold, -1) + Report.FormatField(this.Release, (string)StringTable.DecimalFormat(), -1, false);
 				}
 			}
 
@@ -912,14 +912,14 @@ namespace Reporting
 						text = Join4(text, Report.FormatField(batch.Sequence, -1));
 						text = Join5(text, Report.FormatField(batch.Capacity, -1));
 						text = Join6(text, Report.FormatField(batch.Phase, -1));
-						text = Join7(text, Report.FormatField(batch.Ratio, (string)StringTable.dqs(), -1, false));
+						text = Join7(text, Report.FormatField(batch.Ratio, (string)StringTable.DecimalFormat(), -1, false));
 						text = Join8(text, Report.FormatField(batch.Stride, -1));
 						text = Join9(text, Report.FormatField(batch.Lanes, -1));
-						text = Join10(text, (string)StringTable.drq());
+						text = Join10(text, (string)StringTable.NewLine());
 						text = Join11(text, ToText(batch.Passes[0]));
-						text = Join12(text, (string)StringTable.drq());
+						text = Join12(text, (string)StringTable.NewLine());
 						text = Join13(text, ToText2(batch.Passes[1]));
-						text = Join14(text, (string)StringTable.drq());
+						text = Join14(text, (string)StringTable.NewLine());
 						text = Join15(text, ToText3(batch.Passes[2]));
 						return text;
 					}

@@ -14,33 +14,33 @@ namespace Reporting
 					{
 						string text = "";
 						text = (string)App.Text.StringTable.drr();
-						text += Report.FormatField((string)App.Text.StringTable.dqy(), -1);
+						text += Report.FormatField((string)App.Text.StringTable.RecordVersion(), -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).columnCount, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).rowCount, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).sheetCount, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).pageCount, -1);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).pageScale, (string)App.Text.StringTable.dqs(), -1, false);
-						text += App.Text.StringTable.drq();
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).pageScale, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += App.Text.StringTable.NewLine();
 						text += App.Text.StringTable.drs();
 						text += ((Report.Layouts.ConfigBlock)d).primaryMargin;
 						text += ((Report.Layouts.ConfigBlock)d).secondaryMargin;
-						text += App.Text.StringTable.drq();
+						text += App.Text.StringTable.NewLine();
 						text += App.Text.StringTable.drt();
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).label, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).fontSize, -1);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).lineSpacing, (string)App.Text.StringTable.dqs(), -1, false);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).charSpacing, (string)App.Text.StringTable.dqs(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).lineSpacing, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).charSpacing, (string)App.Text.StringTable.DecimalFormat(), -1, false);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).columnIndex, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).rowIndex, -1);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).leftMargin, (string)App.Text.StringTable.dqs(), -1, false);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).rightMargin, (string)App.Text.StringTable.dqs(), -1, false);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).topMargin, (string)App.Text.StringTable.dqs(), -1, false);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).bottomMargin, (string)App.Text.StringTable.dqs(), -1, false);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).headerOffset, (string)App.Text.StringTable.dqs(), -1, false);
-						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).footerOffset, (string)App.Text.StringTable.dqs(), -1, false);
-						text += App.Text.StringTable.drq();
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).leftMargin, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).rightMargin, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).topMargin, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).bottomMargin, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).headerOffset, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).footerOffset, (string)App.Text.StringTable.DecimalFormat(), -1, false);
+						text += App.Text.StringTable.NewLine();
 						text += App.Text.StringTable.dru();
-						text += App.Text.StringTable.drq();
+						text += App.Text.StringTable.NewLine();
 						text += App.Text.StringTable.drv();
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).dpi2, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).quality, -1);
@@ -51,14 +51,14 @@ namespace Reporting
 						text += ((Report.Layouts.ConfigBlock)d).bleedBox;
 						text += ((Report.Layouts.ConfigBlock)d).mediaBox;
 						text += ((Report.Layouts.ConfigBlock)d).artBox;
-						text += App.Text.StringTable.drq();
+						text += App.Text.StringTable.NewLine();
 						text += App.Text.StringTable.drw();
 						text += Report.FormatField(System.Linq.Enumerable.Count<double>(((Report.Layouts.ConfigBlock)d).scaleTable), -1);
 						for (int i = 0; i < System.Linq.Enumerable.Count<double>(((Report.Layouts.ConfigBlock)d).scaleTable); i++)
 						{
-							text += Report.FormatField(((Report.Layouts.ConfigBlock)d).scaleTable[i], (string)App.Text.StringTable.dqs(), -1, false);
+							text += Report.FormatField(((Report.Layouts.ConfigBlock)d).scaleTable[i], (string)App.Text.StringTable.DecimalFormat(), -1, false);
 						}
-						text += App.Text.StringTable.drq();
+						text += App.Text.StringTable.NewLine();
 						return text;
 					}
 				}

@@ -41,7 +41,7 @@ namespace Reporting
 
 					internal static string Format(object d)
 					{
-						return DimensionsFormatter.AppendSides(DimensionsFormatter.AppendRadius(DimensionsFormatter.Concat("", Report.FormatField(((Report.Layouts.Dimensions)d).Thickness, (string)App.Text.StringTable.dqs(), -1, false)), Report.FormatField(((Report.Layouts.Dimensions)d).Radius, (string)App.Text.StringTable.dqs(), -1, false)), Report.FormatField(((Report.Layouts.Dimensions)d).Sides, -1));
+						return DimensionsFormatter.AppendSides(DimensionsFormatter.AppendRadius(DimensionsFormatter.Concat("", Report.FormatField(((Report.Layouts.Dimensions)d).Thickness, (string)App.Text.StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Layouts.Dimensions)d).Radius, (string)App.Text.StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.Layouts.Dimensions)d).Sides, -1));
 					}
 				}
 			}

@@ -287,7 +287,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.Layout>(((Report.Layouts.Model)d).Nodes); i++)
 							{
 								text = ModelFormatter.AppendNode(text, ModelFormatter.DescribeNode(((Report.Layouts.Model)d).Nodes[i]));
-								text = ModelFormatter.AppendNodeSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendNodeSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Beams.Length != 0)
@@ -296,7 +296,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.BeamRecord>(((Report.Layouts.Model)d).Beams); i++)
 							{
 								text = ModelFormatter.AppendBeam(text, ModelFormatter.DescribeBeam(((Report.Layouts.Model)d).Beams[i]));
-								text = ModelFormatter.AppendBeamSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendBeamSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Columns.Length != 0)
@@ -305,7 +305,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.ColumnRecord>(((Report.Layouts.Model)d).Columns); i++)
 							{
 								text = ModelFormatter.AppendColumn(text, ModelFormatter.DescribeColumn(((Report.Layouts.Model)d).Columns[i]));
-								text = ModelFormatter.AppendColumnSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendColumnSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Braces.Length != 0)
@@ -314,7 +314,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.BraceRecord>(((Report.Layouts.Model)d).Braces); i++)
 							{
 								text = ModelFormatter.AppendBrace(text, ModelFormatter.DescribeBrace(((Report.Layouts.Model)d).Braces[i]));
-								text = ModelFormatter.AppendBraceSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendBraceSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Plates.Length != 0)
@@ -323,7 +323,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.PlateRecord>(((Report.Layouts.Model)d).Plates); i++)
 							{
 								text = ModelFormatter.AppendPlate(text, ModelFormatter.DescribePlate(((Report.Layouts.Model)d).Plates[i]));
-								text = ModelFormatter.AppendPlateSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendPlateSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Bolts.Length != 0)
@@ -332,7 +332,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.BoltRecord>(((Report.Layouts.Model)d).Bolts); i++)
 							{
 								text = ModelFormatter.AppendBolt(text, ModelFormatter.DescribeBolt(((Report.Layouts.Model)d).Bolts[i]));
-								text = ModelFormatter.AppendBoltSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendBoltSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Welds.Length != 0)
@@ -341,7 +341,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.SummaryBlock>(((Report.Layouts.Model)d).Welds); i++)
 							{
 								text = ModelFormatter.AppendWeld(text, ModelFormatter.DescribeWeld(((Report.Layouts.Model)d).Welds[i]));
-								text = ModelFormatter.AppendWeldSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendWeldSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Supports.Length != 0)
@@ -350,7 +350,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.DetailBlock>(((Report.Layouts.Model)d).Supports); i++)
 							{
 								text = ModelFormatter.AppendSupport(text, ModelFormatter.DescribeSupport(((Report.Layouts.Model)d).Supports[i]));
-								text = ModelFormatter.AppendSupportSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendSupportSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						if (((Report.Layouts.Model)d).Elements.Length != 0)
@@ -359,7 +359,7 @@ namespace Reporting
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.ConfigBlock>(((Report.Layouts.Model)d).Elements); i++)
 							{
 								text = ModelFormatter.AppendElement(text, ModelFormatter.DescribeElement(((Report.Layouts.Model)d).Elements[i]));
-								text = ModelFormatter.AppendElementSeparator(text, (string)App.Text.StringTable.drh());
+								text = ModelFormatter.AppendElementSeparator(text, (string)App.Text.StringTable.LineEnd());
 							}
 						}
 						return text;

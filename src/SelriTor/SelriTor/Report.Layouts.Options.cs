@@ -77,7 +77,7 @@ namespace Reporting
 						text = OptionsFormatter.AppendSequence(text, Report.FormatField(((Report.Layouts.Options)d).Sequence, -1));
 						text = OptionsFormatter.AppendLevel(text, Report.FormatField(((Report.Layouts.Options)d).Level, -1));
 						text = OptionsFormatter.AppendClass(text, Report.FormatField(((Report.Layouts.Options)d).Class, -1));
-						text = OptionsFormatter.AppendRatio(text, Report.FormatField(((Report.Layouts.Options)d).Ratio, (string)App.Text.StringTable.dqs(), -1, false));
+						text = OptionsFormatter.AppendRatio(text, Report.FormatField(((Report.Layouts.Options)d).Ratio, (string)App.Text.StringTable.DecimalFormat(), -1, false));
 						if (((Report.Layouts.Options)d).HasExtra == 1)
 						{
 							text = OptionsFormatter.AppendExtra(text, Report.FormatField(((Report.Layouts.Options)d).Extra, -1));

@@ -16,7 +16,7 @@ namespace Reporting
 				{
 					internal static string Format(object j)
 					{
-						return string.Concat(new string[] { (string)StringTable.ReadText91914Len30(), Report.FormatField(StringTable.dqy(), -1), Report.FormatField(((Dimensions)j).Rows, -1), Report.FormatField(((Dimensions)j).Columns, -1), StringTable.drq(), (string)StringTable.ReadText88804Len10(), Report.FormatField(((Dimensions)j).Scale, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Ratio, StringTable.dqs(), -1, false), Report.FormatField(((Dimensions)j).Factor, StringTable.dqs(), -1, false), StringTable.drq() });
+						return string.Concat(new string[] { (string)StringTable.ReadText91914Len30(), Report.FormatField(StringTable.RecordVersion(), -1), Report.FormatField(((Dimensions)j).Rows, -1), Report.FormatField(((Dimensions)j).Columns, -1), StringTable.NewLine(), (string)StringTable.ReadText88804Len10(), Report.FormatField(((Dimensions)j).Scale, StringTable.DecimalFormat(), -1, false), Report.FormatField(((Dimensions)j).Ratio, StringTable.DecimalFormat(), -1, false), Report.FormatField(((Dimensions)j).Factor, StringTable.DecimalFormat(), -1, false), StringTable.NewLine() });
 					}
 				}
 			}
@@ -89,26 +89,26 @@ namespace Reporting
 					{
 						SheetMark mark = (SheetMark)item;
 						string text = StringTable.SheetMarkTag();
-						text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(mark.Width, -1) + Report.FormatField(mark.Height, -1);
-						text = text + Report.FormatField(mark.Depth, -1) + Report.FormatField(mark.Layer, -1) + StringTable.drq();
+						text = text + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(mark.Width, -1) + Report.FormatField(mark.Height, -1);
+						text = text + Report.FormatField(mark.Depth, -1) + Report.FormatField(mark.Layer, -1) + StringTable.NewLine();
 						text = text + StringTable.SheetMarkRowsTag() + Report.FormatField(mark.RowCount, -1);
 						for (int i = 0; i < Enumerable.Count<int>(mark.RowValues); i++)
 						{
 							text = text + Report.FormatField(mark.RowValues[i], -1);
 						}
-						text = text + StringTable.drq() + StringTable.SheetMarkColumnsTag() + Report.FormatField(mark.ColumnCount, -1);
+						text = text + StringTable.NewLine() + StringTable.SheetMarkColumnsTag() + Report.FormatField(mark.ColumnCount, -1);
 						for (int i = 0; i < Enumerable.Count<int>(mark.ColumnValues); i++)
 						{
 							text = text + Report.FormatField(mark.ColumnValues[i], -1);
 						}
-						text = text + StringTable.drq() + StringTable.SheetMarkStyleTag() + Report.FormatField(mark.Mode, -1) + Report.FormatField(mark.Style, -1);
+						text = text + StringTable.NewLine() + StringTable.SheetMarkStyleTag() + Report.FormatField(mark.Mode, -1) + Report.FormatField(mark.Style, -1);
 						text = text + Report.FormatField(mark.Precision, -1) + Report.FormatField(mark.Rotation, -1);
-						text = text + Report.FormatField(mark.OriginX, StringTable.dqs(), -1, false) + Report.FormatField(mark.OriginY, StringTable.dqs(), -1, false) + StringTable.drq();
+						text = text + Report.FormatField(mark.OriginX, StringTable.DecimalFormat(), -1, false) + Report.FormatField(mark.OriginY, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine();
 						text = text + StringTable.SheetMarkRangeTag() + Report.FormatField(mark.FirstKind, -1);
-						text = text + Report.FormatField(mark.FirstMin, StringTable.dqs(), -1, false) + Report.FormatField(mark.FirstMax, StringTable.dqs(), -1, false);
+						text = text + Report.FormatField(mark.FirstMin, StringTable.DecimalFormat(), -1, false) + Report.FormatField(mark.FirstMax, StringTable.DecimalFormat(), -1, false);
 						text = text + Report.FormatField(mark.SecondKind, -1);
-						text = text + Report.FormatField(mark.SecondMin, StringTable.dqs(), -1, false) + Report.FormatField(mark.SecondMax, StringTable.dqs(), -1, false);
-						text = text + Report.FormatField(mark.Step, StringTable.dqs(), -1, false) + Report.FormatField(mark.ThirdKind, -1) + StringTable.drq();
+						text = text + Report.FormatField(mark.SecondMin, StringTable.DecimalFormat(), -1, false) + Report.FormatField(mark.SecondMax, StringTable.DecimalFormat(), -1, false);
+						text = text + Report.FormatField(mark.Step, StringTable.DecimalFormat(), -1, false) + Report.FormatField(mark.ThirdKind, -1) + StringTable.NewLine();
 						for (int i = 0; i < Enumerable.Count<Summary>(mark.Cells); i++)
 						{
 							text = text + mark.Cells[i].ToString();
@@ -159,7 +159,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return new StringBuilder(StringTable.ReadText22358Len24() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Title, -1) + this.Tally.ToString() + Report.FormatField(this.Kind, -1) + Report.FormatField(this.State, -1) + StringTable.drq() + StringTable.ReadText131714Len22() + this.Details.ToString() + StringTable.ReadText86558Len26() + this.Window.ToString() + StringTable.ReadText54638Len16() + Report.FormatField(this.StartPage, -1) + Report.FormatField(this.EndPage, -1) + Report.FormatField(this.PageCount, -1) + StringTable.drq() + this.Footer.ToString()).ToString();
+					return new StringBuilder(StringTable.ReadText22358Len24() + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Title, -1) + this.Tally.ToString() + Report.FormatField(this.Kind, -1) + Report.FormatField(this.State, -1) + StringTable.NewLine() + StringTable.ReadText131714Len22() + this.Details.ToString() + StringTable.ReadText86558Len26() + this.Window.ToString() + StringTable.ReadText54638Len16() + Report.FormatField(this.StartPage, -1) + Report.FormatField(this.EndPage, -1) + Report.FormatField(this.PageCount, -1) + StringTable.NewLine() + this.Footer.ToString()).ToString();
 				}
 			}
 
@@ -225,7 +225,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return new StringBuilder(StringTable.ReadText33000Len24() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Caption, -1) + this.Tally.ToString() + StringTable.drq() + StringTable.ReadText131714Len22() + this.Details.ToString() + StringTable.ReadText86558Len26() + this.Window.ToString() + StringTable.ReadText54638Len16() + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1) + Report.FormatField(this.Value3, -1) + Report.FormatField(this.Value4, -1) + Report.FormatField(this.Value5, -1) + Report.FormatField(this.Value6, -1) + Report.FormatField(this.Value7, -1) + StringTable.drq() + this.Footer.ToString()).ToString();
+					return new StringBuilder(StringTable.ReadText33000Len24() + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Caption, -1) + this.Tally.ToString() + StringTable.NewLine() + StringTable.ReadText131714Len22() + this.Details.ToString() + StringTable.ReadText86558Len26() + this.Window.ToString() + StringTable.ReadText54638Len16() + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1) + Report.FormatField(this.Value3, -1) + Report.FormatField(this.Value4, -1) + Report.FormatField(this.Value5, -1) + Report.FormatField(this.Value6, -1) + Report.FormatField(this.Value7, -1) + StringTable.NewLine() + this.Footer.ToString()).ToString();
 				}
 			}
 
@@ -260,7 +260,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return new StringBuilder(StringTable.ReadText90426Len22() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Offset, -1) + this.Tally.ToString() + StringTable.drq() + StringTable.ReadText86558Len26() + Report.FormatField(this.PositionX, StringTable.dqs(), -1, false) + Report.FormatField(this.PositionY, StringTable.dqs(), -1, false) + Report.FormatField(this.Status, -1) + StringTable.drq()).ToString();
+					return new StringBuilder(StringTable.ReadText90426Len22() + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Offset, -1) + this.Tally.ToString() + StringTable.NewLine() + StringTable.ReadText86558Len26() + Report.FormatField(this.PositionX, StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.PositionY, StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.Status, -1) + StringTable.NewLine()).ToString();
 				}
 			}
 
@@ -277,7 +277,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return new StringBuilder(StringTable.ReadText89044Len24() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Sequence, -1) + this.Tally.ToString() + StringTable.drq()).ToString();
+					return new StringBuilder(StringTable.ReadText89044Len24() + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Sequence, -1) + this.Tally.ToString() + StringTable.NewLine()).ToString();
 				}
 			}
 
@@ -307,17 +307,17 @@ namespace Reporting
 				{
 					string text = "";
 					text = (string)StringTable.ReadText11262Len20();
-					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Version, -1);
+					text = text + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Version, -1);
 					text = text + this.Body.ToString() + StringTable.dzi();
 					text = text + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1);
 					text = text + Report.FormatField(this.Value3, -1) + Report.FormatField(this.Value4, -1);
-					text = text + StringTable.drq();
+					text = text + StringTable.NewLine();
 					text = text + StringTable.ReadText84144Len16() + Report.FormatField(Enumerable.Count<Layout>(this.Layouts), -1);
 					for (int i = 0; i < Enumerable.Count<Layout>(this.Layouts); i++)
 					{
 						text = text + this.Layouts[i].ToString();
 					}
-					return text + StringTable.drq();
+					return text + StringTable.NewLine();
 				}
 			}
 
@@ -374,7 +374,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return new StringBuilder(StringTable.ReadText91588Len36() + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Code, -1) + Report.FormatField(this.Status, -1) + Report.FormatField(this.Mode, -1) + Report.FormatField(this.Level, -1) + Report.FormatField(this.Count, -1) + Report.FormatField(this.Margin, -1) + Report.FormatField(this.Offset, -1) + Report.FormatField(this.Width, StringTable.dqs(), -1, false) + Report.FormatField(this.Height, StringTable.dqs(), -1, false) + StringTable.drq() + StringTable.ReadText88144Len14() + Report.FormatField(this.Option1, -1) + Report.FormatField(this.Option2, -1) + Report.FormatField(this.Option3, -1) + Report.FormatField(this.Option4, -1) + Report.FormatField(this.Option5, -1) + Report.FormatField(this.Option6, -1) + StringTable.drq() + StringTable.ReadText87934Len22() + Report.FormatField(this.Left, StringTable.dqs(), -1, false) + Report.FormatField(this.Top, StringTable.dqs(), -1, false) + StringTable.drq() + StringTable.ReadText87626Len24() + this.Frame.ToString() + StringTable.drq() + StringTable.ReadText87392Len26() + this.InnerStart.ToString() + this.InnerEnd.ToString() + StringTable.drq() + StringTable.ReadText87112Len34() + this.OuterStart.ToString() + this.OuterEnd.ToString() + StringTable.ReadText9282Len2() + StringTable.drh()).ToString();
+					return new StringBuilder(StringTable.ReadText91588Len36() + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Code, -1) + Report.FormatField(this.Status, -1) + Report.FormatField(this.Mode, -1) + Report.FormatField(this.Level, -1) + Report.FormatField(this.Count, -1) + Report.FormatField(this.Margin, -1) + Report.FormatField(this.Offset, -1) + Report.FormatField(this.Width, StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.Height, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine() + StringTable.ReadText88144Len14() + Report.FormatField(this.Option1, -1) + Report.FormatField(this.Option2, -1) + Report.FormatField(this.Option3, -1) + Report.FormatField(this.Option4, -1) + Report.FormatField(this.Option5, -1) + Report.FormatField(this.Option6, -1) + StringTable.NewLine() + StringTable.ReadText87934Len22() + Report.FormatField(this.Left, StringTable.DecimalFormat(), -1, false) + Report.FormatField(this.Top, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine() + StringTable.ReadText87626Len24() + this.Frame.ToString() + StringTable.NewLine() + StringTable.ReadText87392Len26() + this.InnerStart.ToString() + this.InnerEnd.ToString() + StringTable.NewLine() + StringTable.ReadText87112Len34() + this.OuterStart.ToString() + this.OuterEnd.ToString() + StringTable.ReadText9282Len2() + StringTable.LineEnd()).ToString();
 				}
 			}
 
@@ -412,17 +412,17 @@ namespace Reporting
 				{
 					string text = "";
 					text = (string)StringTable.ReadText82128Len20();
-					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Rows, -1);
+					text = text + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Rows, -1);
 					text = text + Report.FormatField(this.Key, -1) + Report.FormatField(this.Start, -1);
 					text = text + Report.FormatField(this.End, -1) + Report.FormatField(this.Step, -1);
-					text = text + StringTable.drq();
+					text = text + StringTable.NewLine();
 					text = text + StringTable.ReadText88804Len10();
 					text = text + Report.FormatField(Enumerable.Count<Coordinate>(this.Points), -1);
 					for (int i = 0; i < Enumerable.Count<Coordinate>(this.Points); i++)
 					{
 						text = text + this.Points[i].ToString();
 					}
-					return text + StringTable.drq() + StringTable.ReadText77700Len8() + StringTable.drq();
+					return text + StringTable.NewLine() + StringTable.ReadText77700Len8() + StringTable.NewLine();
 				}
 
 				internal Report.Records2.RateRecord Primary
@@ -477,20 +477,20 @@ namespace Reporting
 				{
 					string text = "";
 					text = (string)StringTable.ReadText82128Len32();
-					text = text + Report.FormatField(StringTable.dqy(), -1) + Report.FormatField(this.Code, -1);
+					text = text + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Code, -1);
 					text = text + Report.FormatField(this.Status, -1) + Report.FormatField(this.Mode, -1);
-					text = text + Report.FormatField(this.Level, -1) + Report.FormatField(this.Total, -1) + StringTable.drq();
+					text = text + Report.FormatField(this.Level, -1) + Report.FormatField(this.Total, -1) + StringTable.NewLine();
 					text = text + StringTable.ReadText88804Len10();
 					text = text + Report.FormatField(Enumerable.Count<Coordinate>(this.Points), -1);
 					for (int i = 0; i < Enumerable.Count<Coordinate>(this.Points); i++)
 					{
 						text = text + this.Points[i].ToString();
 					}
-					text = text + StringTable.drq() + StringTable.ReadText157610Len18();
-					text = text + Report.FormatField(this.Ratio, StringTable.dqs(), -1, false);
-					text = text + Report.FormatField(this.Scale, StringTable.dqs(), -1, false);
+					text = text + StringTable.NewLine() + StringTable.ReadText157610Len18();
+					text = text + Report.FormatField(this.Ratio, StringTable.DecimalFormat(), -1, false);
+					text = text + Report.FormatField(this.Scale, StringTable.DecimalFormat(), -1, false);
 					text = text + Report.FormatField(this.Label, -1);
-					return text + StringTable.drq();
+					return text + StringTable.NewLine();
 				}
 			}
 		}

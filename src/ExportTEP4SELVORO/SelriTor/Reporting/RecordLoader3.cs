@@ -33,7 +33,7 @@ namespace Reporting
                 }
                 else
                 {
-                    lines = content.Split(new string[] { StringTable.drh() }, StringSplitOptions.None);
+                    lines = content.Split(new string[] { StringTable.LineEnd() }, StringSplitOptions.None);
                 }
 
                 for (index = 0; index < lines.Count(); index++)

@@ -135,7 +135,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cwu.Count(); index++)
                             {
                                  text = rmh(text, Е(((Document)value).cwu[index]));
-                                 text = rmi(text, (string)StringTable.drh());
+                                 text = rmi(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cwv.Length != 0)
@@ -144,7 +144,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cwv.Count(); index++)
                             {
                                  text = rmk(text, rne(((Document)value).cwv[index]));
-                                 text = rml(text, (string)StringTable.drh());
+                                 text = rml(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cww.Length != 0)
@@ -153,7 +153,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cww.Count(); index++)
                             {
                                  text = ConcatPart02(text, ObjectText01(((Document)value).cww[index]));
-                                 text = ConcatPart03(text, (string)StringTable.drh());
+                                 text = ConcatPart03(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cwx.Length != 0)
@@ -162,7 +162,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cwx.Count(); index++)
                             {
                                  text = ConcatPart05(text, ObjectText02(((Document)value).cwx[index]));
-                                 text = ConcatPart06(text, (string)StringTable.drh());
+                                 text = ConcatPart06(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cwy.Length != 0)
@@ -171,7 +171,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cwy.Count(); index++)
                             {
                                  text = ConcatPart08(text, ObjectText03(((Document)value).cwy[index]));
-                                 text = ConcatPart09(text, (string)StringTable.drh());
+                                 text = ConcatPart09(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cwz.Length != 0)
@@ -180,7 +180,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cwz.Count(); index++)
                             {
                                  text = ConcatPart11(text, ObjectText04(((Document)value).cwz[index]));
-                                 text = ConcatPart12(text, (string)StringTable.drh());
+                                 text = ConcatPart12(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cxa.Length != 0)
@@ -189,7 +189,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cxa.Count(); index++)
                             {
                                  text = ConcatPart14(text, ObjectText05(((Document)value).cxa[index]));
-                                 text = ConcatPart15(text, (string)StringTable.drh());
+                                 text = ConcatPart15(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).cxb.Length != 0)
@@ -198,7 +198,7 @@ namespace Reporting
                             for(int index = 0; index < ((Document)value).cxb.Count(); index++)
                             {
                                  text = ConcatPart17(text, ObjectText06(((Document)value).cxb[index]));
-                                 text = ConcatPart18(text, (string)StringTable.drh());
+                                 text = ConcatPart18(text, (string)StringTable.LineEnd());
                             }
                           }
                         return text;
@@ -342,13 +342,13 @@ namespace Reporting
                         return ConcatPart19(ConcatPart18(ConcatPart17(ConcatPart16(ConcatPart15(ConcatPart14(ConcatPart13(ConcatPart12(
                             ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(ConcatPart06(ConcatPart05(ConcatPart04(
                             ConcatPart03(ConcatPart02(ConcatPart01(Concat(
-                            (string)StringTable.dtf(), FormatField((string)StringTable.dqy(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dtg()), FormatField(((SummaryRecord)value).Columns, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dth()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
-                            FormatField(((SummaryRecord)value).Sheets, -1)), FormatField(((SummaryRecord)value).Copies, -1)), FormatField(((SummaryRecord)value).Width, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((SummaryRecord)value).Height, (string)StringTable.dqs(), -1, false)), FormatField(((SummaryRecord)value).Depth, -1)), FormatField(((SummaryRecord)value).Slots, -1)),
+                            (string)StringTable.dtf(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.dtg()), FormatField(((SummaryRecord)value).Columns, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.dth()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
+                            FormatField(((SummaryRecord)value).Sheets, -1)), FormatField(((SummaryRecord)value).Copies, -1)), FormatField(((SummaryRecord)value).Width, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((SummaryRecord)value).Height, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((SummaryRecord)value).Depth, -1)), FormatField(((SummaryRecord)value).Slots, -1)),
                             FormatField(((SummaryRecord)value).Groups, -1)), FormatField(((SummaryRecord)value).Bundles, -1)), FormatField(((SummaryRecord)value).Tally, -1)), FormatField(((SummaryRecord)value).Weight,
-                            (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                            (string)StringTable.DecimalFormat(), -1, false)), (string)StringTable.NewLine());
                     }
                 }
 
@@ -396,7 +396,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dte(), FormatField((string)StringTable.dqy(), -1)), FormatField(((TotalsRecord)value).Count, -1)), ObjectText(((TotalsRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dte(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((TotalsRecord)value).Count, -1)), ObjectText(((TotalsRecord)value).Counter));
                     }
                 }
 
@@ -444,7 +444,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtd(), FormatField((string)StringTable.dqy(), -1)), FormatField(((DetailRecord)value).Count, -1)), ObjectText(((DetailRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtd(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((DetailRecord)value).Count, -1)), ObjectText(((DetailRecord)value).Counter));
                     }
                 }
 
@@ -492,7 +492,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.dqy(), -1)), FormatField(((NoteRecord)value).Count, -1)), ObjectText(((NoteRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((NoteRecord)value).Count, -1)), ObjectText(((NoteRecord)value).Counter));
                     }
                 }
 
@@ -554,9 +554,9 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.dqy(), -1)),
+                        return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.RecordVersion(), -1)),
                             FormatField(((FooterRecord)value).Count, -1)), ObjectText(((FooterRecord)value).Counter)), (string)StringTable.dtc()), FormatField(((FooterRecord)value).Total, -1)),
-                            (string)StringTable.drq());
+                            (string)StringTable.NewLine());
                     }
                 }
 
@@ -803,20 +803,20 @@ namespace Reporting
                             ConcatPart22(ConcatPart21(ConcatPart20(ConcatPart19(ConcatPart18(ConcatPart17(ConcatPart16(ConcatPart15(
                             ConcatPart14(ConcatPart13(ConcatPart12(ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(
                             ConcatPart06(ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat(
-                            (string)StringTable.dsw(), FormatField((string)StringTable.dqy(), -1)), FormatField(((LineRecord)value).Sequence, -1)), FormatField(((LineRecord)value).Rank, -1)),
-                            FormatField(((LineRecord)value).Grade, -1)), (string)StringTable.drq()), (string)StringTable.dsx()), FormatField(((LineRecord)value).Code, -1)),
-                            FormatField(((LineRecord)value).Span, -1)), FormatField(((LineRecord)value).Scale, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Multiplier,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Offset, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Factor,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Shift, -1)), FormatField(((LineRecord)value).Stage, -1)), FormatField(((LineRecord)value).Cycle, -1)),
+                            (string)StringTable.dsw(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((LineRecord)value).Sequence, -1)), FormatField(((LineRecord)value).Rank, -1)),
+                            FormatField(((LineRecord)value).Grade, -1)), (string)StringTable.NewLine()), (string)StringTable.dsx()), FormatField(((LineRecord)value).Code, -1)),
+                            FormatField(((LineRecord)value).Span, -1)), FormatField(((LineRecord)value).Scale, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Multiplier,
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Offset, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Factor,
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Shift, -1)), FormatField(((LineRecord)value).Stage, -1)), FormatField(((LineRecord)value).Cycle, -1)),
                             FormatField(((LineRecord)value).Pass, -1)), FormatField(((LineRecord)value).Tier, -1)), FormatField(((LineRecord)value).Tally, -1)), FormatField(((LineRecord)value).Margin,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Padding, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Caption, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dsy()), FormatField(((LineRecord)value).Lead, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((LineRecord)value).Trail, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Flag, -1)), FormatField(((LineRecord)value).Gain,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Loss, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Level, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dsz()), FormatField(((LineRecord)value).Yield, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((LineRecord)value).Drift, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Skew, (string)StringTable.dqs(), -1, false)),
-                            (string)StringTable.drq()), (string)StringTable.dta()), FormatField(((LineRecord)value).Ratio, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((LineRecord)value).Marker, -1)), (string)StringTable.drq());
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Padding, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Caption, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.dsy()), FormatField(((LineRecord)value).Lead, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((LineRecord)value).Trail, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Flag, -1)), FormatField(((LineRecord)value).Gain,
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Loss, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Level, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.dsz()), FormatField(((LineRecord)value).Yield, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((LineRecord)value).Drift, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Skew, (string)StringTable.DecimalFormat(), -1, false)),
+                            (string)StringTable.NewLine()), (string)StringTable.dta()), FormatField(((LineRecord)value).Ratio, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((LineRecord)value).Marker, -1)), (string)StringTable.NewLine());
                     }
                 }
 
@@ -879,7 +879,7 @@ namespace Reporting
                     internal static string Render(Object value)
                     {
                         return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat("", FormatField(((CounterRecord)value).First, -1)), FormatField(((CounterRecord)value).Second, -1)), FormatField(((CounterRecord)value).Third, -1)),
-                            FormatField(((CounterRecord)value).Fourth, -1)), FormatField(((CounterRecord)value).Fifth, -1)), (string)StringTable.drq());
+                            FormatField(((CounterRecord)value).Fourth, -1)), FormatField(((CounterRecord)value).Fifth, -1)), (string)StringTable.NewLine());
                     }
                 }
 
@@ -1063,7 +1063,7 @@ namespace Reporting
                           for(int index = 0; index < ((Batch)value).Summaries.Count(); index++)
                           {
                                 text = ConcatPart01(text, ToText(((Batch)value).Summaries[index]));
-                                text = ConcatPart02(text, (string)StringTable.drh());
+                                text = ConcatPart02(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Totals.Length != 0)
@@ -1072,7 +1072,7 @@ namespace Reporting
                           for(int index = 0; index < ((Batch)value).Totals.Count(); index++)
                           {
                                 text = ConcatPart04(text, ToText01(((Batch)value).Totals[index]));
-                                text = ConcatPart05(text, (string)StringTable.drh());
+                                text = ConcatPart05(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Details.Length != 0)
@@ -1081,7 +1081,7 @@ namespace Reporting
                           for(int index = 0; index < ((Batch)value).Details.Count(); index++)
                           {
                                 text = ConcatPart07(text, ToText02(((Batch)value).Details[index]));
-                                text = ConcatPart08(text, (string)StringTable.drh());
+                                text = ConcatPart08(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Notes.Length != 0)
@@ -1090,7 +1090,7 @@ namespace Reporting
                           for(int index = 0; index < ((Batch)value).Notes.Count(); index++)
                           {
                                 text = ConcatPart10(text, ToText03(((Batch)value).Notes[index]));
-                                text = ConcatPart11(text, (string)StringTable.drh());
+                                text = ConcatPart11(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Footers.Length != 0)
@@ -1099,7 +1099,7 @@ namespace Reporting
                           for(int index = 0; index < ((Batch)value).Footers.Count(); index++)
                           {
                                 text = ConcatPart13(text, ToText04(((Batch)value).Footers[index]));
-                                text = ConcatPart14(text, (string)StringTable.drh());
+                                text = ConcatPart14(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Lines.Length != 0)
@@ -1108,7 +1108,7 @@ namespace Reporting
                           for(int index = 0; index < ((Batch)value).Lines.Count(); index++)
                           {
                                 text = ConcatPart16(text, ToText05(((Batch)value).Lines[index]));
-                                text = ConcatPart17(text, (string)StringTable.drh());
+                                text = ConcatPart17(text, (string)StringTable.LineEnd());
                           }
                         }
                         return text;

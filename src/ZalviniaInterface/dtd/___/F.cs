@@ -62,43 +62,43 @@ namespace Reporting
                         i = AppendSegmentId(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Id, -1));
                         i = AppendSegmentKind(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Kind, -1));
                         i = AppendSegmentLength(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Name, -1));
-                        i = AppendSegmentRatio(i, (string)StringTable.drf());
+                        i = AppendSegmentRatio(i, (string)StringTable.EmptyRatioField());
                         i = AppendSegmentShape(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Code, -1));
-                        i = AppendSegmentTail(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Area, (string)StringTable.dqs(), -1, false));
+                        i = AppendSegmentTail(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Area, (string)StringTable.DecimalFormat(), -1, false));
                         if (((Report.CacheStore.RecordHeader)h).Group == 0)
                         {
-                            i = Concat(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = Concat(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinSegmentParts(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.dqs(), -1, false));
+                            i = JoinSegmentParts(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Inertia, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = AppendSegmentEnd(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Group, -1));
                         if (((Report.CacheStore.RecordHeader)h).Rank == 0)
                         {
-                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Mass, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Mass, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeB(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Mass, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeB(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Mass, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Rank, -1));
                         if (((Report.CacheStore.RecordHeader)h).Flags == 0)
                         {
-                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Height, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Height, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeD(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Height, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeD(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Height, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Flags, -1));
                         if (((Report.CacheStore.RecordHeader)h).Level == 0)
                         {
-                            i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Weight, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Weight, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeF(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Weight, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeF(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.RecordHeader)h).Weight, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Level, -1));
                         for (int j = 0; j < ((Report.CacheStore.RecordHeader)h).Segments.Length; j++)
@@ -190,29 +190,29 @@ namespace Reporting
                         string i = "";
                         if (((Report.CacheStore.Segment)h).SubtotalKind == 0)
                         {
-                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.Segment)h).Subtotal, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.Segment)h).Subtotal, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeB(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.Segment)h).Subtotal, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeB(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.Segment)h).Subtotal, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.Segment)h).SubtotalKind, -1));
                         if (((Report.CacheStore.Segment)h).DiscountKind == 0)
                         {
-                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.Segment)h).Discount, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.Segment)h).Discount, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeD(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.Segment)h).Discount, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeD(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.Segment)h).Discount, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.Segment)h).DiscountKind, -1));
                         if (((Report.CacheStore.Segment)h).TaxKind == 0)
                         {
-                            i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.Segment)h).Tax, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.Segment)h).Tax, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeF(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.Segment)h).Tax, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeF(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.Segment)h).Tax, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.Segment)h).TaxKind, -1));
                         for (int j = 0; j < ((Report.CacheStore.Segment)h).Items.Length; j++)
@@ -258,11 +258,11 @@ namespace Reporting
                         string i = "";
                         if (((Report.CacheStore.ItemBlock)h).AmountKind == 0)
                         {
-                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.ItemBlock)h).Amount, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.ItemBlock)h).Amount, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeB(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.ItemBlock)h).Amount, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeB(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.ItemBlock)h).Amount, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.ItemBlock)h).AmountKind, -1));
                         return i;
@@ -370,24 +370,24 @@ namespace Reporting
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Code, -1));
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Revision, -1));
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Title, -1));
-                        i = JoinTwoD(i, (string)StringTable.drb());
-                        i = JoinTwoE(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Total, (string)StringTable.dqs(), -1, false));
+                        i = JoinTwoD(i, (string)StringTable.TwoEmptyFields());
+                        i = JoinTwoE(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Total, (string)StringTable.DecimalFormat(), -1, false));
                         if (((Report.CacheStore.ReportBlock)h).AdjustmentKind == 0)
                         {
-                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Adjustment, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Adjustment, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeB(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.ReportBlock)h).Adjustment, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeB(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.ReportBlock)h).Adjustment, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoF(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).AdjustmentKind, -1));
                         if (((Report.CacheStore.ReportBlock)h).BalanceKind == 0)
                         {
-                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Balance, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Balance, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeD(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.ReportBlock)h).Balance, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeD(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.ReportBlock)h).Balance, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoG(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).BalanceKind, -1));
                         i = JoinTwoH(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).PageCount, -1));
@@ -466,29 +466,29 @@ namespace Reporting
                         string i = "";
                         if (((Report.CacheStore.SegmentBlock)h).StartKind == 0)
                         {
-                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).Start, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeA(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).Start, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeB(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.SegmentBlock)h).Start, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeB(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.SegmentBlock)h).Start, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).StartKind, -1));
                         if (((Report.CacheStore.SegmentBlock)h).EndKind == 0)
                         {
-                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).End, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeC(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).End, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeD(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.SegmentBlock)h).End, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeD(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.SegmentBlock)h).End, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).EndKind, -1));
                         if (((Report.CacheStore.SegmentBlock)h).WeightKind == 0)
                         {
-                            i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).Weight, (string)StringTable.dqs(), -1, false), (string)StringTable.drc());
+                            i = JoinThreeE(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).Weight, (string)StringTable.DecimalFormat(), -1, false), (string)StringTable.Comma());
                         }
                         else
                         {
-                            i = JoinThreeF(i, (string)StringTable.drc(), Report.FormatField(((Report.CacheStore.SegmentBlock)h).Weight, (string)StringTable.dqs(), -1, false));
+                            i = JoinThreeF(i, (string)StringTable.Comma(), Report.FormatField(((Report.CacheStore.SegmentBlock)h).Weight, (string)StringTable.DecimalFormat(), -1, false));
                         }
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.SegmentBlock)h).WeightKind, -1));
                         return i;
@@ -604,15 +604,15 @@ namespace Reporting
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.Arc)h).Number, -1));
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.Arc)h).Year, -1));
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.Arc)h).Description, -1));
-                        i = JoinTwoD(i, (string)StringTable.drb());
+                        i = JoinTwoD(i, (string)StringTable.TwoEmptyFields());
                         i = JoinTwoE(i, Report.FormatField(((Report.CacheStore.Arc)h).Status, -1));
-                        i = JoinTwoF(i, Report.FormatField(((Report.CacheStore.Arc)h).Opening, (string)StringTable.dqs(), -1, false));
-                        i = JoinTwoG(i, Report.FormatField(((Report.CacheStore.Arc)h).Debits, (string)StringTable.dqs(), -1, false));
-                        i = JoinTwoH(i, Report.FormatField(((Report.CacheStore.Arc)h).Credits, (string)StringTable.dqs(), -1, false));
-                        i = JoinTwoI(i, Report.FormatField(((Report.CacheStore.Arc)h).Closing, (string)StringTable.dqs(), -1, false));
-                        i = JoinTwoJ(i, Report.FormatField(((Report.CacheStore.Arc)h).Interest, (string)StringTable.dqs(), -1, false));
+                        i = JoinTwoF(i, Report.FormatField(((Report.CacheStore.Arc)h).Opening, (string)StringTable.DecimalFormat(), -1, false));
+                        i = JoinTwoG(i, Report.FormatField(((Report.CacheStore.Arc)h).Debits, (string)StringTable.DecimalFormat(), -1, false));
+                        i = JoinTwoH(i, Report.FormatField(((Report.CacheStore.Arc)h).Credits, (string)StringTable.DecimalFormat(), -1, false));
+                        i = JoinTwoI(i, Report.FormatField(((Report.CacheStore.Arc)h).Closing, (string)StringTable.DecimalFormat(), -1, false));
+                        i = JoinTwoJ(i, Report.FormatField(((Report.CacheStore.Arc)h).Interest, (string)StringTable.DecimalFormat(), -1, false));
                         i = JoinTwoK(i, Report.FormatField(((Report.CacheStore.Arc)h).Term, -1));
-                        i = JoinTwoL(i, Report.FormatField(((Report.CacheStore.Arc)h).Fee, (string)StringTable.dqs(), -1, false));
+                        i = JoinTwoL(i, Report.FormatField(((Report.CacheStore.Arc)h).Fee, (string)StringTable.DecimalFormat(), -1, false));
                         for (int j = 0; j < ((Report.CacheStore.Arc)h).Groups.Length; j++)
                         {
                             i = JoinTwoM(i, ToText((object)((Report.CacheStore.Arc)h).Groups[j]));
@@ -656,7 +656,7 @@ namespace Reporting
                     internal static string FormatGroup(object h)
                     {
                         string i = "";
-                        i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.GroupBlock)h).Balance, (string)StringTable.dqs(), -1, false));
+                        i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.GroupBlock)h).Balance, (string)StringTable.DecimalFormat(), -1, false));
                         for (int j = 0; j < ((Report.CacheStore.GroupBlock)h).Rows.Length; j++)
                         {
                             i = JoinTwoB(i, ToText((object)((Report.CacheStore.GroupBlock)h).Rows[j]));
@@ -753,7 +753,7 @@ namespace Reporting
                     }
                     internal static string FormatRow(object h)
                     {
-                        return JoinTwoL(JoinTwoK(JoinTwoJ(JoinTwoI(JoinTwoH(JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA("", Report.FormatField(((Report.CacheStore.RowBlock)h).Minimum, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Maximum, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).MinimumKind, -1)), Report.FormatField(((Report.CacheStore.RowBlock)h).Lower, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Upper, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).BoundKind, -1)), Report.FormatField(((Report.CacheStore.RowBlock)h).Low, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).High, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).LimitKind, -1)), Report.FormatField(((Report.CacheStore.RowBlock)h).Scale, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Offset, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Precision, -1));
+                        return JoinTwoL(JoinTwoK(JoinTwoJ(JoinTwoI(JoinTwoH(JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA("", Report.FormatField(((Report.CacheStore.RowBlock)h).Minimum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Maximum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).MinimumKind, -1)), Report.FormatField(((Report.CacheStore.RowBlock)h).Lower, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Upper, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).BoundKind, -1)), Report.FormatField(((Report.CacheStore.RowBlock)h).Low, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).High, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).LimitKind, -1)), Report.FormatField(((Report.CacheStore.RowBlock)h).Scale, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Offset, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.RowBlock)h).Precision, -1));
                     }
                 }
             }
@@ -913,7 +913,7 @@ namespace Reporting
                     }
                     internal static string FormatDetail(object h)
                     {
-                        return JoinTwoP(JoinTwoO(JoinTwoN(JoinTwoM(JoinTwoL(JoinTwoK(JoinTwoJ(JoinTwoI(JoinTwoH(JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.dqz(), Report.FormatField(((Report.CacheStore.DetailBlock)h).Rank, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Depth, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Label, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Code, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Severity, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Sequence, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading1, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading2, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading3, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading4, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading5, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading6, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading7, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading8, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading9, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading10, (string)StringTable.dqs(), -1, false));
+                        return JoinTwoP(JoinTwoO(JoinTwoN(JoinTwoM(JoinTwoL(JoinTwoK(JoinTwoJ(JoinTwoI(JoinTwoH(JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.dqz(), Report.FormatField(((Report.CacheStore.DetailBlock)h).Rank, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Depth, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Label, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Code, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Severity, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Sequence, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading1, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading2, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading3, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading4, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading5, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading6, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading7, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading8, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading9, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading10, (string)StringTable.DecimalFormat(), -1, false));
                     }
                 }
             }
@@ -1029,7 +1029,7 @@ namespace Reporting
                     }
                     internal static string FormatLedger(object h)
                     {
-                        return JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.dqx(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Number, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Batch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Memo, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Account, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Branch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Terminal, -1));
+                        return JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.dqx(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Number, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Batch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Memo, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Account, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Branch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Terminal, -1));
                     }
                 }
             }
@@ -1065,7 +1065,7 @@ namespace Reporting
                     }
                     internal static string FormatSlab(object h)
                     {
-                        return (string)StringTable.ReadSlice17922Len34() + Report.FormatField(0, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Id, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Kind, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Description, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Status, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Priority, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Attempts, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Amount, (string)StringTable.dqs(), -1, false) + Report.FormatField(((Report.CacheStore.Slab)h).Charge, (string)StringTable.dqs(), -1, false);
+                        return (string)StringTable.ReadSlice17922Len34() + Report.FormatField(0, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Id, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Kind, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Description, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Status, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Priority, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Attempts, -1) + Report.FormatField(((Report.CacheStore.Slab)h).Amount, (string)StringTable.DecimalFormat(), -1, false) + Report.FormatField(((Report.CacheStore.Slab)h).Charge, (string)StringTable.DecimalFormat(), -1, false);
                     }
                 }
             }

@@ -23,37 +23,37 @@ namespace Reporting
                         text += FormatField(((FrameModel)model).Count4, -1);
                         text += FormatField(((FrameModel)model).Count5, -1);
                         text += FormatField(((FrameModel)model).Count6, -1);
-                        text += FormatField(((FrameModel)model).Value1, (string)StringTable.dqs(), -1);
-                        text += FormatField(((FrameModel)model).Value2, (string)StringTable.dqs(), -1);
+                        text += FormatField(((FrameModel)model).Value1, (string)StringTable.DecimalFormat(), -1);
+                        text += FormatField(((FrameModel)model).Value2, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count7, -1);
-                        text += FormatField(((FrameModel)model).Value3, (string)StringTable.dqs(), -1);
-                        text += FormatField(((FrameModel)model).Value4, (string)StringTable.dqs(), -1);
+                        text += FormatField(((FrameModel)model).Value3, (string)StringTable.DecimalFormat(), -1);
+                        text += FormatField(((FrameModel)model).Value4, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count8, -1);
-                        text += FormatField(((FrameModel)model).Value5, (string)StringTable.dqs(), -1);
-                        text += FormatField(((FrameModel)model).Value6, (string)StringTable.dqs(), -1);
+                        text += FormatField(((FrameModel)model).Value5, (string)StringTable.DecimalFormat(), -1);
+                        text += FormatField(((FrameModel)model).Value6, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count9, -1);
-                        text += FormatField(((FrameModel)model).Value7, (string)StringTable.dqs(), -1);
-                        text += FormatField(((FrameModel)model).Value8, (string)StringTable.dqs(), -1);
+                        text += FormatField(((FrameModel)model).Value7, (string)StringTable.DecimalFormat(), -1);
+                        text += FormatField(((FrameModel)model).Value8, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count10, -1);
-                        text += FormatField(((FrameModel)model).Value9, (string)StringTable.dqs(), -1);
-                        text += FormatField(((FrameModel)model).Value10, (string)StringTable.dqs(), -1);
+                        text += FormatField(((FrameModel)model).Value9, (string)StringTable.DecimalFormat(), -1);
+                        text += FormatField(((FrameModel)model).Value10, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count11, -1);
-                        text += FormatField(((FrameModel)model).Value11, (string)StringTable.dqs(), -1);
-                        text += FormatField(((FrameModel)model).Value12, (string)StringTable.dqs(), -1);
+                        text += FormatField(((FrameModel)model).Value11, (string)StringTable.DecimalFormat(), -1);
+                        text += FormatField(((FrameModel)model).Value12, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count12, -1);
-                        text += (string)StringTable.drq();
+                        text += (string)StringTable.NewLine();
                         text += (string)StringTable.dsk();
                         text += FormatField(((FrameModel)model).Samples.Count(), -1);
                         for (int index = 0; index < ((FrameModel)model).Samples.Count(); index++)
                         {
-                            text += FormatField(((FrameModel)model).Samples[index], (string)StringTable.dqs(), -1);
+                            text += FormatField(((FrameModel)model).Samples[index], (string)StringTable.DecimalFormat(), -1);
                         }
-                        text += (string)StringTable.drq();
+                        text += (string)StringTable.NewLine();
                         text += (string)StringTable.drw();
                         text += FormatField(((FrameModel)model).Weights.Count(), -1);
                         for (int index = 0; index < ((FrameModel)model).Weights.Count(); index++)
                         {
-                            text += FormatField(((FrameModel)model).Weights[index], (string)StringTable.dqs(), -1);
+                            text += FormatField(((FrameModel)model).Weights[index], (string)StringTable.DecimalFormat(), -1);
                         }
                         return text;
                     }
@@ -216,14 +216,14 @@ namespace Reporting
 
                         text += (string)StringTable.ReadText157394Len32();
                         text += ((Sheet)sheet).Header;
-                        text += (string)StringTable.drh();
+                        text += (string)StringTable.LineEnd();
                         if (((Sheet)sheet).Segments.Length != 0)
                         {
                             text += (string)StringTable.ReadText156930Len28();
                             for (int index = 0; index < ((Sheet)sheet).Segments.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Segments[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Bands.Length != 0)
@@ -232,7 +232,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Bands.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Bands[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Marks.Length != 0)
@@ -241,7 +241,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Marks.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Marks[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Labels.Length != 0)
@@ -250,7 +250,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Labels.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Labels[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Shapes.Length != 0)
@@ -259,7 +259,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Shapes.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Shapes[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Tags.Length != 0)
@@ -268,7 +268,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Tags.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Tags[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Links.Length != 0)
@@ -277,7 +277,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Links.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Links[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Pins.Length != 0)
@@ -286,7 +286,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Pins.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Pins[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Ranges.Length != 0)
@@ -295,7 +295,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Ranges.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Ranges[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Keys.Length != 0)
@@ -304,7 +304,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Keys.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Keys[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         if (((Sheet)sheet).Groups.Length != 0)
@@ -313,7 +313,7 @@ namespace Reporting
                             for (int index = 0; index < ((Sheet)sheet).Groups.Count(); index++)
                             {
                                 text += ((Sheet)sheet).Groups[index];
-                                text += (string)StringTable.drh();
+                                text += (string)StringTable.LineEnd();
                             }
                         }
                         return text;

@@ -89,11 +89,11 @@ namespace Reporting
                         return
                             "" +
                             (string)StringTable.ReadText120154Len48() +
-                            FormatField((string)StringTable.dqy(), -1) +
+                            FormatField((string)StringTable.RecordVersion(), -1) +
                             FormatField(((Metrics)metrics).Kind, -1) +
                             FormatField(((Metrics)metrics).Count, -1) +
                             FormatField(((Metrics)metrics).Offset, -1) +
-                            FormatField(((Metrics)metrics).Ratio, (string)StringTable.dqs(), -1) +
+                            FormatField(((Metrics)metrics).Ratio, (string)StringTable.DecimalFormat(), -1) +
                             FormatField(((Metrics)metrics).Step, -1) +
                             FormatField(((Metrics)metrics).Depth, -1) +
                             FormatField(((Metrics)metrics).Rank, -1) +
@@ -101,26 +101,26 @@ namespace Reporting
                             FormatField(((Metrics)metrics).Phase, -1) +
                             FormatField(((Metrics)metrics).Stage, -1) +
                             FormatField(((Metrics)metrics).Slot, -1) +
-                            (string)StringTable.drq() +
+                            (string)StringTable.NewLine() +
                             (string)StringTable.ReadText115152Len12() +
-                            FormatField(((Metrics)metrics).Weight, (string)StringTable.dqs(), -1) +
+                            FormatField(((Metrics)metrics).Weight, (string)StringTable.DecimalFormat(), -1) +
                             FormatField(((Metrics)metrics).Bias, -1) +
-                            FormatField(((Metrics)metrics).Gain, (string)StringTable.dqs(), -1) +
-                            (string)StringTable.drq() +
+                            FormatField(((Metrics)metrics).Gain, (string)StringTable.DecimalFormat(), -1) +
+                            (string)StringTable.NewLine() +
                             (string)StringTable.ReadText41140Len8() +
                             FormatField(((Metrics)metrics).Shift, -1) +
-                            FormatField(((Metrics)metrics).Drift, (string)StringTable.dqs(), -1) +
-                            FormatField(((Metrics)metrics).Spread, (string)StringTable.dqs(), -1) +
-                            (string)StringTable.drq() +
+                            FormatField(((Metrics)metrics).Drift, (string)StringTable.DecimalFormat(), -1) +
+                            FormatField(((Metrics)metrics).Spread, (string)StringTable.DecimalFormat(), -1) +
+                            (string)StringTable.NewLine() +
                             (string)StringTable.ReadText48512Len8() +
                             FormatField(((Metrics)metrics).Mark, -1) +
-                            FormatField(((Metrics)metrics).Lift, (string)StringTable.dqs(), -1) +
-                            FormatField(((Metrics)metrics).Span, (string)StringTable.dqs(), -1) +
-                            FormatField(((Metrics)metrics).Reach, (string)StringTable.dqs(), -1) +
-                            FormatField(((Metrics)metrics).Tilt, (string)StringTable.dqs(), -1) +
-                            FormatField(((Metrics)metrics).Skew, (string)StringTable.dqs(), -1) +
-                            FormatField(((Metrics)metrics).Sway, (string)StringTable.dqs(), -1) +
-                            (string)StringTable.drq();
+                            FormatField(((Metrics)metrics).Lift, (string)StringTable.DecimalFormat(), -1) +
+                            FormatField(((Metrics)metrics).Span, (string)StringTable.DecimalFormat(), -1) +
+                            FormatField(((Metrics)metrics).Reach, (string)StringTable.DecimalFormat(), -1) +
+                            FormatField(((Metrics)metrics).Tilt, (string)StringTable.DecimalFormat(), -1) +
+                            FormatField(((Metrics)metrics).Skew, (string)StringTable.DecimalFormat(), -1) +
+                            FormatField(((Metrics)metrics).Sway, (string)StringTable.DecimalFormat(), -1) +
+                            (string)StringTable.NewLine();
                     }
                 }
             }
@@ -148,7 +148,7 @@ namespace Reporting
                         String text = "";
 
                         text += (string)StringTable.ReadText109548Len52();
-                        text += FormatField((string)StringTable.dqy(), -1);
+                        text += FormatField((string)StringTable.RecordVersion(), -1);
                         text += FormatField(((BucketSet)bucketSet).Identifier, -1);
                         text += (string)StringTable.ReadText110366Len16();
                         text += FormatField(((BucketSet)bucketSet).Buckets.Count(), -1);
@@ -156,7 +156,7 @@ namespace Reporting
                         {
                             text += ((BucketSet)bucketSet).Buckets[index];
                         }
-                        text += (string)StringTable.drq();
+                        text += (string)StringTable.NewLine();
                         return text;
                     }
                 }
@@ -281,26 +281,26 @@ namespace Reporting
                         Document item = (Document)document;
                         string text = "";
                         text += (string)StringTable.DocumentHeader();
-                        text = Append(text, FormatField((string)StringTable.dqy(), -1));
+                        text = Append(text, FormatField((string)StringTable.RecordVersion(), -1));
                         text = AppendLayer01(text, FormatField(item.Code, -1));
                         text = AppendLayer02(text, FormatField(item.Revision, -1));
-                        text = AppendLayer03(text, FormatField(item.Alpha, (string)StringTable.dqs(), -1));
-                        text = AppendLayer04(text, FormatField(item.Beta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer03(text, FormatField(item.Alpha, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer04(text, FormatField(item.Beta, (string)StringTable.DecimalFormat(), -1));
                         text = AppendLayer05(text, FormatField(item.Flags, -1));
-                        text = AppendLayer06(text, FormatField(item.Gamma, (string)StringTable.dqs(), -1));
-                        text = AppendLayer07(text, FormatField(item.Delta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer06(text, FormatField(item.Gamma, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer07(text, FormatField(item.Delta, (string)StringTable.DecimalFormat(), -1));
                         text = AppendLayer08(text, FormatField(item.Levels, -1));
-                        text = AppendLayer09(text, FormatField(item.Epsilon, (string)StringTable.dqs(), -1));
-                        text = AppendLayer10(text, FormatField(item.Zeta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer09(text, FormatField(item.Epsilon, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer10(text, FormatField(item.Zeta, (string)StringTable.DecimalFormat(), -1));
                         text = AppendLayer11(text, FormatField(item.Modes, -1));
-                        text = AppendLayer12(text, FormatField(item.Eta, (string)StringTable.dqs(), -1));
-                        text = AppendLayer13(text, FormatField(item.Theta, (string)StringTable.dqs(), -1));
+                        text = AppendLayer12(text, FormatField(item.Eta, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer13(text, FormatField(item.Theta, (string)StringTable.DecimalFormat(), -1));
                         text = AppendLayer14(text, FormatField(item.Orders, -1));
-                        text = AppendLayer15(text, FormatField(item.Iota, (string)StringTable.dqs(), -1));
-                        text = AppendLayer16(text, FormatField(item.Kappa, (string)StringTable.dqs(), -1));
-                        text = AppendLayer17(text, FormatField(item.Lambda, (string)StringTable.dqs(), -1));
-                        text = AppendLayer18(text, FormatField(item.Sigma, (string)StringTable.dqs(), -1));
-                        text = AppendLayer19(text, (string)StringTable.drq());
+                        text = AppendLayer15(text, FormatField(item.Iota, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer16(text, FormatField(item.Kappa, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer17(text, FormatField(item.Lambda, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer18(text, FormatField(item.Sigma, (string)StringTable.DecimalFormat(), -1));
+                        text = AppendLayer19(text, (string)StringTable.NewLine());
                         foreach (Sections.Sample[] samples in new Sections.Sample[][] { item.Cells, item.Rows, item.Columns, item.Tiles, item.Plots, item.Traces, item.Zones, item.Bars, item.Ticks, item.Grids, item.Lines, item.Points, item.Edges })
                         {
                             text = AppendLayer20(text, FormatField(samples.Count(), -1));
@@ -308,7 +308,7 @@ namespace Reporting
                             {
                                 text = AppendLayer21(text, Format(samples[index]));
                             }
-                            text = AppendLayer22(text, (string)StringTable.drq());
+                            text = AppendLayer22(text, (string)StringTable.NewLine());
                         }
                         return text;
                     }

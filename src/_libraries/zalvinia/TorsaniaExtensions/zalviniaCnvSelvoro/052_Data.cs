@@ -76,35 +76,35 @@ namespace Reporting
                 public override string ToString()
                 {
                     string res = "";
-                    res += StringTable.dww() + FormatField(LeftCells.Count(), -1) + StringTable.drq();
+                    res += StringTable.dww() + FormatField(LeftCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < LeftCells.Count(); i++)
                     {
                         res += LeftCells[i].ToString();
                     }
-                    res += StringTable.dwx() + FormatField(RightCells.Count(), -1) + StringTable.drq();
+                    res += StringTable.dwx() + FormatField(RightCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < RightCells.Count(); i++)
                     {
                         res += RightCells[i].ToString();
                     }
-                    res += StringTable.dwy() + FormatField(TopCells.Count(), -1) + StringTable.drq();
+                    res += StringTable.dwy() + FormatField(TopCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < TopCells.Count(); i++)
                     {
                         res += TopCells[i].ToString();
                     }
-                    res += StringTable.dwz() + FormatField(BottomCells.Count(), -1) + StringTable.drq();
+                    res += StringTable.dwz() + FormatField(BottomCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < BottomCells.Count(); i++)
                     {
                         res += BottomCells[i].ToString();
                     }
-                    res += StringTable.dxd() + FormatField(MinWeight, StringTable.dqs(), -1, false)
-                        + FormatField(MaxWeight, StringTable.dqs(), -1, false)
-                        + FormatField(Mode, -1) + StringTable.drq();
-                    res += StringTable.dxb() + FormatField(Spans.Count(), -1) + StringTable.drq();
+                    res += StringTable.dxd() + FormatField(MinWeight, StringTable.DecimalFormat(), -1, false)
+                        + FormatField(MaxWeight, StringTable.DecimalFormat(), -1, false)
+                        + FormatField(Mode, -1) + StringTable.NewLine();
+                    res += StringTable.dxb() + FormatField(Spans.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Spans.Count(); i++)
                     {
                         res += Spans[i].ToString();
                     }
-                    res += StringTable.dxe() + FormatField(Scale, StringTable.dqs(), -1, false) + StringTable.drq();
+                    res += StringTable.dxe() + FormatField(Scale, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine();
                     return res;
                 }
             }
@@ -160,40 +160,40 @@ namespace Reporting
                 public override string ToString()
                 {
                     string res = "";
-                    res += StringTable.dww() + FormatField(PrimaryA.Count(), -1) + StringTable.drq();
+                    res += StringTable.dww() + FormatField(PrimaryA.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < PrimaryA.Count(); i++)
                     {
                         res += PrimaryA[i].ToString();
                     }
-                    res += StringTable.dwx() + FormatField(PrimaryB.Count(), -1) + StringTable.drq();
+                    res += StringTable.dwx() + FormatField(PrimaryB.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < PrimaryB.Count(); i++)
                     {
                         res += PrimaryB[i].ToString();
                     }
-                    res += StringTable.dwy() + FormatField(Secondary.Count(), -1) + StringTable.drq();
+                    res += StringTable.dwy() + FormatField(Secondary.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Secondary.Count(); i++)
                     {
                         res += Secondary[i].ToString();
                     }
-                    res += StringTable.dwz() + FormatField(TertiaryA.Count() + TertiaryB.Count(), -1) + StringTable.drq();
+                    res += StringTable.dwz() + FormatField(TertiaryA.Count() + TertiaryB.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < TertiaryA.Count(); i++)
                     {
-                        res += FormatField(StringTable.dqy(), -1) + TertiaryA[i].ToString();
+                        res += FormatField(StringTable.RecordVersion(), -1) + TertiaryA[i].ToString();
                     }
                     for (int i = 0; i < TertiaryB.Count(); i++)
                     {
-                        res += FormatField(StringTable.dxa(), -1) + TertiaryB[i].ToString();
+                        res += FormatField(StringTable.ZeroValue(), -1) + TertiaryB[i].ToString();
                     }
-                    res += StringTable.dxb() + FormatField(SpanA.Count() + SpanB.Count(), -1) + StringTable.drq();
+                    res += StringTable.dxb() + FormatField(SpanA.Count() + SpanB.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < SpanA.Count(); i++)
                     {
-                        res += FormatField(StringTable.dqy(), -1) + SpanA[i].ToString();
+                        res += FormatField(StringTable.RecordVersion(), -1) + SpanA[i].ToString();
                     }
                     for (int i = 0; i < SpanB.Count(); i++)
                     {
-                        res += FormatField(StringTable.dxa(), -1) + SpanB[i].ToString();
+                        res += FormatField(StringTable.ZeroValue(), -1) + SpanB[i].ToString();
                     }
-                    res += StringTable.dxc() + FormatField(Level, -1) + StringTable.drq();
+                    res += StringTable.dxc() + FormatField(Level, -1) + StringTable.NewLine();
                     return res;
                 }
             }
@@ -214,8 +214,8 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return "" + FormatField(Index, -1) + FormatField(X10, StringTable.dqs(), -1, false)
-                        + FormatField(Y9, StringTable.dqs(), -1, false) + FormatField(Kind, -1) + StringTable.drq();
+                    return "" + FormatField(Index, -1) + FormatField(X10, StringTable.DecimalFormat(), -1, false)
+                        + FormatField(Y9, StringTable.DecimalFormat(), -1, false) + FormatField(Kind, -1) + StringTable.NewLine();
                 }
             }
 
@@ -231,7 +231,7 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return "" + FormatField(Start, -1) + FormatField(Length, -1) + StringTable.drq();
+                    return "" + FormatField(Start, -1) + FormatField(Length, -1) + StringTable.NewLine();
                 }
 
             }
@@ -250,8 +250,8 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return "" + FormatField(Id, -1) + FormatField(X11, StringTable.dqs(), -1, false)
-                        + FormatField(Y10, StringTable.dqs(), -1, false) + StringTable.drq();
+                    return "" + FormatField(Id, -1) + FormatField(X11, StringTable.DecimalFormat(), -1, false)
+                        + FormatField(Y10, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine();
                 }
             }
 
@@ -273,8 +273,8 @@ namespace Reporting
                 }
                 public override string ToString()
                 {
-                    return "" + FormatField(Weight, StringTable.dqs(), -1, false) + FormatField(Left, -1)
-                        + FormatField(Top, -1) + FormatField(Right, -1) + FormatField(Bottom, -1) + StringTable.drq();
+                    return "" + FormatField(Weight, StringTable.DecimalFormat(), -1, false) + FormatField(Left, -1)
+                        + FormatField(Top, -1) + FormatField(Right, -1) + FormatField(Bottom, -1) + StringTable.NewLine();
                 }
 
             }
@@ -313,11 +313,11 @@ namespace Reporting
                     string res = "";
                     res += FormatField(Code, -1) + FormatField(Rank, -1)
                     + FormatField(Flags, -1)
-                    + FormatField(Count, -1) + FormatField(Level, -1) + StringTable.drq()
-                    + StringTable.dwq() + FormatField(Ratio, StringTable.dqs(), -1, false) + StringTable.drq()
-                    + StringTable.dts() + Totals.ToString() + StringTable.drq()
-                    + StringTable.dwt() + FormatField(MinValue, StringTable.dqs(), -1, false) + FormatField(MaxValue, StringTable.dqs(), -1, false) + StringTable.drq()
-                    + StringTable.dwu() + FormatField(Notes.Count(), -1) + StringTable.drq();
+                    + FormatField(Count, -1) + FormatField(Level, -1) + StringTable.NewLine()
+                    + StringTable.dwq() + FormatField(Ratio, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
+                    + StringTable.dts() + Totals.ToString() + StringTable.NewLine()
+                    + StringTable.dwt() + FormatField(MinValue, StringTable.DecimalFormat(), -1, false) + FormatField(MaxValue, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
+                    + StringTable.dwu() + FormatField(Notes.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Notes.Count(); i++)
                     {
                         res += Notes[i].ToString();
@@ -351,12 +351,12 @@ namespace Reporting
                 {
                     string res = "";
                     res += FormatField(Code, -1) + FormatField(Rank, -1)
-                    + FormatField(Count, -1) + StringTable.drq()
-                    + StringTable.dwq() + FormatField(Ratio, StringTable.dqs(), -1, false) + StringTable.drq()
+                    + FormatField(Count, -1) + StringTable.NewLine()
+                    + StringTable.dwq() + FormatField(Ratio, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
                     + StringTable.dts() + Totals.ToString()
-                    + StringTable.dwr() + FormatField(Weight, StringTable.dqs(), -1, false) + StringTable.drq()
+                    + StringTable.dwr() + FormatField(Weight, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
                     + StringTable.dws() + FormatField(Steps.Count(), -1)
-                    + StringTable.drq();
+                    + StringTable.NewLine();
                     for (int i = 0; i < Steps.Count(); i++)
                     {
                         res += Steps[i].ToString();
@@ -382,8 +382,8 @@ namespace Reporting
                 public override string ToString()
                 {
                     string res = "";
-                    res += FormatField(Level, -1) + FormatField(Width, -1) + FormatField(Height, -1) + StringTable.drq()
-                        + StringTable.dwp() + FormatField(Options.Count(), -1) + StringTable.drq();
+                    res += FormatField(Level, -1) + FormatField(Width, -1) + FormatField(Height, -1) + StringTable.NewLine()
+                        + StringTable.dwp() + FormatField(Options.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Options.Count(); i++)
                     {
                         res += Options[i].ToString();
@@ -484,16 +484,16 @@ namespace Reporting
                     {
                         Metrics metrics = (Metrics)value;
                         return AppendMetricI(AppendMetricH(AppendMetricG(AppendMetricF(AppendMetricE(AppendMetricD(AppendMetricC(AppendMetricB(AppendMetricA(
-                            Е("", FormatField(metrics.MeanX, StringTable.dqs(), -1, false) + FormatField(metrics.MeanY, StringTable.dqs(), -1, false)),
+                            Е("", FormatField(metrics.MeanX, StringTable.DecimalFormat(), -1, false) + FormatField(metrics.MeanY, StringTable.DecimalFormat(), -1, false)),
                             FormatField(metrics.SampleCount, -1)),
-                            FormatField(metrics.VarianceX, StringTable.dqs(), -1, false) + FormatField(metrics.VarianceY, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.VarianceX, StringTable.DecimalFormat(), -1, false) + FormatField(metrics.VarianceY, StringTable.DecimalFormat(), -1, false)),
                             FormatField(metrics.Bins, -1)),
-                            FormatField(metrics.MinA, StringTable.dqs(), -1, false) + FormatField(metrics.MaxA, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.MinA, StringTable.DecimalFormat(), -1, false) + FormatField(metrics.MaxA, StringTable.DecimalFormat(), -1, false)),
                             FormatField(metrics.Rounds, -1)),
-                            FormatField(metrics.Scale, StringTable.dqs(), -1, false)),
-                            FormatField(metrics.Offset, StringTable.dqs(), -1, false)),
+                            FormatField(metrics.Scale, StringTable.DecimalFormat(), -1, false)),
+                            FormatField(metrics.Offset, StringTable.DecimalFormat(), -1, false)),
                             FormatField(metrics.Iterations, -1)),
-                            StringTable.drq());
+                            StringTable.NewLine());
                     }
                 }
             }

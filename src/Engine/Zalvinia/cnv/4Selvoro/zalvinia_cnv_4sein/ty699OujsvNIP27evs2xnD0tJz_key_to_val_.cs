@@ -140,19 +140,19 @@ namespace Reporting {
                     internal static string Format(object q) {
                         string r = "";
                         r = (string)StringTable.dya();
-                        r = Append(r, Report.FormatField((string)StringTable.dqy(), -1));
+                        r = Append(r, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         r = AppendPart1(r, Report.FormatField(((Account)q).AccountId, -1));
                         r = AppendPart2(r, Describe(((Account)q).Balance));
                         r = AppendPart3(r, (string)StringTable.dyb());
                         r = AppendPart4(r, Report.FormatField(((Account)q).Deposits, -1));
                         r = AppendPart5(r, Report.FormatField(((Account)q).Withdrawals, -1));
-                        r = AppendPart6(r, (string)StringTable.drq());
+                        r = AppendPart6(r, (string)StringTable.NewLine());
                         r = AppendPart7(r, (string)StringTable.dyc());
                         r = AppendPart8(r, Report.FormatField(((Account)q).Fees, -1));
-                        r = AppendPart9(r, (string)StringTable.drq());
+                        r = AppendPart9(r, (string)StringTable.NewLine());
                         r = AppendPart10(r, (string)StringTable.dyd());
                         r = AppendPart11(r, Report.FormatField(System.Linq.Enumerable.Count<Item>(((Account)q).Entries), -1));
-                        r = AppendPart12(r, (string)StringTable.drq());
+                        r = AppendPart12(r, (string)StringTable.NewLine());
                         for (int s = 0; s < System.Linq.Enumerable.Count<Item>(((Account)q).Entries); s++) {
                             r = AppendPart13(r, RenderAccount(((Account)q).Entries[s]));
                         }
@@ -237,19 +237,19 @@ namespace Reporting {
                     internal static string Describe(object q) {
                         string r = "";
                         r = (string)StringTable.dxy();
-                        r = Append(r, Report.FormatField((string)StringTable.dqy(), -1));
+                        r = Append(r, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         r = AppendPart1(r, Report.FormatField(((Order2)q).Quantity, -1));
                         r = AppendPart2(r, DescribeDetails(((Order2)q).Details));
                         r = AppendPart3(r, (string)StringTable.dxz());
                         r = AppendPart4(r, Report.FormatField(((Order2)q).Status, -1));
                         r = AppendPart5(r, Report.FormatField(((Order2)q).Priority, -1));
                         r = AppendPart6(r, Report.FormatField(((Order2)q).Region, -1));
-                        r = AppendPart7(r, (string)StringTable.drq());
+                        r = AppendPart7(r, (string)StringTable.NewLine());
                         r = AppendPart8(r, (string)StringTable.dwv());
                         r = AppendPart9(r, DescribeOptions(((Order2)q).Options));
                         r = AppendPart10(r, (string)StringTable.dxt());
                         r = AppendPart11(r, Report.FormatField(System.Linq.Enumerable.Count<Sample>(((Order2)q).Samples), -1));
-                        r = AppendPart12(r, (string)StringTable.drq());
+                        r = AppendPart12(r, (string)StringTable.NewLine());
                         for (int s = 0; s < System.Linq.Enumerable.Count<Sample>(((Order2)q).Samples); s++) {
                             r = AppendPart13(r, DescribeSample(((Order2)q).Samples[s]));
                         }
@@ -314,7 +314,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxu(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Shipment2)q).Code, -1)), DescribeDetails(((Shipment2)q).Details)), (string)StringTable.dxv()), (string)StringTable.drq()), (string)StringTable.dxw()), DescribeOptions(((Shipment2)q).Options)), (string)StringTable.dxx()), Report.FormatField(((Shipment2)q).Width, -1)), Report.FormatField(((Shipment2)q).Height, -1)), (string)StringTable.drq());
+                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxu(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Shipment2)q).Code, -1)), DescribeDetails(((Shipment2)q).Details)), (string)StringTable.dxv()), (string)StringTable.NewLine()), (string)StringTable.dxw()), DescribeOptions(((Shipment2)q).Options)), (string)StringTable.dxx()), Report.FormatField(((Shipment2)q).Width, -1)), Report.FormatField(((Shipment2)q).Height, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -410,24 +410,24 @@ namespace Reporting {
                     internal static string Describe(object q) {
                         string r = "";
                         r = (string)StringTable.dxo();
-                        r = Append(r, Report.FormatField((string)StringTable.dqy(), -1));
+                        r = Append(r, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         r = AppendPart1(r, Report.FormatField(((Statement)q).Code, -1));
                         r = AppendPart2(r, DescribeDetails(((Statement)q).Details));
                         r = AppendPart3(r, (string)StringTable.dxp());
                         r = AppendPart4(r, Report.FormatField(((Statement)q).Status, -1));
-                        r = AppendPart5(r, (string)StringTable.drq());
+                        r = AppendPart5(r, (string)StringTable.NewLine());
                         r = AppendPart6(r, (string)StringTable.dxq());
-                        r = AppendPart7(r, Report.FormatField(((Statement)q).Total, (string)StringTable.dqs(), -1, false));
-                        r = AppendPart8(r, Report.FormatField(((Statement)q).Tax, (string)StringTable.dqs(), -1, false));
-                        r = AppendPart9(r, (string)StringTable.drq());
+                        r = AppendPart7(r, Report.FormatField(((Statement)q).Total, (string)StringTable.DecimalFormat(), -1, false));
+                        r = AppendPart8(r, Report.FormatField(((Statement)q).Tax, (string)StringTable.DecimalFormat(), -1, false));
+                        r = AppendPart9(r, (string)StringTable.NewLine());
                         r = AppendPart10(r, (string)StringTable.dxr());
                         r = AppendPart11(r, DescribeOptions(((Statement)q).Options));
                         r = AppendPart12(r, (string)StringTable.dxs());
                         r = AppendPart13(r, Report.FormatField(((Statement)q).Priority, -1));
-                        r = AppendPart14(r, (string)StringTable.drq());
+                        r = AppendPart14(r, (string)StringTable.NewLine());
                         r = AppendPart15(r, (string)StringTable.dxt());
                         r = AppendPart16(r, Report.FormatField(System.Linq.Enumerable.Count<Sample>(((Statement)q).Samples), -1));
-                        r = AppendPart17(r, (string)StringTable.drq());
+                        r = AppendPart17(r, (string)StringTable.NewLine());
                         for (int s = 0; s < System.Linq.Enumerable.Count<Sample>(((Statement)q).Samples); s++) {
                             r = AppendPart18(r, DescribeSample(((Statement)q).Samples[s]));
                         }
@@ -459,7 +459,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart2(AppendPart1(Append((string)StringTable.dxn(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Receipt)q).Code, -1)), DescribeAttributes(((Receipt)q).Attributes));
+                        return AppendPart2(AppendPart1(Append((string)StringTable.dxn(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Receipt)q).Code, -1)), DescribeAttributes(((Receipt)q).Attributes));
                     }
                 }
             }
@@ -487,7 +487,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart2(AppendPart1(Append((string)StringTable.dxm(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Ticket)q).Code, -1)), DescribeAttributes(((Ticket)q).Attributes));
+                        return AppendPart2(AppendPart1(Append((string)StringTable.dxm(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Ticket)q).Code, -1)), DescribeAttributes(((Ticket)q).Attributes));
                     }
                 }
             }
@@ -515,7 +515,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart2(AppendPart1(Append((string)StringTable.dxl(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Voucher)q).Code, -1)), DescribeAttributes(((Voucher)q).Attributes));
+                        return AppendPart2(AppendPart1(Append((string)StringTable.dxl(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Voucher)q).Code, -1)), DescribeAttributes(((Voucher)q).Attributes));
                     }
                 }
             }
@@ -550,7 +550,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxk(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Summary)q).Count, -1)), Report.FormatField(((Summary)q).Limit, -1)), Report.FormatField(((Summary)q).Offset, -1)), (string)StringTable.drq());
+                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxk(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Summary)q).Count, -1)), Report.FormatField(((Summary)q).Limit, -1)), Report.FormatField(((Summary)q).Offset, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -626,7 +626,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxi(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Metrics2)q).Width, -1)), Report.FormatField(((Metrics2)q).Depth, -1)), Report.FormatField(((Metrics2)q).Layers, -1)), (string)StringTable.drq()), (string)StringTable.dxj()), Report.FormatField(((Metrics2)q).Pixels, -1)), Report.FormatField(((Metrics2)q).Tiles, -1)), Report.FormatField(((Metrics2)q).Rows, -1)), Report.FormatField(((Metrics2)q).Columns, -1)), Report.FormatField(((Metrics2)q).Cells, -1)), Report.FormatField(((Metrics2)q).Slots, -1)), Report.FormatField(((Metrics2)q).Sequence, -1)), (string)StringTable.drq());
+                        return AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxi(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Metrics2)q).Width, -1)), Report.FormatField(((Metrics2)q).Depth, -1)), Report.FormatField(((Metrics2)q).Layers, -1)), (string)StringTable.NewLine()), (string)StringTable.dxj()), Report.FormatField(((Metrics2)q).Pixels, -1)), Report.FormatField(((Metrics2)q).Tiles, -1)), Report.FormatField(((Metrics2)q).Rows, -1)), Report.FormatField(((Metrics2)q).Columns, -1)), Report.FormatField(((Metrics2)q).Cells, -1)), Report.FormatField(((Metrics2)q).Slots, -1)), Report.FormatField(((Metrics2)q).Sequence, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -705,7 +705,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart14(AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxg(), Report.FormatField((string)StringTable.dqy(), -1)), Report.FormatField(((Totals)q).Alpha, -1)), Report.FormatField(((Totals)q).Beta, -1)), Report.FormatField(((Totals)q).Gamma, -1)), Report.FormatField(((Totals)q).Delta, -1)), Report.FormatField(((Totals)q).Epsilon, -1)), (string)StringTable.drq()), (string)StringTable.dxh()), Report.FormatField(((Totals)q).Mean, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Totals)q).Variance, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Totals)q).Count, -1)), Report.FormatField(((Totals)q).Minimum, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Totals)q).Maximum, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Totals)q).Checksum, -1)), (string)StringTable.drq());
+                        return AppendPart14(AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxg(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Totals)q).Alpha, -1)), Report.FormatField(((Totals)q).Beta, -1)), Report.FormatField(((Totals)q).Gamma, -1)), Report.FormatField(((Totals)q).Delta, -1)), Report.FormatField(((Totals)q).Epsilon, -1)), (string)StringTable.NewLine()), (string)StringTable.dxh()), Report.FormatField(((Totals)q).Mean, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Variance, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Count, -1)), Report.FormatField(((Totals)q).Minimum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Maximum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Checksum, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -740,7 +740,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Bucket)q).Count, -1)), Report.FormatField(((Bucket)q).Rate, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Bucket)q).Ratio, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Bucket)q).Scale, -1)), (string)StringTable.drq());
+                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Bucket)q).Count, -1)), Report.FormatField(((Bucket)q).Rate, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Bucket)q).Ratio, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Bucket)q).Scale, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -780,7 +780,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Item)q).Quantity, -1)), Report.FormatField(((Item)q).Number, -1)), Report.FormatField(((Item)q).Index, -1)), Report.FormatField(((Item)q).Level, -1)), Report.FormatField(((Item)q).Weight, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                        return AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Item)q).Quantity, -1)), Report.FormatField(((Item)q).Number, -1)), Report.FormatField(((Item)q).Index, -1)), Report.FormatField(((Item)q).Level, -1)), Report.FormatField(((Item)q).Weight, (string)StringTable.DecimalFormat(), -1, false)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -820,7 +820,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Sample)q).Width, -1)), Report.FormatField(((Sample)q).Height, -1)), Report.FormatField(((Sample)q).Scale, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Sample)q).Offset, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Sample)q).Flags, -1)), (string)StringTable.drq());
+                        return AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Sample)q).Width, -1)), Report.FormatField(((Sample)q).Height, -1)), Report.FormatField(((Sample)q).Scale, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Sample)q).Offset, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Sample)q).Flags, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -879,14 +879,14 @@ namespace Reporting {
                         r = AppendPart1(r, Report.FormatField(((Contact)q).Minimum, -1));
                         r = AppendPart2(r, Report.FormatField(((Contact)q).Maximum, -1));
                         r = AppendPart3(r, Report.FormatField(((Contact)q).Step, -1));
-                        r = AppendPart4(r, (string)StringTable.drq());
+                        r = AppendPart4(r, (string)StringTable.NewLine());
                         r = AppendPart5(r, (string)StringTable.dxf());
                         r = AppendPart6(r, Report.FormatField(((Contact)q).Count, -1));
-                        r = AppendPart7(r, (string)StringTable.drq());
+                        r = AppendPart7(r, (string)StringTable.NewLine());
                         for (int s = 0; s < ((Contact)q).Count; s++) {
-                            r = AppendPart8(r, Report.FormatField(((Contact)q).Values[s], (string)StringTable.dqs(), -1, false));
+                            r = AppendPart8(r, Report.FormatField(((Contact)q).Values[s], (string)StringTable.DecimalFormat(), -1, false));
                         }
-                        r = AppendPart9(r, (string)StringTable.drq());
+                        r = AppendPart9(r, (string)StringTable.NewLine());
                         return r;
                     }
                 }
@@ -919,7 +919,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Interval)q).X12, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Y11, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Z9, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Interval)q).Scale, (string)StringTable.dqs(), -1, false));
+                        return AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Interval)q).X12, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Interval)q).Y11, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Interval)q).Z9, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Interval)q).Scale, (string)StringTable.DecimalFormat(), -1, false));
                     }
                 }
             }
@@ -984,7 +984,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Profile)q).Level, -1)), Report.FormatField(((Profile)q).Rank, -1)), Report.FormatField(((Profile)q).Tier, -1)), Report.FormatField(((Profile)q).Ratio, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Profile)q).Weight, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Profile)q).Score, -1)), Report.FormatField(((Profile)q).Mean, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Profile)q).Deviation, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Profile)q).Bonus, -1)), Report.FormatField(((Profile)q).Margin, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Profile)q).Level, -1)), Report.FormatField(((Profile)q).Rank, -1)), Report.FormatField(((Profile)q).Tier, -1)), Report.FormatField(((Profile)q).Ratio, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Profile)q).Weight, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Profile)q).Score, -1)), Report.FormatField(((Profile)q).Mean, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Profile)q).Deviation, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Profile)q).Bonus, -1)), Report.FormatField(((Profile)q).Margin, (string)StringTable.DecimalFormat(), -1, false)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -1039,7 +1039,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Span)q).Start, -1)), Report.FormatField(((Span)q).End, -1)), Report.FormatField(((Span)q).Width, -1)), Report.FormatField(((Span)q).Low, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Span)q).High, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Span)q).Steps, -1)), Report.FormatField(((Span)q).Center, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Span)q).Spread, (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                        return AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append("", Report.FormatField(((Span)q).Start, -1)), Report.FormatField(((Span)q).End, -1)), Report.FormatField(((Span)q).Width, -1)), Report.FormatField(((Span)q).Low, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Span)q).High, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Span)q).Steps, -1)), Report.FormatField(((Span)q).Center, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Span)q).Spread, (string)StringTable.DecimalFormat(), -1, false)), (string)StringTable.NewLine());
                     }
                 }
             }

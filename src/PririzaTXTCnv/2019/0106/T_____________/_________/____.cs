@@ -107,7 +107,7 @@ namespace Reporting {
 		}
 		internal static void AppendMessage(string text, ref string message) {
 		    message = SectionLoader.TextOps.AppendHead(message, (string)App.Text.StringTable.ReadSlice147384Len28());
-		    message = SectionLoader.TextOps.Concat3(message, text, (string)App.Text.StringTable.drh());
+		    message = SectionLoader.TextOps.Concat3(message, text, (string)App.Text.StringTable.LineEnd());
 		}
 		//カンマ区切りで文字列分割を行う
 		internal static string[] SplitRecords(string line) {
@@ -124,7 +124,7 @@ namespace Reporting {
 				}
 				if (inQuotes) {
 					// 一時保存用文字列がある時はつなげる
-					if (SectionLoader.TextOps.IsNotEqual(pending, (string)App.Text.StringTable.ewr()))
+					if (SectionLoader.TextOps.IsNotEqual(pending, (string)App.Text.StringTable.EmptyText()))
 					{
 					    pending = SectionLoader.TextOps.AppendSeparator(pending, (string)App.Text.StringTable.ReadText9282Len2());
 					}
@@ -136,7 +136,7 @@ namespace Reporting {
 						pending = SectionLoader.TextOps.ReplaceAll(pending, (string)App.Text.StringTable.ReadSlice147112Len4(), (string)App.Text.StringTable.ReadSlice59466Len2());
 						pending = SectionLoader.TextOps.SubstringOf(pending, 1, SectionLoader.TextOps.LengthOf(pending) - 2);
 						fields.Add(SectionLoader.TextOps.TrimText(pending));
-						pending = (string)App.Text.StringTable.ewr();
+						pending = (string)App.Text.StringTable.EmptyText();
 					}
 				}
 				else

@@ -45,7 +45,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Strips.Length; i++)
 				        {
 				            result = JoinTwoF(result, ToText((object)((Report.CacheStore)record).Strips[i]));
-				            result = JoinTwoG(result, (string)App.Text.StringTable.drh());
+				            result = JoinTwoG(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Hinges.Length != 0)
@@ -54,7 +54,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Hinges.Length; i++)
 				        {
 				            result = AppendText01(result, ToText2((object)((Report.CacheStore)record).Hinges[i]));
-				            result = AppendText02(result, (string)App.Text.StringTable.drh());
+				            result = AppendText02(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Sections.Length != 0)
@@ -63,7 +63,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Sections.Length; i++)
 				        {
 				            result = AppendText04(result, ToTextK((object)((Report.CacheStore)record).Sections[i]));
-				            result = AppendText05(result, (string)App.Text.StringTable.drh());
+				            result = AppendText05(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Arcs.Length != 0)
@@ -72,7 +72,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Arcs.Length; i++)
 				        {
 				            result = AppendText07(result, ToTextM((object)((Report.CacheStore)record).Arcs[i]));
-				            result = AppendText08(result, (string)App.Text.StringTable.drh());
+				            result = AppendText08(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Stiffeners.Length != 0)
@@ -81,7 +81,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Stiffeners.Length; i++)
 				        {
 				            result = AppendText10(result, ToTextN((object)((Report.CacheStore)record).Stiffeners[i]));
-				            result = AppendText11(result, (string)App.Text.StringTable.drh());
+				            result = AppendText11(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Rods.Length != 0)
@@ -90,7 +90,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Rods.Length; i++)
 				        {
 				            result = AppendText13(result, ToTextO((object)((Report.CacheStore)record).Rods[i]));
-				            result = AppendText14(result, (string)App.Text.StringTable.drh());
+				            result = AppendText14(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Slabs.Length != 0)
@@ -99,7 +99,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Slabs.Length; i++)
 				        {
 				            result = AppendText16(result, ToTextP((object)((Report.CacheStore)record).Slabs[i]));
-				            result = AppendText17(result, (string)App.Text.StringTable.drh());
+				            result = AppendText17(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Anchors.Length != 0)
@@ -108,7 +108,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Anchors.Length; i++)
 				        {
 				            result = AppendText19(result, ToTextQ((object)((Report.CacheStore)record).Anchors[i]));
-				            result = AppendText20(result, (string)App.Text.StringTable.drh());
+				            result = AppendText20(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    return result;

@@ -45,7 +45,7 @@ namespace Reporting
 						if ((i != sPrms.Count() - 1) && !(FieldParser.ng(sPrms[i + 1], 1, 1, StringTable.ReadText9282Len2()) == StringTable.dyq()))
 						{
 							clsConvOutput.Append(sPrms[i]);
-							clsConvOutput.Append(StringTable.drh());
+							clsConvOutput.Append(StringTable.LineEnd());
 						}
 					}
 				}
