@@ -565,9 +565,9 @@ namespace App.Text
         internal static string RecordVersion() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182420, 2); }
         internal static string ZeroValue() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182424, 2); }
         internal static string Comma() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182428, 2); }
-        internal static string dsk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182432, 14); }
-        internal static string drw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182448, 14); }
-        internal static string dtg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182464, 14); }
+        internal static string SamplesTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182432, 14); }
+        internal static string WeightsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182448, 14); }
+        internal static string ColumnsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182464, 14); }
         internal static string NumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182480, 10); }
         internal static string ReadNumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182492, 10); }
         internal static string ReadSlice16616Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 16616, 4); }
@@ -669,16 +669,16 @@ namespace App.Text
         internal static string ReadSlice61644Len54() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 61644, 54); }
         internal static string SheetFileName() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200000, 24); }
         internal static string ReadSlice147018Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 147018, 20); }
-        internal static string dzh() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190000, 8); }
-        internal static string dtc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190008, 10); }
+        internal static string PaneKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190000, 8); }
+        internal static string BatchKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190008, 10); }
         internal static string ReadSlice95938Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 95938, 8); }
         internal static string ReadSlice129170Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129170, 34); }
         internal static string ReadSlice129178Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129178, 10); }
-        internal static string eal() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190018, 10); }
-        internal static string dzi() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190028, 16); }
+        internal static string FrameKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190018, 10); }
+        internal static string DocumentKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190028, 16); }
         internal static string ReadSlice28708Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 28708, 8); }
         internal static string ReadSlice114522Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 114522, 8); }
-        internal static string drs() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190044, 12); }
+        internal static string ConfigKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190044, 12); }
         internal static string ReadSlice131346Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 131346, 34); }
         internal static string ReadSlice140842Len16() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 140842, 16); }
         internal static string ReadSlice140476Len16() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 140476, 16); }
@@ -688,7 +688,7 @@ namespace App.Text
         internal static string ReadSlice141408Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 141408, 24); }
         internal static string ReadSlice141096Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 141096, 28); }
         internal static string ReadSlice139900Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 139900, 32); }
-        internal static string dta() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190056, 16); }
+        internal static string MaterialKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190056, 16); }
         internal static string ReadSlice130106Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 130106, 32); }
         internal static string ReadSlice138102Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 138102, 28); }
         internal static string ReadSlice129838Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129838, 32); }
@@ -708,9 +708,9 @@ namespace App.Text
         internal static string ReadSlice71528Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 71528, 4); }
         internal static string ReadSlice173522Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 173522, 6); }
         internal static string ReadSlice135970Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 135970, 8); }
-        internal static string dqu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190072, 2); }
-        internal static string dqv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190074, 2); }
-        internal static string dqw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190076, 2); }
+        internal static string FirstSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190072, 2); }
+        internal static string SecondSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190074, 2); }
+        internal static string ThirdSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190076, 2); }
         internal static string ReadFirstSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190078, 2); }
         internal static string ReadSecondSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190080, 2); }
         internal static string ReadThirdSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190082, 2); }
@@ -721,7 +721,7 @@ namespace App.Text
         internal static string ReadSlice27700Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 27700, 8); }
         internal static string ReadSlice116964Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 116964, 6); }
         internal static string ReadSlice134642Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 134642, 8); }
-        internal static string dvp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190084, 6); }
+        internal static string ExtTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190084, 6); }
         internal static string ReadSlice134420Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 134420, 10); }
         internal static string ReadSlice134196Len12() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 134196, 12); }
         internal static string ReadSlice68752Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 68752, 10); }
@@ -748,7 +748,7 @@ namespace App.Text
         internal static string ReadRecordPrefix() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190098, 2); }
         internal static string ReadRecordEnd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190100, 2); }
         internal static string ReadSlice171676Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 171676, 4); }
-        internal static string dvq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190102, 14); }
+        internal static string ResultsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190102, 14); }
         internal static string ReadSlice129170Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129170, 26); }
         internal static string ReadSlice132544Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 132544, 30); }
         internal static string ReadSlice9272Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 9272, 8); }

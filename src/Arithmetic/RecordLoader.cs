@@ -43,23 +43,23 @@ namespace Reporting
 					string key = SectionLoader.SplitRecords(lines[i])[0].Trim();
 					bool ok = true;
 
-					if (key == (string)StringTable.dzh())
+					if (key == (string)StringTable.PaneKey())
 						ok = ReadPaneRecords(ref lines, ref i, ref message);
-					else if (key == (string)StringTable.dtc())
+					else if (key == (string)StringTable.BatchKey())
 						ok = ReadBatches(ref lines, ref i, ref message);
 					else if (key == (string)StringTable.ReadSlice95938Len8())
 						ok = ReadCharacters(ref lines, ref i, ref message);
 					else if (key == (string)StringTable.ReadSlice129170Len26())
 						ok = ReadEdgeRecords(ref lines, ref i, ref message);
-					else if (key == (string)StringTable.eal())
+					else if (key == (string)StringTable.FrameKey())
 						ok = ReadFrameRecords(ref lines, ref i, ref message);
-					else if (key == (string)StringTable.dzi())
+					else if (key == (string)StringTable.DocumentKey())
 						ok = ReadDocuments(ref lines, ref i, ref message);
 					else if (key == (string)StringTable.ReadSlice28708Len8())
 						ok = ReadLedgers(ref lines, ref i, ref message);
 					else if (key == (string)StringTable.ReadSlice114522Len8())
 						ok = ReadBlockRecords(ref lines, ref i, ref message);
-					else if (key == (string)StringTable.drs())
+					else if (key == (string)StringTable.ConfigKey())
 						ok = ReadConfigs(ref lines, ref i, ref message);
 					else if (key == (string)StringTable.ReadText131346Len16())
 						ok = ReadSheets(ref lines, ref i, ref message);
@@ -105,7 +105,7 @@ namespace Reporting
 						ok = ReadSelectionRecords(ref lines, ref i, ref message, true);
 					else if (key == (string)StringTable.ReadText139528Len32())
 						ok = ReadSelectionRecords(ref lines, ref i, ref message, false);
-					else if (key == (string)StringTable.dta())
+					else if (key == (string)StringTable.MaterialKey())
 						ok = ReadConfigRecords(ref lines, ref i, ref message);
 					else if (key == (string)StringTable.ReadText130120Len10())
 						ok = ReadOptions(ref lines, ref i, ref message, readExtended);
@@ -144,7 +144,7 @@ namespace Reporting
 			int item = -1;
 			int setCount = 0;
 
-			string[] rows = ReadSection(lines, (string)StringTable.dzh(), ref index).Split('\n');
+			string[] rows = ReadSection(lines, (string)StringTable.PaneKey(), ref index).Split('\n');
 			for (int i = 0; i < rows.Count(); i++)
 			{
 				var rec = new Records2.PaneRecord();
@@ -153,7 +153,7 @@ namespace Reporting
 				{
 					string token = tokens[j];
 
-					if (token == (string)StringTable.dzh())
+					if (token == (string)StringTable.PaneKey())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 11, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 3, ref message)) return false;
@@ -299,7 +299,7 @@ namespace Reporting
 						item = -1;
 						Array.Resize(ref rec.Segments[stage].Channel.SecondHeader.Slots, item + 1);
 					}
-					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
+					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
 						if (stage == -1)
 						{
@@ -413,7 +413,7 @@ namespace Reporting
 			int slot = -1;
 			int item = -1;
 
-			string[] rows = ReadSection(lines, (string)StringTable.dtc(), ref index).Split('\n');
+			string[] rows = ReadSection(lines, (string)StringTable.BatchKey(), ref index).Split('\n');
 			for (int i = 0; i < rows.Count(); i++)
 			{
 				var rec = new Records2.Batch();
@@ -424,7 +424,7 @@ namespace Reporting
 				{
 					string token = tokens[j];
 
-					if (token == (string)StringTable.dtc())
+					if (token == (string)StringTable.BatchKey())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 9, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
@@ -442,7 +442,7 @@ namespace Reporting
 					{
 						slot = (tokens[j].Trim() == (string)StringTable.ReadSlice136482Len10()) ? 0 : ((tokens[j].Trim() == (string)StringTable.ReadSlice123082Len10()) ? 1 : 2);
 					}
-					else if (token == (string)StringTable.dvp())
+					else if (token == (string)StringTable.ExtTag())
 					{
 						continue;
 					}
@@ -510,7 +510,7 @@ namespace Reporting
 							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
 						}
 					}
-					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
+					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
 						if (modular)
 						{
@@ -574,7 +574,7 @@ namespace Reporting
 					}
 					else if (token == (string)StringTable.ReadSlice78414Len10())
 					{
-						if (tokens[j + 1].Contains((string)StringTable.dtc()) || tokens[j + 1].Contains((string)StringTable.ReadSlice9272Len8())) continue;
+						if (tokens[j + 1].Contains((string)StringTable.BatchKey()) || tokens[j + 1].Contains((string)StringTable.ReadSlice9272Len8())) continue;
 
 						if (modular)
 						{
@@ -717,7 +717,7 @@ namespace Reporting
 							j += 10;
 						}
 					}
-					else if (token == (string)StringTable.dvp())
+					else if (token == (string)StringTable.ExtTag())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 1], ref rec.Emblem.agq, ref message)) return false;
@@ -751,7 +751,7 @@ namespace Reporting
 						Array.Resize(ref rec.Insignia.ahd, rec.Insignia.ahc);
 						item = -1;
 					}
-					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
+					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
 						if (!secondList)
 						{
@@ -905,7 +905,7 @@ namespace Reporting
 		{
 			int item = -1;
 
-			string[] rows = ReadSection(lines, (string)StringTable.eal(), ref index).Split('\n');
+			string[] rows = ReadSection(lines, (string)StringTable.FrameKey(), ref index).Split('\n');
 			for (int i = 0; i < rows.Count(); i++)
 			{
 				var rec = new Records2.FrameRecord();
@@ -914,7 +914,7 @@ namespace Reporting
 				{
 					string token = tokens[j];
 
-					if (token == (string)StringTable.eal())
+					if (token == (string)StringTable.FrameKey())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 8, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
@@ -931,7 +931,7 @@ namespace Reporting
 					{
 						continue;
 					}
-					else if (token == (string)StringTable.dvp())
+					else if (token == (string)StringTable.ExtTag())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.dor, ref message)) return false;
@@ -948,7 +948,7 @@ namespace Reporting
 						item = -1;
 						j += 1;
 					}
-					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
+					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
 						if (rec.Header.dov == null || item + 1 >= rec.Header.dov.Length)
 						{
@@ -1023,7 +1023,7 @@ namespace Reporting
 		{
 			int item = -1;
 
-			string[] rows = ReadSection(lines, (string)StringTable.dzi(), ref index).Split('\n');
+			string[] rows = ReadSection(lines, (string)StringTable.DocumentKey(), ref index).Split('\n');
 			for (int i = 0; i < rows.Count(); i++)
 			{
 				var rec = new Records2.Document2();
@@ -1032,7 +1032,7 @@ namespace Reporting
 				{
 					string token = tokens[j];
 
-					if (token == (string)StringTable.dzi())
+					if (token == (string)StringTable.DocumentKey())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 11, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
@@ -1078,7 +1078,7 @@ namespace Reporting
 						item = -1;
 						Array.Resize(ref rec.Path.Segments, rec.Path.Count);
 					}
-					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
+					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 						item++;
@@ -1194,7 +1194,7 @@ namespace Reporting
 						if (!ReadPathHeader(ref tokens, ref segment, ref j, ref rec.Entries[entry].Anchor, ref message)) return false;
 						pathKind = 4;
 					}
-					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
+					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 						segment++;
@@ -1323,7 +1323,7 @@ namespace Reporting
 
 		private static bool ReadConfigs(ref string[] lines, ref int index, ref string message)
 		{
-			string[] rows = ReadSection(lines, (string)StringTable.drs(), ref index).Split('\n');
+			string[] rows = ReadSection(lines, (string)StringTable.ConfigKey(), ref index).Split('\n');
 			for (int i = 0; i < rows.Count(); i++)
 			{
 				var rec = new Records2.Config();
@@ -1332,7 +1332,7 @@ namespace Reporting
 				for (int j = 0; j < tokens.Count() - 1; j++)
 				{
 					string token = tokens[j];
-					if (token == (string)StringTable.drs())
+					if (token == (string)StringTable.ConfigKey())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 9, ref message)) return false;
 						if (!SectionLoader.CheckCountRange(ref tokens, 1, ref message)) return false;
@@ -1949,7 +1949,7 @@ namespace Reporting
 
 		private static bool ReadConfigRecords(ref string[] lines, ref int index, ref string message)
 		{
-			string[] rows = ReadSection(lines, (string)StringTable.dta(), ref index).Split('\n');
+			string[] rows = ReadSection(lines, (string)StringTable.MaterialKey(), ref index).Split('\n');
 			for (int i = 0; i < rows.Count(); i++)
 			{
 				var rec = new Records2.ConfigRecord();
@@ -2397,15 +2397,15 @@ namespace Reporting
 
 			string[] sectionKeys = new string[]
 			{
-				(string)StringTable.dzh(),
-				(string)StringTable.dtc(),
+				(string)StringTable.PaneKey(),
+				(string)StringTable.BatchKey(),
 				(string)StringTable.ReadSlice95938Len8(),
 				(string)StringTable.ReadSlice129170Len26(),
-				(string)StringTable.eal(),
-				(string)StringTable.dzi(),
+				(string)StringTable.FrameKey(),
+				(string)StringTable.DocumentKey(),
 				(string)StringTable.ReadSlice28708Len8(),
 				(string)StringTable.ReadSlice114522Len8(),
-				(string)StringTable.drs(),
+				(string)StringTable.ConfigKey(),
 				(string)StringTable.ReadText143504Len22(),
 				(string)StringTable.ReadText132562Len20(),
 				(string)StringTable.ReadText143058Len24(),
@@ -2416,7 +2416,7 @@ namespace Reporting
 				(string)StringTable.ReadText141724Len20(),
 				(string)StringTable.ReadText141554Len20(),
 				(string)StringTable.ReadSlice141408Len24(),
-				(string)StringTable.dta(),
+				(string)StringTable.MaterialKey(),
 				(string)StringTable.ReadText130120Len10(),
 				(string)StringTable.ReadText138908Len24(),
 				(string)StringTable.ReadText130106Len24(),

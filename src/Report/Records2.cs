@@ -1702,7 +1702,7 @@ namespace Reporting
 						{
 							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
 						}
-						text += next + (string)StringTable.dvp();
+						text += next + (string)StringTable.ExtTag();
 						foreach (double value in new double[] { c.Emblem.agq, c.Emblem.agr, c.Emblem.ags, c.Emblem.agt, c.Emblem.agu, c.Emblem.agv, c.Emblem.agw })
 						{
 							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
@@ -1818,8 +1818,8 @@ namespace Reporting
 					{
 						Report.Records2.FrameRecord f = (Report.Records2.FrameRecord)record;
 						string next = (string)StringTable.Comma() + (string)StringTable.NewLine();
-						string text = (string)StringTable.eal() + Report.FormatField(1, -1) + Report.FormatField(f.Identifier, -1) + Report.FormatField(f.Title, -1) + Report.FormatField(f.Sequence, -1) + Report.FormatField(f.Flags, -1) + Report.FormatField(f.Mode, -1) + Report.FormatField(f.Amount, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Priority, -1);
-						text += next + (string)StringTable.dvp() + Report.FormatField(f.Header.dor, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dos, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dot, (string)StringTable.ReadNumberFormat(), -1, false);
+						string text = (string)StringTable.FrameKey() + Report.FormatField(1, -1) + Report.FormatField(f.Identifier, -1) + Report.FormatField(f.Title, -1) + Report.FormatField(f.Sequence, -1) + Report.FormatField(f.Flags, -1) + Report.FormatField(f.Mode, -1) + Report.FormatField(f.Amount, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Priority, -1);
+						text += next + (string)StringTable.ExtTag() + Report.FormatField(f.Header.dor, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dos, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dot, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.dou, -1);
 						for (int i = 0; i < f.Header.dou; i++)
 						{
@@ -1868,7 +1868,7 @@ namespace Reporting
 					{
 						Report.Records2.Document2 d = (Report.Records2.Document2)record;
 						string next = (string)StringTable.Comma() + (string)StringTable.NewLine();
-						string text = (string)StringTable.dzi() + Report.FormatField(1, -1) + Report.FormatField(d.Format, -1) + Report.FormatField(d.Caption, -1) + Report.FormatField(d.Rows, -1) + Report.FormatField(d.Columns, -1) + Report.FormatField(d.Zoom, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Opacity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Start, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.End, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Tolerance, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Lifetime, (string)StringTable.ReadNumberFormat(), -1, false);
+						string text = (string)StringTable.DocumentKey() + Report.FormatField(1, -1) + Report.FormatField(d.Format, -1) + Report.FormatField(d.Caption, -1) + Report.FormatField(d.Rows, -1) + Report.FormatField(d.Columns, -1) + Report.FormatField(d.Zoom, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Opacity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Start, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.End, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Tolerance, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Lifetime, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice5412Len2() + Report.FormatField(d.Origin.ajb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajd, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.aje, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Origin.ajf, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice76Len2() + Report.FormatField(d.Target.ajb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajd, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.aje, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(d.Target.ajf, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice1154Len2() + (string)StringTable.Comma() + Report.FormatField(d.Path.Radius, (string)StringTable.ReadNumberFormat(), -1, false) + (string)StringTable.Comma() + Report.FormatField(d.Path.Count, -1);

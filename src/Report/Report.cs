@@ -321,7 +321,7 @@ namespace Reporting {
                         v = AppendText6(v, Report.FormatField(((Report.Sections.Statement)item).Count, -1));
                         v = AppendText7(v, Report.FormatField(((Report.Sections.Statement)item).Weight, -1));
                         v = AppendText8(v, (string)StringTable.NewLine());
-                        v = AppendText9(v, (string)StringTable.dsk());
+                        v = AppendText9(v, (string)StringTable.SamplesTag());
                         v = AppendText10(v, Report.FormatField(((Report.Sections.Statement)item).Details.Count(), -1));
                         v = AppendText11(v, (string)StringTable.NewLine());
                         for (var i = 0; i < ((Report.Sections.Statement)item).Details.Count(); i++) {

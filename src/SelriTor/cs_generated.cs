@@ -19,7 +19,7 @@ namespace Reporting
                     internal static string Format(object that)
                     {
                         string dest = "";
-                        dest = (string)StringTable.dta();
+                        dest = (string)StringTable.MaterialKey();
                         dest = Join(dest, Report.FormatField(StringTable.RecordVersion(), -1));
                         dest = Join1(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Title, -1));
                         dest = Join2(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Mode, -1));

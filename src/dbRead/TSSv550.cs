@@ -693,7 +693,7 @@ namespace Reporting
 						text = Report.Records3.SheetHeader.TotalsWriter.Stitch(text, Convert.ToString(StringTable.Comma()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Weave(text, Report.FormatField(((Report.Records3.SheetHeader)value).Streak, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Fuse(text, Convert.ToString(StringTable.NewLine()));
-						text = Report.Records3.SheetHeader.TotalsWriter.Bind(text, Convert.ToString(StringTable.dvq()));
+						text = Report.Records3.SheetHeader.TotalsWriter.Bind(text, Convert.ToString(StringTable.ResultsTag()));
 						text = Report.Records3.SheetHeader.TotalsWriter.Pair(text, Report.FormatField(((Report.Records3.SheetHeader)value).Best, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Tie(text, Report.FormatField(((Report.Records3.SheetHeader)value).Worst, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Tack(text, Report.FormatField(((Report.Records3.SheetHeader)value).Average, Convert.ToString(StringTable.DecimalFormat()), -1, false));
@@ -1135,7 +1135,7 @@ namespace Reporting
 						{
 							text = Report.Records3.Record.RecordFormatter.Knot(text, Report.Records3.Record.RecordFormatter.FormatExtra(((Report.Records3.Record)value).Extras[k]));
 						}
-						text = Report.Records3.Record.RecordFormatter.Lace(text, Convert.ToString(StringTable.dtg()));
+						text = Report.Records3.Record.RecordFormatter.Lace(text, Convert.ToString(StringTable.ColumnsTag()));
 						text = Report.Records3.Record.RecordFormatter.Hitch(text, Report.FormatField(((Report.Records3.Record)value).Start, -1));
 						text = Report.Records3.Record.RecordFormatter.Bridge(text, Report.FormatField(((Report.Records3.Record)value).End, -1));
 						text = Report.Records3.Record.RecordFormatter.Hook(text, Report.FormatField(((Report.Records3.Record)value).Step, -1));

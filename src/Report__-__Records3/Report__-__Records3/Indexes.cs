@@ -63,7 +63,7 @@ namespace Reporting
 					internal static string Format(object item)
 					{
 						string result = "";
-						result = Append(result, StringTable.dzi());
+						result = Append(result, StringTable.DocumentKey());
 						result = AppendPart1(result, Report.FormatField(System.Linq.Enumerable.Count<int>(((Indexes)item).Primary), -(1)));
 						for (int index = 0; index < System.Linq.Enumerable.Count<int>(((Indexes)item).Primary); index++)
 						{

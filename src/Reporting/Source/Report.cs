@@ -414,7 +414,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					string text = (string)StringTable.dzh();
+					string text = (string)StringTable.PaneKey();
 					text += Report.FormatField(3, -1);
 					text += Report.FormatField(this.Tier, -1);
 					text += Report.FormatField(this.Label, -1);
@@ -699,9 +699,9 @@ namespace Reporting
 						new Report.Records2.Caption(),
 						new Report.Records2.Caption()
 					};
-					this.Slots[0].Symbol = (string)StringTable.dqu();
-					this.Slots[1].Symbol = (string)StringTable.dqv();
-					this.Slots[2].Symbol = (string)StringTable.dqw();
+					this.Slots[0].Symbol = (string)StringTable.FirstSymbol();
+					this.Slots[1].Symbol = (string)StringTable.SecondSymbol();
+					this.Slots[2].Symbol = (string)StringTable.ThirdSymbol();
 				}
 
 				public override string ToString()
@@ -906,7 +906,7 @@ namespace Reporting
 					internal static string BuildLoadout(object record)
 					{
 						Report.Records2.Batch batch = (Report.Records2.Batch)record;
-						string text = Join((string)StringTable.dtc(), Report.FormatField(1, -1));
+						string text = Join((string)StringTable.BatchKey(), Report.FormatField(1, -1));
 						text = Join2(text, Report.FormatField(batch.Level, -1));
 						text = Join3(text, Report.FormatField(batch.Title, -1));
 						text = Join4(text, Report.FormatField(batch.Sequence, -1));

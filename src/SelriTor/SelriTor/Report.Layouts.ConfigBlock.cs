@@ -21,7 +21,7 @@ namespace Reporting
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).pageCount, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).pageScale, (string)App.Text.StringTable.DecimalFormat(), -1, false);
 						text += App.Text.StringTable.NewLine();
-						text += App.Text.StringTable.drs();
+						text += App.Text.StringTable.ConfigKey();
 						text += ((Report.Layouts.ConfigBlock)d).primaryMargin;
 						text += ((Report.Layouts.ConfigBlock)d).secondaryMargin;
 						text += App.Text.StringTable.NewLine();
@@ -52,7 +52,7 @@ namespace Reporting
 						text += ((Report.Layouts.ConfigBlock)d).mediaBox;
 						text += ((Report.Layouts.ConfigBlock)d).artBox;
 						text += App.Text.StringTable.NewLine();
-						text += App.Text.StringTable.drw();
+						text += App.Text.StringTable.WeightsTag();
 						text += Report.FormatField(System.Linq.Enumerable.Count<double>(((Report.Layouts.ConfigBlock)d).scaleTable), -1);
 						for (int i = 0; i < System.Linq.Enumerable.Count<double>(((Report.Layouts.ConfigBlock)d).scaleTable); i++)
 						{

@@ -308,7 +308,7 @@ namespace Reporting
 					string text = "";
 					text = (string)StringTable.ReadText11262Len20();
 					text = text + Report.FormatField(StringTable.RecordVersion(), -1) + Report.FormatField(this.Version, -1);
-					text = text + this.Body.ToString() + StringTable.dzi();
+					text = text + this.Body.ToString() + StringTable.DocumentKey();
 					text = text + Report.FormatField(this.Value1, -1) + Report.FormatField(this.Value2, -1);
 					text = text + Report.FormatField(this.Value3, -1) + Report.FormatField(this.Value4, -1);
 					text = text + StringTable.NewLine();

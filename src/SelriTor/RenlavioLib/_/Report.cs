@@ -343,7 +343,7 @@ namespace Reporting
                             ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(ConcatPart06(ConcatPart05(ConcatPart04(
                             ConcatPart03(ConcatPart02(ConcatPart01(Concat(
                             (string)StringTable.dtf(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
-                            (string)StringTable.NewLine()), (string)StringTable.dtg()), FormatField(((SummaryRecord)value).Columns, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.ColumnsTag()), FormatField(((SummaryRecord)value).Columns, -1)),
                             (string)StringTable.NewLine()), (string)StringTable.dth()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
                             FormatField(((SummaryRecord)value).Sheets, -1)), FormatField(((SummaryRecord)value).Copies, -1)), FormatField(((SummaryRecord)value).Width, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((SummaryRecord)value).Height, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((SummaryRecord)value).Depth, -1)), FormatField(((SummaryRecord)value).Slots, -1)),
@@ -555,7 +555,7 @@ namespace Reporting
                     internal static string Render(Object value)
                     {
                         return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.RecordVersion(), -1)),
-                            FormatField(((FooterRecord)value).Count, -1)), ObjectText(((FooterRecord)value).Counter)), (string)StringTable.dtc()), FormatField(((FooterRecord)value).Total, -1)),
+                            FormatField(((FooterRecord)value).Count, -1)), ObjectText(((FooterRecord)value).Counter)), (string)StringTable.BatchKey()), FormatField(((FooterRecord)value).Total, -1)),
                             (string)StringTable.NewLine());
                     }
                 }
@@ -815,7 +815,7 @@ namespace Reporting
                             (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Loss, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Level, -1)),
                             (string)StringTable.NewLine()), (string)StringTable.dsz()), FormatField(((LineRecord)value).Yield, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((LineRecord)value).Drift, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Skew, (string)StringTable.DecimalFormat(), -1, false)),
-                            (string)StringTable.NewLine()), (string)StringTable.dta()), FormatField(((LineRecord)value).Ratio, (string)StringTable.DecimalFormat(), -1, false)),
+                            (string)StringTable.NewLine()), (string)StringTable.MaterialKey()), FormatField(((LineRecord)value).Ratio, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((LineRecord)value).Marker, -1)), (string)StringTable.NewLine());
                     }
                 }

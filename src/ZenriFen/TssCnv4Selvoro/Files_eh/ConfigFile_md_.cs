@@ -42,14 +42,14 @@ namespace Reporting
                         text += FormatField(((FrameModel)model).Value12, (string)StringTable.DecimalFormat(), -1);
                         text += FormatField(((FrameModel)model).Count12, -1);
                         text += (string)StringTable.NewLine();
-                        text += (string)StringTable.dsk();
+                        text += (string)StringTable.SamplesTag();
                         text += FormatField(((FrameModel)model).Samples.Count(), -1);
                         for (int index = 0; index < ((FrameModel)model).Samples.Count(); index++)
                         {
                             text += FormatField(((FrameModel)model).Samples[index], (string)StringTable.DecimalFormat(), -1);
                         }
                         text += (string)StringTable.NewLine();
-                        text += (string)StringTable.drw();
+                        text += (string)StringTable.WeightsTag();
                         text += FormatField(((FrameModel)model).Weights.Count(), -1);
                         for (int index = 0; index < ((FrameModel)model).Weights.Count(); index++)
                         {

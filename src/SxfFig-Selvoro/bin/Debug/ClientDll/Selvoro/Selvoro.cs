@@ -371,7 +371,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzi())
+					else if (tDataType == StringTable.DocumentKey())
 					{
 						if (sTmp[ii + 3] == StringTable.dzj())
 						{
@@ -570,7 +570,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzh())
+					else if (tDataType == StringTable.PaneKey())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 7, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Priority, ref c)
@@ -589,7 +589,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dtc())
+					else if (tDataType == StringTable.BatchKey())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 7, ref c)
 						&& FieldParser.ng(sTmp[ii + 1], ref tFigParam.Position, ref c)
