@@ -761,18 +761,18 @@ namespace App.Text
         internal static string SheetMarkColumnsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200058, 22); }
         internal static string RecordHeaderTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210000, 14); }
         internal static string SheetMarkStyleTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200080, 18); }
-        internal static string dre() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210014, 14); }
+        internal static string RecordHeaderWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210014, 14); }
         internal static string SheetMarkRangeTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200098, 18); }
         internal static string ReportBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210028, 10); }
-        internal static string drd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210038, 10); }
+        internal static string ReportBlockWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210038, 10); }
         internal static string ArcTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210048, 6); }
-        internal static string dra() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210054, 6); }
+        internal static string ArcWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210054, 6); }
         internal static string DetailBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210060, 18); }
-        internal static string dqz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210078, 18); }
+        internal static string DetailBlockWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210078, 18); }
         internal static string ReadSlice77674Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 77674, 34); }
         internal static string LedgerBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210096, 6); }
         internal static string ReadSlice75578Len12() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 75578, 12); }
-        internal static string dqx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210102, 6); }
+        internal static string LedgerBlockWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210102, 6); }
         internal static string TwoEmptyFields() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210108, 4); }
         internal static string ReadSlice6778Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 6778, 34); }
         internal static string EmptyRatioField() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210112, 4); }

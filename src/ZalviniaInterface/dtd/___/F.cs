@@ -58,7 +58,7 @@ namespace Reporting
                     internal static string FormatHeader(object h)
                     {
                         string i = "";
-                        i = Concat(i, (string)StringTable.dre());
+                        i = Concat(i, (string)StringTable.RecordHeaderWriteTag());
                         i = AppendSegmentId(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Id, -1));
                         i = AppendSegmentKind(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Kind, -1));
                         i = AppendSegmentLength(i, Report.FormatField(((Report.CacheStore.RecordHeader)h).Name, -1));
@@ -366,7 +366,7 @@ namespace Reporting
                     internal static string FormatReport(object h)
                     {
                         string i = "";
-                        i = (string)StringTable.drd();
+                        i = (string)StringTable.ReportBlockWriteTag();
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Code, -1));
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Revision, -1));
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.ReportBlock)h).Title, -1));
@@ -600,7 +600,7 @@ namespace Reporting
                     internal static string FormatStatement(object h)
                     {
                         string i = "";
-                        i = (string)StringTable.dra();
+                        i = (string)StringTable.ArcWriteTag();
                         i = JoinTwoA(i, Report.FormatField(((Report.CacheStore.Arc)h).Number, -1));
                         i = JoinTwoB(i, Report.FormatField(((Report.CacheStore.Arc)h).Year, -1));
                         i = JoinTwoC(i, Report.FormatField(((Report.CacheStore.Arc)h).Description, -1));
@@ -913,7 +913,7 @@ namespace Reporting
                     }
                     internal static string FormatDetail(object h)
                     {
-                        return JoinTwoP(JoinTwoO(JoinTwoN(JoinTwoM(JoinTwoL(JoinTwoK(JoinTwoJ(JoinTwoI(JoinTwoH(JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.dqz(), Report.FormatField(((Report.CacheStore.DetailBlock)h).Rank, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Depth, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Label, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Code, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Severity, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Sequence, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading1, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading2, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading3, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading4, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading5, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading6, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading7, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading8, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading9, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading10, (string)StringTable.DecimalFormat(), -1, false));
+                        return JoinTwoP(JoinTwoO(JoinTwoN(JoinTwoM(JoinTwoL(JoinTwoK(JoinTwoJ(JoinTwoI(JoinTwoH(JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.DetailBlockWriteTag(), Report.FormatField(((Report.CacheStore.DetailBlock)h).Rank, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Depth, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Label, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Code, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Severity, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Sequence, -1)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading1, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading2, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading3, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading4, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading5, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading6, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading7, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading8, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading9, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Report.CacheStore.DetailBlock)h).Reading10, (string)StringTable.DecimalFormat(), -1, false));
                     }
                 }
             }
@@ -1029,7 +1029,7 @@ namespace Reporting
                     }
                     internal static string FormatLedger(object h)
                     {
-                        return JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.dqx(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Number, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Batch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Memo, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Account, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Branch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Terminal, -1));
+                        return JoinTwoG(JoinTwoF(JoinTwoE(JoinTwoD(JoinTwoC(JoinTwoB(JoinTwoA((string)StringTable.LedgerBlockWriteTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Number, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Batch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Memo, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Account, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Branch, -1)), Report.FormatField(((Report.CacheStore.LedgerBlock)h).Terminal, -1));
                     }
                 }
             }
