@@ -76,35 +76,35 @@ namespace Reporting
                 public override string ToString()
                 {
                     string res = "";
-                    res += StringTable.dww() + FormatField(LeftCells.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.LeftCellsTag() + FormatField(LeftCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < LeftCells.Count(); i++)
                     {
                         res += LeftCells[i].ToString();
                     }
-                    res += StringTable.dwx() + FormatField(RightCells.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.RightCellsTag() + FormatField(RightCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < RightCells.Count(); i++)
                     {
                         res += RightCells[i].ToString();
                     }
-                    res += StringTable.dwy() + FormatField(TopCells.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.TopCellsTag() + FormatField(TopCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < TopCells.Count(); i++)
                     {
                         res += TopCells[i].ToString();
                     }
-                    res += StringTable.dwz() + FormatField(BottomCells.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.BottomCellsTag() + FormatField(BottomCells.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < BottomCells.Count(); i++)
                     {
                         res += BottomCells[i].ToString();
                     }
-                    res += StringTable.dxd() + FormatField(MinWeight, StringTable.DecimalFormat(), -1, false)
+                    res += StringTable.WeightRangeTag() + FormatField(MinWeight, StringTable.DecimalFormat(), -1, false)
                         + FormatField(MaxWeight, StringTable.DecimalFormat(), -1, false)
                         + FormatField(Mode, -1) + StringTable.NewLine();
-                    res += StringTable.dxb() + FormatField(Spans.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.SpansTag() + FormatField(Spans.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Spans.Count(); i++)
                     {
                         res += Spans[i].ToString();
                     }
-                    res += StringTable.dxe() + FormatField(Scale, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine();
+                    res += StringTable.ScaleTag() + FormatField(Scale, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine();
                     return res;
                 }
             }
@@ -160,22 +160,22 @@ namespace Reporting
                 public override string ToString()
                 {
                     string res = "";
-                    res += StringTable.dww() + FormatField(PrimaryA.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.LeftCellsTag() + FormatField(PrimaryA.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < PrimaryA.Count(); i++)
                     {
                         res += PrimaryA[i].ToString();
                     }
-                    res += StringTable.dwx() + FormatField(PrimaryB.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.RightCellsTag() + FormatField(PrimaryB.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < PrimaryB.Count(); i++)
                     {
                         res += PrimaryB[i].ToString();
                     }
-                    res += StringTable.dwy() + FormatField(Secondary.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.TopCellsTag() + FormatField(Secondary.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Secondary.Count(); i++)
                     {
                         res += Secondary[i].ToString();
                     }
-                    res += StringTable.dwz() + FormatField(TertiaryA.Count() + TertiaryB.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.BottomCellsTag() + FormatField(TertiaryA.Count() + TertiaryB.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < TertiaryA.Count(); i++)
                     {
                         res += FormatField(StringTable.RecordVersion(), -1) + TertiaryA[i].ToString();
@@ -184,7 +184,7 @@ namespace Reporting
                     {
                         res += FormatField(StringTable.ZeroValue(), -1) + TertiaryB[i].ToString();
                     }
-                    res += StringTable.dxb() + FormatField(SpanA.Count() + SpanB.Count(), -1) + StringTable.NewLine();
+                    res += StringTable.SpansTag() + FormatField(SpanA.Count() + SpanB.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < SpanA.Count(); i++)
                     {
                         res += FormatField(StringTable.RecordVersion(), -1) + SpanA[i].ToString();
@@ -193,7 +193,7 @@ namespace Reporting
                     {
                         res += FormatField(StringTable.ZeroValue(), -1) + SpanB[i].ToString();
                     }
-                    res += StringTable.dxc() + FormatField(Level, -1) + StringTable.NewLine();
+                    res += StringTable.LevelTypeTag() + FormatField(Level, -1) + StringTable.NewLine();
                     return res;
                 }
             }
@@ -314,15 +314,15 @@ namespace Reporting
                     res += FormatField(Code, -1) + FormatField(Rank, -1)
                     + FormatField(Flags, -1)
                     + FormatField(Count, -1) + FormatField(Level, -1) + StringTable.NewLine()
-                    + StringTable.dwq() + FormatField(Ratio, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
-                    + StringTable.dts() + Totals.ToString() + StringTable.NewLine()
-                    + StringTable.dwt() + FormatField(MinValue, StringTable.DecimalFormat(), -1, false) + FormatField(MaxValue, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
-                    + StringTable.dwu() + FormatField(Notes.Count(), -1) + StringTable.NewLine();
+                    + StringTable.RatioTag() + FormatField(Ratio, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
+                    + StringTable.SumsTag() + Totals.ToString() + StringTable.NewLine()
+                    + StringTable.MinMaxTag() + FormatField(MinValue, StringTable.DecimalFormat(), -1, false) + FormatField(MaxValue, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
+                    + StringTable.NotesTag() + FormatField(Notes.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Notes.Count(); i++)
                     {
                         res += Notes[i].ToString();
                     }
-                    res += StringTable.dwv() + Layout.ToString();
+                    res += StringTable.GeometryTag() + Layout.ToString();
                     return res;
                 }
             }
@@ -352,10 +352,10 @@ namespace Reporting
                     string res = "";
                     res += FormatField(Code, -1) + FormatField(Rank, -1)
                     + FormatField(Count, -1) + StringTable.NewLine()
-                    + StringTable.dwq() + FormatField(Ratio, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
-                    + StringTable.dts() + Totals.ToString()
-                    + StringTable.dwr() + FormatField(Weight, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
-                    + StringTable.dws() + FormatField(Steps.Count(), -1)
+                    + StringTable.RatioTag() + FormatField(Ratio, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
+                    + StringTable.SumsTag() + Totals.ToString()
+                    + StringTable.WeightTag() + FormatField(Weight, StringTable.DecimalFormat(), -1, false) + StringTable.NewLine()
+                    + StringTable.StepsTag() + FormatField(Steps.Count(), -1)
                     + StringTable.NewLine();
                     for (int i = 0; i < Steps.Count(); i++)
                     {
@@ -383,7 +383,7 @@ namespace Reporting
                 {
                     string res = "";
                     res += FormatField(Level, -1) + FormatField(Width, -1) + FormatField(Height, -1) + StringTable.NewLine()
-                        + StringTable.dwp() + FormatField(Options.Count(), -1) + StringTable.NewLine();
+                        + StringTable.OptionsTag() + FormatField(Options.Count(), -1) + StringTable.NewLine();
                     for (int i = 0; i < Options.Count(); i++)
                     {
                         res += Options[i].ToString();

@@ -139,18 +139,18 @@ namespace Reporting {
                     }
                     internal static string Format(object q) {
                         string r = "";
-                        r = (string)StringTable.dya();
+                        r = (string)StringTable.AccountTag();
                         r = Append(r, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         r = AppendPart1(r, Report.FormatField(((Account)q).AccountId, -1));
                         r = AppendPart2(r, Describe(((Account)q).Balance));
-                        r = AppendPart3(r, (string)StringTable.dyb());
+                        r = AppendPart3(r, (string)StringTable.DepositsTag());
                         r = AppendPart4(r, Report.FormatField(((Account)q).Deposits, -1));
                         r = AppendPart5(r, Report.FormatField(((Account)q).Withdrawals, -1));
                         r = AppendPart6(r, (string)StringTable.NewLine());
-                        r = AppendPart7(r, (string)StringTable.dyc());
+                        r = AppendPart7(r, (string)StringTable.FeesTag());
                         r = AppendPart8(r, Report.FormatField(((Account)q).Fees, -1));
                         r = AppendPart9(r, (string)StringTable.NewLine());
-                        r = AppendPart10(r, (string)StringTable.dyd());
+                        r = AppendPart10(r, (string)StringTable.ItemsTag());
                         r = AppendPart11(r, Report.FormatField(System.Linq.Enumerable.Count<Item>(((Account)q).Entries), -1));
                         r = AppendPart12(r, (string)StringTable.NewLine());
                         for (int s = 0; s < System.Linq.Enumerable.Count<Item>(((Account)q).Entries); s++) {
@@ -236,18 +236,18 @@ namespace Reporting {
                     }
                     internal static string Describe(object q) {
                         string r = "";
-                        r = (string)StringTable.dxy();
+                        r = (string)StringTable.OrderTag();
                         r = Append(r, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         r = AppendPart1(r, Report.FormatField(((Order2)q).Quantity, -1));
                         r = AppendPart2(r, DescribeDetails(((Order2)q).Details));
-                        r = AppendPart3(r, (string)StringTable.dxz());
+                        r = AppendPart3(r, (string)StringTable.OrderStatusTag());
                         r = AppendPart4(r, Report.FormatField(((Order2)q).Status, -1));
                         r = AppendPart5(r, Report.FormatField(((Order2)q).Priority, -1));
                         r = AppendPart6(r, Report.FormatField(((Order2)q).Region, -1));
                         r = AppendPart7(r, (string)StringTable.NewLine());
-                        r = AppendPart8(r, (string)StringTable.dwv());
+                        r = AppendPart8(r, (string)StringTable.GeometryTag());
                         r = AppendPart9(r, DescribeOptions(((Order2)q).Options));
-                        r = AppendPart10(r, (string)StringTable.dxt());
+                        r = AppendPart10(r, (string)StringTable.SampleCountTag());
                         r = AppendPart11(r, Report.FormatField(System.Linq.Enumerable.Count<Sample>(((Order2)q).Samples), -1));
                         r = AppendPart12(r, (string)StringTable.NewLine());
                         for (int s = 0; s < System.Linq.Enumerable.Count<Sample>(((Order2)q).Samples); s++) {
@@ -314,7 +314,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxu(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Shipment2)q).Code, -1)), DescribeDetails(((Shipment2)q).Details)), (string)StringTable.dxv()), (string)StringTable.NewLine()), (string)StringTable.dxw()), DescribeOptions(((Shipment2)q).Options)), (string)StringTable.dxx()), Report.FormatField(((Shipment2)q).Width, -1)), Report.FormatField(((Shipment2)q).Height, -1)), (string)StringTable.NewLine());
+                        return AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.ShipmentTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Shipment2)q).Code, -1)), DescribeDetails(((Shipment2)q).Details)), (string)StringTable.ShipmentEndTag()), (string)StringTable.NewLine()), (string)StringTable.ShipmentGeometryTag()), DescribeOptions(((Shipment2)q).Options)), (string)StringTable.TotalTag()), Report.FormatField(((Shipment2)q).Width, -1)), Report.FormatField(((Shipment2)q).Height, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -409,23 +409,23 @@ namespace Reporting {
                     }
                     internal static string Describe(object q) {
                         string r = "";
-                        r = (string)StringTable.dxo();
+                        r = (string)StringTable.StatementTag();
                         r = Append(r, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         r = AppendPart1(r, Report.FormatField(((Statement)q).Code, -1));
                         r = AppendPart2(r, DescribeDetails(((Statement)q).Details));
-                        r = AppendPart3(r, (string)StringTable.dxp());
+                        r = AppendPart3(r, (string)StringTable.StatementStatusTag());
                         r = AppendPart4(r, Report.FormatField(((Statement)q).Status, -1));
                         r = AppendPart5(r, (string)StringTable.NewLine());
-                        r = AppendPart6(r, (string)StringTable.dxq());
+                        r = AppendPart6(r, (string)StringTable.AmountTag());
                         r = AppendPart7(r, Report.FormatField(((Statement)q).Total, (string)StringTable.DecimalFormat(), -1, false));
                         r = AppendPart8(r, Report.FormatField(((Statement)q).Tax, (string)StringTable.DecimalFormat(), -1, false));
                         r = AppendPart9(r, (string)StringTable.NewLine());
-                        r = AppendPart10(r, (string)StringTable.dxr());
+                        r = AppendPart10(r, (string)StringTable.StatementGeometryTag());
                         r = AppendPart11(r, DescribeOptions(((Statement)q).Options));
-                        r = AppendPart12(r, (string)StringTable.dxs());
+                        r = AppendPart12(r, (string)StringTable.PriorityTag());
                         r = AppendPart13(r, Report.FormatField(((Statement)q).Priority, -1));
                         r = AppendPart14(r, (string)StringTable.NewLine());
-                        r = AppendPart15(r, (string)StringTable.dxt());
+                        r = AppendPart15(r, (string)StringTable.SampleCountTag());
                         r = AppendPart16(r, Report.FormatField(System.Linq.Enumerable.Count<Sample>(((Statement)q).Samples), -1));
                         r = AppendPart17(r, (string)StringTable.NewLine());
                         for (int s = 0; s < System.Linq.Enumerable.Count<Sample>(((Statement)q).Samples); s++) {
@@ -459,7 +459,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart2(AppendPart1(Append((string)StringTable.dxn(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Receipt)q).Code, -1)), DescribeAttributes(((Receipt)q).Attributes));
+                        return AppendPart2(AppendPart1(Append((string)StringTable.ReceiptTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Receipt)q).Code, -1)), DescribeAttributes(((Receipt)q).Attributes));
                     }
                 }
             }
@@ -487,7 +487,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart2(AppendPart1(Append((string)StringTable.dxm(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Ticket)q).Code, -1)), DescribeAttributes(((Ticket)q).Attributes));
+                        return AppendPart2(AppendPart1(Append((string)StringTable.TicketTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Ticket)q).Code, -1)), DescribeAttributes(((Ticket)q).Attributes));
                     }
                 }
             }
@@ -515,7 +515,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart2(AppendPart1(Append((string)StringTable.dxl(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Voucher)q).Code, -1)), DescribeAttributes(((Voucher)q).Attributes));
+                        return AppendPart2(AppendPart1(Append((string)StringTable.VoucherTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Voucher)q).Code, -1)), DescribeAttributes(((Voucher)q).Attributes));
                     }
                 }
             }
@@ -550,7 +550,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxk(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Summary)q).Count, -1)), Report.FormatField(((Summary)q).Limit, -1)), Report.FormatField(((Summary)q).Offset, -1)), (string)StringTable.NewLine());
+                        return AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.SummaryTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Summary)q).Count, -1)), Report.FormatField(((Summary)q).Limit, -1)), Report.FormatField(((Summary)q).Offset, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -626,7 +626,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxi(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Metrics2)q).Width, -1)), Report.FormatField(((Metrics2)q).Depth, -1)), Report.FormatField(((Metrics2)q).Layers, -1)), (string)StringTable.NewLine()), (string)StringTable.dxj()), Report.FormatField(((Metrics2)q).Pixels, -1)), Report.FormatField(((Metrics2)q).Tiles, -1)), Report.FormatField(((Metrics2)q).Rows, -1)), Report.FormatField(((Metrics2)q).Columns, -1)), Report.FormatField(((Metrics2)q).Cells, -1)), Report.FormatField(((Metrics2)q).Slots, -1)), Report.FormatField(((Metrics2)q).Sequence, -1)), (string)StringTable.NewLine());
+                        return AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.MetricsTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Metrics2)q).Width, -1)), Report.FormatField(((Metrics2)q).Depth, -1)), Report.FormatField(((Metrics2)q).Layers, -1)), (string)StringTable.NewLine()), (string)StringTable.CellsTag()), Report.FormatField(((Metrics2)q).Pixels, -1)), Report.FormatField(((Metrics2)q).Tiles, -1)), Report.FormatField(((Metrics2)q).Rows, -1)), Report.FormatField(((Metrics2)q).Columns, -1)), Report.FormatField(((Metrics2)q).Cells, -1)), Report.FormatField(((Metrics2)q).Slots, -1)), Report.FormatField(((Metrics2)q).Sequence, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -705,7 +705,7 @@ namespace Reporting {
                         return q + r;
                     }
                     internal static string Describe(object q) {
-                        return AppendPart14(AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.dxg(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Totals)q).Alpha, -1)), Report.FormatField(((Totals)q).Beta, -1)), Report.FormatField(((Totals)q).Gamma, -1)), Report.FormatField(((Totals)q).Delta, -1)), Report.FormatField(((Totals)q).Epsilon, -1)), (string)StringTable.NewLine()), (string)StringTable.dxh()), Report.FormatField(((Totals)q).Mean, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Variance, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Count, -1)), Report.FormatField(((Totals)q).Minimum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Maximum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Checksum, -1)), (string)StringTable.NewLine());
+                        return AppendPart14(AppendPart13(AppendPart12(AppendPart11(AppendPart10(AppendPart9(AppendPart8(AppendPart7(AppendPart6(AppendPart5(AppendPart4(AppendPart3(AppendPart2(AppendPart1(Append((string)StringTable.TotalsTag(), Report.FormatField((string)StringTable.RecordVersion(), -1)), Report.FormatField(((Totals)q).Alpha, -1)), Report.FormatField(((Totals)q).Beta, -1)), Report.FormatField(((Totals)q).Gamma, -1)), Report.FormatField(((Totals)q).Delta, -1)), Report.FormatField(((Totals)q).Epsilon, -1)), (string)StringTable.NewLine()), (string)StringTable.StatisticsTag()), Report.FormatField(((Totals)q).Mean, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Variance, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Count, -1)), Report.FormatField(((Totals)q).Minimum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Maximum, (string)StringTable.DecimalFormat(), -1, false)), Report.FormatField(((Totals)q).Checksum, -1)), (string)StringTable.NewLine());
                     }
                 }
             }
@@ -880,7 +880,7 @@ namespace Reporting {
                         r = AppendPart2(r, Report.FormatField(((Contact)q).Maximum, -1));
                         r = AppendPart3(r, Report.FormatField(((Contact)q).Step, -1));
                         r = AppendPart4(r, (string)StringTable.NewLine());
-                        r = AppendPart5(r, (string)StringTable.dxf());
+                        r = AppendPart5(r, (string)StringTable.ValuesTag());
                         r = AppendPart6(r, Report.FormatField(((Contact)q).Count, -1));
                         r = AppendPart7(r, (string)StringTable.NewLine());
                         for (int s = 0; s < ((Contact)q).Count; s++) {

@@ -186,7 +186,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyd())
+					else if (tDataType == StringTable.ItemsTag())
 					{
 						iStep = 0;
 						int.TryParse(sTmp[ii + 1], out iCount);
@@ -406,7 +406,7 @@ namespace Reporting
 							}
 						}
 					}
-					else if (tDataType == StringTable.dxx())
+					else if (tDataType == StringTable.TotalTag())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 9, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Total, ref c)
