@@ -834,93 +834,93 @@ namespace App.Text
         internal static string MinMaxTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200722, 12); }
         internal static string NotesTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200734, 10); }
         internal static string OptionsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200744, 14); }
-        internal static string dyq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200758, 10); }
-        internal static string dyr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200768, 8); }
-        internal static string dys() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200776, 14); }
+        internal static string PlineType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200758, 10); }
+        internal static string RowsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200768, 8); }
+        internal static string BucketsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200776, 14); }
         internal static string SectionEnd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210116, 4); }
-        internal static string dyt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200790, 18); }
+        internal static string ThresholdType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200790, 18); }
         internal static string VersionTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210120, 2); }
-        internal static string dyu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200808, 16); }
+        internal static string PressureType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200808, 16); }
         internal static string LayoutHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210122, 12); }
-        internal static string dyi() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200824, 16); }
+        internal static string ContactsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200824, 16); }
         internal static string ItemsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210134, 10); }
-        internal static string dyv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200840, 8); }
+        internal static string LaneType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200840, 8); }
         internal static string ReadSlice22Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 22, 2); }
         internal static string ReadSlice292Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 292, 2); }
         internal static string SectionsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210144, 16); }
-        internal static string dyn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200848, 14); }
+        internal static string TensionType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200848, 14); }
         internal static string ReadSlice112Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 112, 2); }
         internal static string ReadSlice6Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 6, 2); }
         internal static string BeamHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210160, 8); }
         internal static string ReadSlice74Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 74, 2); }
-        internal static string dyw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200862, 6); }
+        internal static string LotType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200862, 6); }
         internal static string ReadSlice132Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 132, 2); }
         internal static string DimensionsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210168, 20); }
         internal static string ReadSlice46Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 46, 2); }
-        internal static string dyx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200868, 6); }
+        internal static string BinType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200868, 6); }
         internal static string ReadSlice98Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 98, 2); }
         internal static string SamplesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210188, 22); }
         internal static string ReadSlice880Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 880, 4); }
-        internal static string dzj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200874, 10); }
+        internal static string LevelType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200874, 10); }
         internal static string ReadSlice86Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 86, 4); }
         internal static string ReadSlice834Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 834, 4); }
         internal static string ProfilesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210210, 16); }
         internal static string ReadSlice1302Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 1302, 4); }
-        internal static string dyy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200884, 12); }
+        internal static string WindowType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200884, 12); }
         internal static string ReadSlice2226Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 2226, 4); }
         internal static string NodesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210226, 10); }
         internal static string ReadSlice72Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 72, 4); }
-        internal static string dyz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200896, 10); }
+        internal static string FrameType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200896, 10); }
         internal static string MarkersHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210236, 14); }
         internal static string ReadSlice868Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 868, 4); }
-        internal static string dza() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200906, 8); }
+        internal static string SpanType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200906, 8); }
         internal static string ReadSlice7264Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 7264, 4); }
         internal static string MarkerListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210250, 22); }
         internal static string ReadSlice306Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 306, 4); }
         internal static string ReadSlice166Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 166, 4); }
-        internal static string dzb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200914, 10); }
+        internal static string PivotType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200914, 10); }
         internal static string ReadSlice1318Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 1318, 4); }
         internal static string ZonesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210272, 10); }
         internal static string ReadSlice156302Len22() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 156302, 22); }
         internal static string ReadSlice156286Len38() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 156286, 38); }
-        internal static string dzc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200924, 12); }
+        internal static string AnchorType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200924, 12); }
         internal static string ZonesFooter() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210282, 22); }
         internal static string ReadSlice155906Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 155906, 24); }
         internal static string ReadSlice155684Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 155684, 24); }
         internal static string ReadSlice155324Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 155324, 32); }
         internal static string TrailerHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210304, 14); }
-        internal static string dzd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200936, 10); }
+        internal static string HingeType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200936, 10); }
         internal static string ReadSlice154954Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 154954, 32); }
         internal static string ReadSlice154584Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 154584, 24); }
         internal static string ColumnHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210318, 12); }
-        internal static string dze() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200946, 14); }
+        internal static string ReserveType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200946, 14); }
         internal static string ReadSlice154310Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 154310, 26); }
         internal static string BraceHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210330, 10); }
         internal static string ReadSlice153922Len36() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 153922, 36); }
-        internal static string dzf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200960, 16); }
+        internal static string QuantityType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200960, 16); }
         internal static string ReadSlice153430Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 153430, 30); }
         internal static string PlateHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210340, 10); }
         internal static string ReadSlice152988Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 152988, 32); }
-        internal static string dzg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200976, 16); }
+        internal static string CapacityType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200976, 16); }
         internal static string ReadSlice152514Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 152514, 32); }
         internal static string BoltHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210350, 8); }
         internal static string ReadSlice152150Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 152150, 32); }
-        internal static string dyo() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200992, 14); }
+        internal static string OrdinalType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200992, 14); }
         internal static string ReadSlice151820Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 151820, 26); }
         internal static string SummaryHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210358, 14); }
         internal static string ReadSlice151334Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 151334, 26); }
-        internal static string dzk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201006, 8); }
+        internal static string BeatType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201006, 8); }
         internal static string ReadSlice150912Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150912, 26); }
         internal static string DetailHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210372, 12); }
         internal static string ReadSlice150504Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150504, 28); }
-        internal static string dzl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201014, 14); }
+        internal static string PacketsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201014, 14); }
         internal static string ReadSlice150054Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150054, 32); }
         internal static string drr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210384, 12); }
         internal static string ReadSlice149582Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149582, 28); }
-        internal static string dzn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201028, 10); }
+        internal static string TilesType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201028, 10); }
         internal static string ReadSlice149164Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149164, 28); }
         internal static string drt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210396, 8); }
-        internal static string dzo() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201038, 12); }
+        internal static string PanelsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201038, 12); }
         internal static string dru() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210404, 10); }
         internal static string ReadSlice128752Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 128752, 20); }
         internal static string drv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210414, 12); }

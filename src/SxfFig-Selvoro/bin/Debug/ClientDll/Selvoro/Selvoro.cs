@@ -33,7 +33,7 @@ namespace Reporting
 				{
 					string tNameType = SectionLoader.SplitRecords(sPrms[i])[0].Trim();
 
-					if (tNameType == StringTable.dyq())
+					if (tNameType == StringTable.PlineType())
 					{
 						if (!GetPlineNumberStr(ref sPrms, ref i, ref err))
 						{
@@ -42,7 +42,7 @@ namespace Reporting
 					}
 					else
 					{
-						if ((i != sPrms.Count() - 1) && !(FieldParser.ng(sPrms[i + 1], 1, 1, StringTable.ReadText9282Len2()) == StringTable.dyq()))
+						if ((i != sPrms.Count() - 1) && !(FieldParser.ng(sPrms[i + 1], 1, 1, StringTable.ReadText9282Len2()) == StringTable.PlineType()))
 						{
 							clsConvOutput.Append(sPrms[i]);
 							clsConvOutput.Append(StringTable.LineEnd());
@@ -67,7 +67,7 @@ namespace Reporting
 
 			string[] sNewStr;
 
-			sNewStr = GetPlineDataStr(a, StringTable.dyq(), ref b).Split(new[] { '\n' });
+			sNewStr = GetPlineDataStr(a, StringTable.PlineType(), ref b).Split(new[] { '\n' });
 
 			int i;
 			int iStep = 0;
@@ -84,7 +84,7 @@ namespace Reporting
 				{
 					string tDataType = sTmp[ii];
 
-					if (tDataType == StringTable.dyq())
+					if (tDataType == StringTable.PlineType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 5, ref c)
 						&& SectionLoader.CheckCountRange(ref sTmp, 0, ref c)
@@ -101,7 +101,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyr())
+					else if (tDataType == StringTable.RowsType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Rows, ref c)
 						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Levels, ref c)
@@ -123,7 +123,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dys())
+					else if (tDataType == StringTable.BucketsType())
 					{
 						iStep = 0;
 						int.TryParse(sTmp[ii + 1], out iCount);
@@ -148,7 +148,7 @@ namespace Reporting
 						}
 						ii = ii + iStep * 4 + 1;
 					}
-					else if (tDataType == StringTable.dyt())
+					else if (tDataType == StringTable.ThresholdType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Threshold, ref c)
 						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Gain, ref c)
@@ -173,7 +173,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyu())
+					else if (tDataType == StringTable.PressureType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Index, ref c)
 						&& FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pressure, ref c)
@@ -222,7 +222,7 @@ namespace Reporting
 						}
 						ii = ii + iStep * 5 + 1;
 					}
-					else if (tDataType == StringTable.dyi())
+					else if (tDataType == StringTable.ContactsType())
 					{
 						iStep = 0;
 						int.TryParse(sTmp[ii + 1], out iCount);
@@ -308,7 +308,7 @@ namespace Reporting
 						}
 						ii = ii + iStep;
 					}
-					else if (tDataType == StringTable.dyv())
+					else if (tDataType == StringTable.LaneType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Lane, ref c)
 						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Density, ref c)
@@ -325,7 +325,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyn())
+					else if (tDataType == StringTable.TensionType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Tension, ref c)
 						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Load, ref c)
@@ -342,7 +342,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyw())
+					else if (tDataType == StringTable.LotType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Lot, ref c)
 						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Pass, ref c)
@@ -358,7 +358,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyx())
+					else if (tDataType == StringTable.BinType())
 					{
 						if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Bin, ref c)
 						 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Quota, ref c)
@@ -373,7 +373,7 @@ namespace Reporting
 					}
 					else if (tDataType == StringTable.DocumentKey())
 					{
-						if (sTmp[ii + 3] == StringTable.dzj())
+						if (sTmp[ii + 3] == StringTable.LevelType())
 						{
 							if (FieldParser.ng(sTmp[ii + 1], ref tFigParam.Zeta, ref c)
 							 && FieldParser.ng(sTmp[ii + 2], ref tFigParam.Zoom, ref c)
@@ -427,7 +427,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyy())
+					else if (tDataType == StringTable.WindowType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 5, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Rank, ref c)
@@ -444,7 +444,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyz())
+					else if (tDataType == StringTable.FrameType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 4, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Frame.X12, ref c)
@@ -460,7 +460,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dza())
+					else if (tDataType == StringTable.SpanType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Span.X12, ref c)
@@ -475,7 +475,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzb())
+					else if (tDataType == StringTable.PivotType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Pivot.X12, ref c)
@@ -489,7 +489,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzc())
+					else if (tDataType == StringTable.AnchorType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Anchor.X12, ref c)
@@ -503,7 +503,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzd())
+					else if (tDataType == StringTable.HingeType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Hinge.X12, ref c)
@@ -514,7 +514,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dze())
+					else if (tDataType == StringTable.ReserveType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 1, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Reserve, ref c)
@@ -527,7 +527,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzf())
+					else if (tDataType == StringTable.QuantityType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 1, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Quantity, ref c)
@@ -540,7 +540,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzg())
+					else if (tDataType == StringTable.CapacityType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Capacity, ref c)
@@ -555,7 +555,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dyo())
+					else if (tDataType == StringTable.OrdinalType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 3, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Ordinal, ref c)
@@ -608,7 +608,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzj())
+					else if (tDataType == StringTable.LevelType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Level, ref c)
@@ -622,7 +622,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzk())
+					else if (tDataType == StringTable.BeatType())
 					{
 						if (SectionLoader.CheckMinimumCount(ref sTmp, ii + 2, ref c)
 						 && FieldParser.ng(sTmp[ii + 1], ref tFigParam.Beat, ref c)
@@ -636,7 +636,7 @@ namespace Reporting
 							return false;
 						}
 					}
-					else if (tDataType == StringTable.dzl())
+					else if (tDataType == StringTable.PacketsType())
 					{
 						iStep = 0;
 						int.TryParse(sTmp[ii + 1], out iCount);
@@ -698,7 +698,7 @@ namespace Reporting
 						}
 						ii = ii + iStep * 10 + 1;
 					}
-					else if (tDataType == StringTable.dzn())
+					else if (tDataType == StringTable.TilesType())
 					{
 						iStep = 0;
 						int.TryParse(sTmp[ii + 1], out iCount);
@@ -727,7 +727,7 @@ namespace Reporting
 						}
 						ii = ii + iStep * 8 + 1;
 					}
-					else if (tDataType == StringTable.dzo())
+					else if (tDataType == StringTable.PanelsType())
 					{
 						iStep = 0;
 						int.TryParse(sTmp[ii + 3], out iCount);
@@ -782,7 +782,7 @@ namespace Reporting
 					{
 						continue;
 					}
-					if (sLabel == StringTable.dyq())
+					if (sLabel == StringTable.PlineType())
 					{
 						if (b == sLabel)
 						{
