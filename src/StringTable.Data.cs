@@ -915,25 +915,25 @@ namespace App.Text
         internal static string ReadSlice150504Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150504, 28); }
         internal static string PacketsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201014, 14); }
         internal static string ReadSlice150054Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150054, 32); }
-        internal static string drr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210384, 12); }
+        internal static string ConfigHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210384, 12); }
         internal static string ReadSlice149582Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149582, 28); }
         internal static string TilesType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201028, 10); }
         internal static string ReadSlice149164Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149164, 28); }
-        internal static string drt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210396, 8); }
+        internal static string TextHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210396, 8); }
         internal static string PanelsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201038, 12); }
-        internal static string dru() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210404, 10); }
+        internal static string PrintHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210404, 10); }
         internal static string ReadSlice128752Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 128752, 20); }
-        internal static string drv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210414, 12); }
+        internal static string OutputHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210414, 12); }
         internal static string ReadSlice121940Len42() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 121940, 42); }
-        internal static string dsw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210426, 8); }
-        internal static string dsx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210434, 8); }
-        internal static string dsy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210442, 8); }
-        internal static string dsz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210450, 10); }
-        internal static string dtb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210460, 14); }
-        internal static string dtd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210474, 14); }
-        internal static string dte() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210488, 12); }
-        internal static string dtf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210500, 8); }
-        internal static string dth() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210508, 10); }
+        internal static string LineHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210426, 8); }
+        internal static string SpanHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210434, 8); }
+        internal static string LeadHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210442, 8); }
+        internal static string YieldHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210450, 10); }
+        internal static string CounterHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210460, 14); }
+        internal static string DetailsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210474, 14); }
+        internal static string TotalsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210488, 12); }
+        internal static string RowsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210500, 8); }
+        internal static string LinesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210508, 10); }
         internal static string DocumentHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210518, 16); }
         internal static string drg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210534, 18); }
         internal static string dri() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210552, 18); }

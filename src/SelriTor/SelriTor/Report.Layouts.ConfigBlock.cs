@@ -13,7 +13,7 @@ namespace Reporting
 					internal static string FormatElement(object d)
 					{
 						string text = "";
-						text = (string)App.Text.StringTable.drr();
+						text = (string)App.Text.StringTable.ConfigHeader();
 						text += Report.FormatField((string)App.Text.StringTable.RecordVersion(), -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).columnCount, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).rowCount, -1);
@@ -25,7 +25,7 @@ namespace Reporting
 						text += ((Report.Layouts.ConfigBlock)d).primaryMargin;
 						text += ((Report.Layouts.ConfigBlock)d).secondaryMargin;
 						text += App.Text.StringTable.NewLine();
-						text += App.Text.StringTable.drt();
+						text += App.Text.StringTable.TextHeader();
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).label, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).fontSize, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).lineSpacing, (string)App.Text.StringTable.DecimalFormat(), -1, false);
@@ -39,9 +39,9 @@ namespace Reporting
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).headerOffset, (string)App.Text.StringTable.DecimalFormat(), -1, false);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).footerOffset, (string)App.Text.StringTable.DecimalFormat(), -1, false);
 						text += App.Text.StringTable.NewLine();
-						text += App.Text.StringTable.dru();
+						text += App.Text.StringTable.PrintHeader();
 						text += App.Text.StringTable.NewLine();
-						text += App.Text.StringTable.drv();
+						text += App.Text.StringTable.OutputHeader();
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).dpi2, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).quality, -1);
 						text += Report.FormatField(((Report.Layouts.ConfigBlock)d).colorMode, -1);

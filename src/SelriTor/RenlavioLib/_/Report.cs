@@ -342,9 +342,9 @@ namespace Reporting
                         return ConcatPart19(ConcatPart18(ConcatPart17(ConcatPart16(ConcatPart15(ConcatPart14(ConcatPart13(ConcatPart12(
                             ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(ConcatPart06(ConcatPart05(ConcatPart04(
                             ConcatPart03(ConcatPart02(ConcatPart01(Concat(
-                            (string)StringTable.dtf(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
+                            (string)StringTable.RowsHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
                             (string)StringTable.NewLine()), (string)StringTable.ColumnsTag()), FormatField(((SummaryRecord)value).Columns, -1)),
-                            (string)StringTable.NewLine()), (string)StringTable.dth()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.LinesHeader()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
                             FormatField(((SummaryRecord)value).Sheets, -1)), FormatField(((SummaryRecord)value).Copies, -1)), FormatField(((SummaryRecord)value).Width, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((SummaryRecord)value).Height, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((SummaryRecord)value).Depth, -1)), FormatField(((SummaryRecord)value).Slots, -1)),
                             FormatField(((SummaryRecord)value).Groups, -1)), FormatField(((SummaryRecord)value).Bundles, -1)), FormatField(((SummaryRecord)value).Tally, -1)), FormatField(((SummaryRecord)value).Weight,
@@ -396,7 +396,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dte(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((TotalsRecord)value).Count, -1)), ObjectText(((TotalsRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.TotalsHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((TotalsRecord)value).Count, -1)), ObjectText(((TotalsRecord)value).Counter));
                     }
                 }
 
@@ -444,7 +444,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtd(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((DetailRecord)value).Count, -1)), ObjectText(((DetailRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.DetailsHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((DetailRecord)value).Count, -1)), ObjectText(((DetailRecord)value).Counter));
                     }
                 }
 
@@ -492,7 +492,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((NoteRecord)value).Count, -1)), ObjectText(((NoteRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.CounterHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((NoteRecord)value).Count, -1)), ObjectText(((NoteRecord)value).Counter));
                     }
                 }
 
@@ -554,7 +554,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.RecordVersion(), -1)),
+                        return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.CounterHeader(), FormatField((string)StringTable.RecordVersion(), -1)),
                             FormatField(((FooterRecord)value).Count, -1)), ObjectText(((FooterRecord)value).Counter)), (string)StringTable.BatchKey()), FormatField(((FooterRecord)value).Total, -1)),
                             (string)StringTable.NewLine());
                     }
@@ -803,17 +803,17 @@ namespace Reporting
                             ConcatPart22(ConcatPart21(ConcatPart20(ConcatPart19(ConcatPart18(ConcatPart17(ConcatPart16(ConcatPart15(
                             ConcatPart14(ConcatPart13(ConcatPart12(ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(
                             ConcatPart06(ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat(
-                            (string)StringTable.dsw(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((LineRecord)value).Sequence, -1)), FormatField(((LineRecord)value).Rank, -1)),
-                            FormatField(((LineRecord)value).Grade, -1)), (string)StringTable.NewLine()), (string)StringTable.dsx()), FormatField(((LineRecord)value).Code, -1)),
+                            (string)StringTable.LineHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((LineRecord)value).Sequence, -1)), FormatField(((LineRecord)value).Rank, -1)),
+                            FormatField(((LineRecord)value).Grade, -1)), (string)StringTable.NewLine()), (string)StringTable.SpanHeader()), FormatField(((LineRecord)value).Code, -1)),
                             FormatField(((LineRecord)value).Span, -1)), FormatField(((LineRecord)value).Scale, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Multiplier,
                             (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Offset, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Factor,
                             (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Shift, -1)), FormatField(((LineRecord)value).Stage, -1)), FormatField(((LineRecord)value).Cycle, -1)),
                             FormatField(((LineRecord)value).Pass, -1)), FormatField(((LineRecord)value).Tier, -1)), FormatField(((LineRecord)value).Tally, -1)), FormatField(((LineRecord)value).Margin,
                             (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Padding, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Caption, -1)),
-                            (string)StringTable.NewLine()), (string)StringTable.dsy()), FormatField(((LineRecord)value).Lead, (string)StringTable.DecimalFormat(), -1, false)),
+                            (string)StringTable.NewLine()), (string)StringTable.LeadHeader()), FormatField(((LineRecord)value).Lead, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((LineRecord)value).Trail, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Flag, -1)), FormatField(((LineRecord)value).Gain,
                             (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Loss, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Level, -1)),
-                            (string)StringTable.NewLine()), (string)StringTable.dsz()), FormatField(((LineRecord)value).Yield, (string)StringTable.DecimalFormat(), -1, false)),
+                            (string)StringTable.NewLine()), (string)StringTable.YieldHeader()), FormatField(((LineRecord)value).Yield, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((LineRecord)value).Drift, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Skew, (string)StringTable.DecimalFormat(), -1, false)),
                             (string)StringTable.NewLine()), (string)StringTable.MaterialKey()), FormatField(((LineRecord)value).Ratio, (string)StringTable.DecimalFormat(), -1, false)),
                             FormatField(((LineRecord)value).Marker, -1)), (string)StringTable.NewLine());
