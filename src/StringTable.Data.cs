@@ -935,29 +935,29 @@ namespace App.Text
         internal static string RowsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210500, 8); }
         internal static string LinesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210508, 10); }
         internal static string DocumentHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210518, 16); }
-        internal static string drg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210534, 18); }
-        internal static string dri() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210552, 18); }
-        internal static string drj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210570, 22); }
-        internal static string drk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210592, 20); }
-        internal static string drl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210612, 20); }
-        internal static string drm() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210632, 18); }
-        internal static string drn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210650, 18); }
-        internal static string dro() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210668, 24); }
-        internal static string drp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210692, 24); }
-        internal static string dsq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210716, 26); }
-        internal static string dsr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210742, 20); }
-        internal static string dss() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210762, 22); }
-        internal static string dst() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210784, 18); }
-        internal static string dsu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210802, 22); }
-        internal static string dsv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210824, 18); }
-        internal static string dti() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210842, 38); }
-        internal static string dtj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210880, 36); }
-        internal static string dtk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210916, 36); }
-        internal static string dtl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210952, 32); }
-        internal static string dtm() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210984, 36); }
-        internal static string dtn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211020, 32); }
-        internal static string dto() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211052, 38); }
-        internal static string dtp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211090, 22); }
+        internal static string NodesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210534, 18); }
+        internal static string BeamsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210552, 18); }
+        internal static string ColumnsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210570, 22); }
+        internal static string BracesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210592, 20); }
+        internal static string PlatesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210612, 20); }
+        internal static string BoltsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210632, 18); }
+        internal static string WeldsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210650, 18); }
+        internal static string SupportsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210668, 24); }
+        internal static string ElementsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210692, 24); }
+        internal static string SummariesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210716, 26); }
+        internal static string TotalsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210742, 20); }
+        internal static string DetailsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210762, 22); }
+        internal static string NotesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210784, 18); }
+        internal static string FootersListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210802, 22); }
+        internal static string LinesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210824, 18); }
+        internal static string SummaryRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210842, 38); }
+        internal static string TotalsRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210880, 36); }
+        internal static string DetailRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210916, 36); }
+        internal static string NoteRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210952, 32); }
+        internal static string FooterRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210984, 36); }
+        internal static string LineRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211020, 32); }
+        internal static string CounterRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211052, 38); }
+        internal static string BatchesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211090, 22); }
         internal static string ReadSlice518Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 518, 30); }
         internal static string ReadSlice65328Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 65328, 30); }
         internal static string LimitKeyOne() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 220170, 30); }

@@ -283,7 +283,7 @@ namespace Reporting
 						string text = "";
 						if (((Report.Layouts.Model)d).Nodes.Length != 0)
 						{
-							text = ModelFormatter.AppendNodesHeader(text, (string)App.Text.StringTable.drg());
+							text = ModelFormatter.AppendNodesHeader(text, (string)App.Text.StringTable.NodesListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.Layout>(((Report.Layouts.Model)d).Nodes); i++)
 							{
 								text = ModelFormatter.AppendNode(text, ModelFormatter.DescribeNode(((Report.Layouts.Model)d).Nodes[i]));
@@ -292,7 +292,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Beams.Length != 0)
 						{
-							text = ModelFormatter.AppendBeamsHeader(text, (string)App.Text.StringTable.dri());
+							text = ModelFormatter.AppendBeamsHeader(text, (string)App.Text.StringTable.BeamsListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.BeamRecord>(((Report.Layouts.Model)d).Beams); i++)
 							{
 								text = ModelFormatter.AppendBeam(text, ModelFormatter.DescribeBeam(((Report.Layouts.Model)d).Beams[i]));
@@ -301,7 +301,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Columns.Length != 0)
 						{
-							text = ModelFormatter.AppendColumnsHeader(text, (string)App.Text.StringTable.drj());
+							text = ModelFormatter.AppendColumnsHeader(text, (string)App.Text.StringTable.ColumnsListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.ColumnRecord>(((Report.Layouts.Model)d).Columns); i++)
 							{
 								text = ModelFormatter.AppendColumn(text, ModelFormatter.DescribeColumn(((Report.Layouts.Model)d).Columns[i]));
@@ -310,7 +310,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Braces.Length != 0)
 						{
-							text = ModelFormatter.AppendBracesHeader(text, (string)App.Text.StringTable.drk());
+							text = ModelFormatter.AppendBracesHeader(text, (string)App.Text.StringTable.BracesListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.BraceRecord>(((Report.Layouts.Model)d).Braces); i++)
 							{
 								text = ModelFormatter.AppendBrace(text, ModelFormatter.DescribeBrace(((Report.Layouts.Model)d).Braces[i]));
@@ -319,7 +319,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Plates.Length != 0)
 						{
-							text = ModelFormatter.AppendPlatesHeader(text, (string)App.Text.StringTable.drl());
+							text = ModelFormatter.AppendPlatesHeader(text, (string)App.Text.StringTable.PlatesListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.PlateRecord>(((Report.Layouts.Model)d).Plates); i++)
 							{
 								text = ModelFormatter.AppendPlate(text, ModelFormatter.DescribePlate(((Report.Layouts.Model)d).Plates[i]));
@@ -328,7 +328,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Bolts.Length != 0)
 						{
-							text = ModelFormatter.AppendBoltsHeader(text, (string)App.Text.StringTable.drm());
+							text = ModelFormatter.AppendBoltsHeader(text, (string)App.Text.StringTable.BoltsListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.BoltRecord>(((Report.Layouts.Model)d).Bolts); i++)
 							{
 								text = ModelFormatter.AppendBolt(text, ModelFormatter.DescribeBolt(((Report.Layouts.Model)d).Bolts[i]));
@@ -337,7 +337,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Welds.Length != 0)
 						{
-							text = ModelFormatter.AppendWeldsHeader(text, (string)App.Text.StringTable.drn());
+							text = ModelFormatter.AppendWeldsHeader(text, (string)App.Text.StringTable.WeldsListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.SummaryBlock>(((Report.Layouts.Model)d).Welds); i++)
 							{
 								text = ModelFormatter.AppendWeld(text, ModelFormatter.DescribeWeld(((Report.Layouts.Model)d).Welds[i]));
@@ -346,7 +346,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Supports.Length != 0)
 						{
-							text = ModelFormatter.AppendSupportsHeader(text, (string)App.Text.StringTable.dro());
+							text = ModelFormatter.AppendSupportsHeader(text, (string)App.Text.StringTable.SupportsListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.DetailBlock>(((Report.Layouts.Model)d).Supports); i++)
 							{
 								text = ModelFormatter.AppendSupport(text, ModelFormatter.DescribeSupport(((Report.Layouts.Model)d).Supports[i]));
@@ -355,7 +355,7 @@ namespace Reporting
 						}
 						if (((Report.Layouts.Model)d).Elements.Length != 0)
 						{
-							text = ModelFormatter.AppendElementsHeader(text, (string)App.Text.StringTable.drp());
+							text = ModelFormatter.AppendElementsHeader(text, (string)App.Text.StringTable.ElementsListHeader());
 							for (int i = 0; i < System.Linq.Enumerable.Count<Report.Layouts.ConfigBlock>(((Report.Layouts.Model)d).Elements); i++)
 							{
 								text = ModelFormatter.AppendElement(text, ModelFormatter.DescribeElement(((Report.Layouts.Model)d).Elements[i]));

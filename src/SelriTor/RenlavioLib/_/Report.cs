@@ -131,7 +131,7 @@ namespace Reporting
                           string text = "";
                           if(((Document)value).cwu.Length != 0)
                           {
-                            text = Е(text, (string)StringTable.dti());
+                            text = Е(text, (string)StringTable.SummaryRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cwu.Count(); index++)
                             {
                                  text = rmh(text, Е(((Document)value).cwu[index]));
@@ -140,7 +140,7 @@ namespace Reporting
                           }
                           if(((Document)value).cwv.Length != 0)
                           {
-                            text = rmj(text, (string)StringTable.dtj());
+                            text = rmj(text, (string)StringTable.TotalsRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cwv.Count(); index++)
                             {
                                  text = rmk(text, rne(((Document)value).cwv[index]));
@@ -149,7 +149,7 @@ namespace Reporting
                           }
                           if(((Document)value).cww.Length != 0)
                           {
-                            text = ConcatPart01(text, (string)StringTable.dtk());
+                            text = ConcatPart01(text, (string)StringTable.DetailRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cww.Count(); index++)
                             {
                                  text = ConcatPart02(text, ObjectText01(((Document)value).cww[index]));
@@ -158,7 +158,7 @@ namespace Reporting
                           }
                           if(((Document)value).cwx.Length != 0)
                           {
-                            text = ConcatPart04(text, (string)StringTable.dtl());
+                            text = ConcatPart04(text, (string)StringTable.NoteRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cwx.Count(); index++)
                             {
                                  text = ConcatPart05(text, ObjectText02(((Document)value).cwx[index]));
@@ -167,7 +167,7 @@ namespace Reporting
                           }
                           if(((Document)value).cwy.Length != 0)
                           {
-                            text = ConcatPart07(text, (string)StringTable.dtm());
+                            text = ConcatPart07(text, (string)StringTable.FooterRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cwy.Count(); index++)
                             {
                                  text = ConcatPart08(text, ObjectText03(((Document)value).cwy[index]));
@@ -176,7 +176,7 @@ namespace Reporting
                           }
                           if(((Document)value).cwz.Length != 0)
                           {
-                            text = ConcatPart10(text, (string)StringTable.dtn());
+                            text = ConcatPart10(text, (string)StringTable.LineRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cwz.Count(); index++)
                             {
                                  text = ConcatPart11(text, ObjectText04(((Document)value).cwz[index]));
@@ -185,7 +185,7 @@ namespace Reporting
                           }
                           if(((Document)value).cxa.Length != 0)
                           {
-                            text = ConcatPart13(text, (string)StringTable.dto());
+                            text = ConcatPart13(text, (string)StringTable.CounterRecordsListHeader());
                             for(int index = 0; index < ((Document)value).cxa.Count(); index++)
                             {
                                  text = ConcatPart14(text, ObjectText05(((Document)value).cxa[index]));
@@ -194,7 +194,7 @@ namespace Reporting
                           }
                           if(((Document)value).cxb.Length != 0)
                           {
-                            text = ConcatPart16(text, (string)StringTable.dtp());
+                            text = ConcatPart16(text, (string)StringTable.BatchesListHeader());
                             for(int index = 0; index < ((Document)value).cxb.Count(); index++)
                             {
                                  text = ConcatPart17(text, ObjectText06(((Document)value).cxb[index]));
@@ -1059,7 +1059,7 @@ namespace Reporting
                         string text = "";
                         if(((Batch)value).Summaries.Length != 0)
                         {
-                          text = Concat(text, (string)StringTable.dsq());
+                          text = Concat(text, (string)StringTable.SummariesListHeader());
                           for(int index = 0; index < ((Batch)value).Summaries.Count(); index++)
                           {
                                 text = ConcatPart01(text, ToText(((Batch)value).Summaries[index]));
@@ -1068,7 +1068,7 @@ namespace Reporting
                         }
                         if(((Batch)value).Totals.Length != 0)
                         {
-                          text = ConcatPart03(text, (string)StringTable.dsr());
+                          text = ConcatPart03(text, (string)StringTable.TotalsListHeader());
                           for(int index = 0; index < ((Batch)value).Totals.Count(); index++)
                           {
                                 text = ConcatPart04(text, ToText01(((Batch)value).Totals[index]));
@@ -1077,7 +1077,7 @@ namespace Reporting
                         }
                         if(((Batch)value).Details.Length != 0)
                         {
-                          text = ConcatPart06(text, (string)StringTable.dss());
+                          text = ConcatPart06(text, (string)StringTable.DetailsListHeader());
                           for(int index = 0; index < ((Batch)value).Details.Count(); index++)
                           {
                                 text = ConcatPart07(text, ToText02(((Batch)value).Details[index]));
@@ -1086,7 +1086,7 @@ namespace Reporting
                         }
                         if(((Batch)value).Notes.Length != 0)
                         {
-                          text = ConcatPart09(text, (string)StringTable.dst());
+                          text = ConcatPart09(text, (string)StringTable.NotesListHeader());
                           for(int index = 0; index < ((Batch)value).Notes.Count(); index++)
                           {
                                 text = ConcatPart10(text, ToText03(((Batch)value).Notes[index]));
@@ -1095,7 +1095,7 @@ namespace Reporting
                         }
                         if(((Batch)value).Footers.Length != 0)
                         {
-                          text = ConcatPart12(text, (string)StringTable.dsu());
+                          text = ConcatPart12(text, (string)StringTable.FootersListHeader());
                           for(int index = 0; index < ((Batch)value).Footers.Count(); index++)
                           {
                                 text = ConcatPart13(text, ToText04(((Batch)value).Footers[index]));
@@ -1104,7 +1104,7 @@ namespace Reporting
                         }
                         if(((Batch)value).Lines.Length != 0)
                         {
-                          text = ConcatPart15(text, (string)StringTable.dsv());
+                          text = ConcatPart15(text, (string)StringTable.LinesListHeader());
                           for(int index = 0; index < ((Batch)value).Lines.Count(); index++)
                           {
                                 text = ConcatPart16(text, ToText05(((Batch)value).Lines[index]));
