@@ -7,7 +7,7 @@ namespace App.Text
     // 規則:
     // - 各メンバーは位置 offset から length/2 文字をそのまま返す。バイトを共有・重複するメンバーは一致させる。
     // - 名前が位置を示すメンバー (ReadSliceNNNLenMM, GetStringAtNNN) はその位置を読む。名前だけのメンバー
-    //   (dqs, drq, RecordHeaderTag …) は使用中の最大位置より後ろの空き位置を、近くのメンバーと同じ書き方で読む。
+    //   (DecimalFormat, NewLine, RecordHeaderTag …) は使用中の最大位置より後ろの空き位置を、近くのメンバーと同じ書き方で読む。
     // - 値は呼び出し側の使い方（タグ、ファイル名、区切り、数値書式、メッセージ）から決める。メッセージは日本語。
     //   フォルダのパスに付けるファイル名は "/" で始める（Mono と Windows の両方で通る）。
     //   ReadSlice146418Len18 はデータファイルの文字コード "shift_jis"。
