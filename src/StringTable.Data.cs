@@ -7,7 +7,7 @@ namespace App.Text
     // 規則:
     // - 各メンバーは位置 offset から length/2 文字をそのまま返す。バイトを共有・重複するメンバーは一致させる。
     // - 名前が位置を示すメンバー (ReadSliceNNNLenMM, GetStringAtNNN) はその位置を読む。名前だけのメンバー
-    //   (dqs, drq, RecordHeaderTag …) は使用中の最大位置より後ろの空き位置を、近くのメンバーと同じ書き方で読む。
+    //   (DecimalFormat, NewLine, RecordHeaderTag …) は使用中の最大位置より後ろの空き位置を、近くのメンバーと同じ書き方で読む。
     // - 値は呼び出し側の使い方（タグ、ファイル名、区切り、数値書式、メッセージ）から決める。メッセージは日本語。
     //   フォルダのパスに付けるファイル名は "/" で始める（Mono と Windows の両方で通る）。
     //   ReadSlice146418Len18 はデータファイルの文字コード "shift_jis"。
@@ -559,15 +559,15 @@ namespace App.Text
         internal static object GetStringAt176770() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 176770, 28); }
         internal static object ReadSlice37922Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 2); }
 
-        internal static string dqs() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182400, 10); }
-        internal static string drq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182412, 4); }
-        internal static string drh() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182416, 4); }
-        internal static string dqy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182420, 2); }
-        internal static string dxa() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182424, 2); }
-        internal static string drc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182428, 2); }
-        internal static string dsk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182432, 14); }
-        internal static string drw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182448, 14); }
-        internal static string dtg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182464, 14); }
+        internal static string DecimalFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182400, 10); }
+        internal static string NewLine() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182412, 4); }
+        internal static string LineEnd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182416, 4); }
+        internal static string RecordVersion() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182420, 2); }
+        internal static string ZeroValue() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182424, 2); }
+        internal static string Comma() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182428, 2); }
+        internal static string SamplesTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182432, 14); }
+        internal static string WeightsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182448, 14); }
+        internal static string ColumnsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182464, 14); }
         internal static string NumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182480, 10); }
         internal static string ReadNumberFormat() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 182492, 10); }
         internal static string ReadSlice16616Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 16616, 4); }
@@ -611,7 +611,7 @@ namespace App.Text
         internal static string ReadSlice47998Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47998, 28); }
         internal static string ReadSlice47732Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47732, 28); }
         internal static string ReadSlice47508Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 47508, 14); }
-        internal static string ewr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 230000, 0); }
+        internal static string EmptyText() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 230000, 0); }
         internal static string GetStringAt37922() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 37922, 0); }
         internal static string GetStringAt38188() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 38188, 56); }
         internal static string ReadSlice80992Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 80992, 20); }
@@ -669,16 +669,16 @@ namespace App.Text
         internal static string ReadSlice61644Len54() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 61644, 54); }
         internal static string SheetFileName() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200000, 24); }
         internal static string ReadSlice147018Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 147018, 20); }
-        internal static string dzh() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190000, 8); }
-        internal static string dtc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190008, 10); }
+        internal static string PaneKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190000, 8); }
+        internal static string BatchKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190008, 10); }
         internal static string ReadSlice95938Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 95938, 8); }
         internal static string ReadSlice129170Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129170, 34); }
         internal static string ReadSlice129178Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129178, 10); }
-        internal static string eal() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190018, 10); }
-        internal static string dzi() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190028, 16); }
+        internal static string FrameKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190018, 10); }
+        internal static string DocumentKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190028, 16); }
         internal static string ReadSlice28708Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 28708, 8); }
         internal static string ReadSlice114522Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 114522, 8); }
-        internal static string drs() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190044, 12); }
+        internal static string ConfigKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190044, 12); }
         internal static string ReadSlice131346Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 131346, 34); }
         internal static string ReadSlice140842Len16() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 140842, 16); }
         internal static string ReadSlice140476Len16() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 140476, 16); }
@@ -688,7 +688,7 @@ namespace App.Text
         internal static string ReadSlice141408Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 141408, 24); }
         internal static string ReadSlice141096Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 141096, 28); }
         internal static string ReadSlice139900Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 139900, 32); }
-        internal static string dta() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190056, 16); }
+        internal static string MaterialKey() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190056, 16); }
         internal static string ReadSlice130106Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 130106, 32); }
         internal static string ReadSlice138102Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 138102, 28); }
         internal static string ReadSlice129838Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129838, 32); }
@@ -708,9 +708,9 @@ namespace App.Text
         internal static string ReadSlice71528Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 71528, 4); }
         internal static string ReadSlice173522Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 173522, 6); }
         internal static string ReadSlice135970Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 135970, 8); }
-        internal static string dqu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190072, 2); }
-        internal static string dqv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190074, 2); }
-        internal static string dqw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190076, 2); }
+        internal static string FirstSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190072, 2); }
+        internal static string SecondSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190074, 2); }
+        internal static string ThirdSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190076, 2); }
         internal static string ReadFirstSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190078, 2); }
         internal static string ReadSecondSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190080, 2); }
         internal static string ReadThirdSymbol() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190082, 2); }
@@ -721,7 +721,7 @@ namespace App.Text
         internal static string ReadSlice27700Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 27700, 8); }
         internal static string ReadSlice116964Len6() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 116964, 6); }
         internal static string ReadSlice134642Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 134642, 8); }
-        internal static string dvp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190084, 6); }
+        internal static string ExtTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190084, 6); }
         internal static string ReadSlice134420Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 134420, 10); }
         internal static string ReadSlice134196Len12() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 134196, 12); }
         internal static string ReadSlice68752Len10() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 68752, 10); }
@@ -748,7 +748,7 @@ namespace App.Text
         internal static string ReadRecordPrefix() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190098, 2); }
         internal static string ReadRecordEnd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190100, 2); }
         internal static string ReadSlice171676Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 171676, 4); }
-        internal static string dvq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190102, 14); }
+        internal static string ResultsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 190102, 14); }
         internal static string ReadSlice129170Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 129170, 26); }
         internal static string ReadSlice132544Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 132544, 30); }
         internal static string ReadSlice9272Len8() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 9272, 8); }
@@ -761,21 +761,21 @@ namespace App.Text
         internal static string SheetMarkColumnsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200058, 22); }
         internal static string RecordHeaderTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210000, 14); }
         internal static string SheetMarkStyleTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200080, 18); }
-        internal static string dre() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210014, 14); }
+        internal static string RecordHeaderWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210014, 14); }
         internal static string SheetMarkRangeTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200098, 18); }
         internal static string ReportBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210028, 10); }
-        internal static string drd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210038, 10); }
+        internal static string ReportBlockWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210038, 10); }
         internal static string ArcTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210048, 6); }
-        internal static string dra() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210054, 6); }
+        internal static string ArcWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210054, 6); }
         internal static string DetailBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210060, 18); }
-        internal static string dqz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210078, 18); }
+        internal static string DetailBlockWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210078, 18); }
         internal static string ReadSlice77674Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 77674, 34); }
         internal static string LedgerBlockTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210096, 6); }
         internal static string ReadSlice75578Len12() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 75578, 12); }
-        internal static string dqx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210102, 6); }
-        internal static string drb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210108, 4); }
+        internal static string LedgerBlockWriteTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210102, 6); }
+        internal static string TwoEmptyFields() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210108, 4); }
         internal static string ReadSlice6778Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 6778, 34); }
-        internal static string drf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210112, 4); }
+        internal static string EmptyRatioField() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210112, 4); }
         internal static string ReadSlice21158Len14() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 21158, 14); }
         internal static string ReadSlice17922Len34() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 17922, 34); }
         internal static string ReadSlice15950Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 15950, 28); }
@@ -793,171 +793,171 @@ namespace App.Text
         internal static string ReadSlice12226Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 12226, 30); }
         internal static string ReadSlice11876Len22() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 11876, 22); }
         internal static string ReadSlice149270Len22() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149270, 22); }
-        internal static string dya() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200116, 14); }
-        internal static string dyb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200130, 16); }
-        internal static string dyc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200146, 8); }
-        internal static string dyd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200154, 10); }
-        internal static string dxy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200164, 10); }
-        internal static string dxz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200174, 22); }
-        internal static string dwv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200196, 16); }
-        internal static string dxt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200212, 22); }
-        internal static string dxu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200234, 16); }
-        internal static string dxv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200250, 22); }
-        internal static string dxw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200272, 32); }
-        internal static string dxx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200304, 10); }
-        internal static string dxo() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200314, 18); }
-        internal static string dxp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200332, 30); }
-        internal static string dxq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200362, 12); }
-        internal static string dxr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200374, 34); }
-        internal static string dxs() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200408, 16); }
-        internal static string dxn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200424, 14); }
-        internal static string dxm() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200438, 12); }
-        internal static string dxl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200450, 14); }
-        internal static string dxk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200464, 14); }
-        internal static string dxi() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200478, 14); }
-        internal static string dxj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200492, 10); }
-        internal static string dxg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200502, 12); }
-        internal static string dxh() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200514, 20); }
-        internal static string dxf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200534, 12); }
-        internal static string dww() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200546, 18); }
-        internal static string dwx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200564, 20); }
-        internal static string dwy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200584, 16); }
-        internal static string dwz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200600, 22); }
-        internal static string dxd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200622, 22); }
-        internal static string dxb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200644, 10); }
-        internal static string dxe() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200654, 10); }
-        internal static string dxc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200664, 18); }
-        internal static string dwq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200682, 10); }
-        internal static string dts() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200692, 8); }
-        internal static string dwr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200700, 12); }
-        internal static string dws() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200712, 10); }
-        internal static string dwt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200722, 12); }
-        internal static string dwu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200734, 10); }
-        internal static string dwp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200744, 14); }
-        internal static string dyq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200758, 10); }
-        internal static string dyr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200768, 8); }
-        internal static string dys() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200776, 14); }
+        internal static string AccountTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200116, 14); }
+        internal static string DepositsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200130, 16); }
+        internal static string FeesTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200146, 8); }
+        internal static string ItemsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200154, 10); }
+        internal static string OrderTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200164, 10); }
+        internal static string OrderStatusTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200174, 22); }
+        internal static string GeometryTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200196, 16); }
+        internal static string SampleCountTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200212, 22); }
+        internal static string ShipmentTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200234, 16); }
+        internal static string ShipmentEndTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200250, 22); }
+        internal static string ShipmentGeometryTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200272, 32); }
+        internal static string TotalTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200304, 10); }
+        internal static string StatementTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200314, 18); }
+        internal static string StatementStatusTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200332, 30); }
+        internal static string AmountTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200362, 12); }
+        internal static string StatementGeometryTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200374, 34); }
+        internal static string PriorityTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200408, 16); }
+        internal static string ReceiptTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200424, 14); }
+        internal static string TicketTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200438, 12); }
+        internal static string VoucherTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200450, 14); }
+        internal static string SummaryTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200464, 14); }
+        internal static string MetricsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200478, 14); }
+        internal static string CellsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200492, 10); }
+        internal static string TotalsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200502, 12); }
+        internal static string StatisticsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200514, 20); }
+        internal static string ValuesTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200534, 12); }
+        internal static string LeftCellsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200546, 18); }
+        internal static string RightCellsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200564, 20); }
+        internal static string TopCellsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200584, 16); }
+        internal static string BottomCellsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200600, 22); }
+        internal static string WeightRangeTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200622, 22); }
+        internal static string SpansTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200644, 10); }
+        internal static string ScaleTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200654, 10); }
+        internal static string LevelTypeTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200664, 18); }
+        internal static string RatioTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200682, 10); }
+        internal static string SumsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200692, 8); }
+        internal static string WeightTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200700, 12); }
+        internal static string StepsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200712, 10); }
+        internal static string MinMaxTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200722, 12); }
+        internal static string NotesTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200734, 10); }
+        internal static string OptionsTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200744, 14); }
+        internal static string PlineType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200758, 10); }
+        internal static string RowsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200768, 8); }
+        internal static string BucketsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200776, 14); }
         internal static string SectionEnd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210116, 4); }
-        internal static string dyt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200790, 18); }
+        internal static string ThresholdType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200790, 18); }
         internal static string VersionTag() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210120, 2); }
-        internal static string dyu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200808, 16); }
+        internal static string PressureType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200808, 16); }
         internal static string LayoutHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210122, 12); }
-        internal static string dyi() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200824, 16); }
+        internal static string ContactsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200824, 16); }
         internal static string ItemsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210134, 10); }
-        internal static string dyv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200840, 8); }
+        internal static string LaneType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200840, 8); }
         internal static string ReadSlice22Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 22, 2); }
         internal static string ReadSlice292Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 292, 2); }
         internal static string SectionsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210144, 16); }
-        internal static string dyn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200848, 14); }
+        internal static string TensionType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200848, 14); }
         internal static string ReadSlice112Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 112, 2); }
         internal static string ReadSlice6Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 6, 2); }
         internal static string BeamHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210160, 8); }
         internal static string ReadSlice74Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 74, 2); }
-        internal static string dyw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200862, 6); }
+        internal static string LotType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200862, 6); }
         internal static string ReadSlice132Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 132, 2); }
         internal static string DimensionsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210168, 20); }
         internal static string ReadSlice46Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 46, 2); }
-        internal static string dyx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200868, 6); }
+        internal static string BinType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200868, 6); }
         internal static string ReadSlice98Len2() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 98, 2); }
         internal static string SamplesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210188, 22); }
         internal static string ReadSlice880Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 880, 4); }
-        internal static string dzj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200874, 10); }
+        internal static string LevelType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200874, 10); }
         internal static string ReadSlice86Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 86, 4); }
         internal static string ReadSlice834Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 834, 4); }
         internal static string ProfilesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210210, 16); }
         internal static string ReadSlice1302Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 1302, 4); }
-        internal static string dyy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200884, 12); }
+        internal static string WindowType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200884, 12); }
         internal static string ReadSlice2226Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 2226, 4); }
         internal static string NodesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210226, 10); }
         internal static string ReadSlice72Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 72, 4); }
-        internal static string dyz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200896, 10); }
+        internal static string FrameType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200896, 10); }
         internal static string MarkersHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210236, 14); }
         internal static string ReadSlice868Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 868, 4); }
-        internal static string dza() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200906, 8); }
+        internal static string SpanType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200906, 8); }
         internal static string ReadSlice7264Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 7264, 4); }
         internal static string MarkerListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210250, 22); }
         internal static string ReadSlice306Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 306, 4); }
         internal static string ReadSlice166Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 166, 4); }
-        internal static string dzb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200914, 10); }
+        internal static string PivotType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200914, 10); }
         internal static string ReadSlice1318Len4() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 1318, 4); }
         internal static string ZonesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210272, 10); }
         internal static string ReadSlice156302Len22() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 156302, 22); }
         internal static string ReadSlice156286Len38() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 156286, 38); }
-        internal static string dzc() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200924, 12); }
+        internal static string AnchorType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200924, 12); }
         internal static string ZonesFooter() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210282, 22); }
         internal static string ReadSlice155906Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 155906, 24); }
         internal static string ReadSlice155684Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 155684, 24); }
         internal static string ReadSlice155324Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 155324, 32); }
         internal static string TrailerHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210304, 14); }
-        internal static string dzd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200936, 10); }
+        internal static string HingeType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200936, 10); }
         internal static string ReadSlice154954Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 154954, 32); }
         internal static string ReadSlice154584Len24() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 154584, 24); }
         internal static string ColumnHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210318, 12); }
-        internal static string dze() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200946, 14); }
+        internal static string ReserveType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200946, 14); }
         internal static string ReadSlice154310Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 154310, 26); }
         internal static string BraceHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210330, 10); }
         internal static string ReadSlice153922Len36() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 153922, 36); }
-        internal static string dzf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200960, 16); }
+        internal static string QuantityType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200960, 16); }
         internal static string ReadSlice153430Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 153430, 30); }
         internal static string PlateHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210340, 10); }
         internal static string ReadSlice152988Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 152988, 32); }
-        internal static string dzg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200976, 16); }
+        internal static string CapacityType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200976, 16); }
         internal static string ReadSlice152514Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 152514, 32); }
         internal static string BoltHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210350, 8); }
         internal static string ReadSlice152150Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 152150, 32); }
-        internal static string dyo() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200992, 14); }
+        internal static string OrdinalType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 200992, 14); }
         internal static string ReadSlice151820Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 151820, 26); }
         internal static string SummaryHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210358, 14); }
         internal static string ReadSlice151334Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 151334, 26); }
-        internal static string dzk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201006, 8); }
+        internal static string BeatType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201006, 8); }
         internal static string ReadSlice150912Len26() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150912, 26); }
         internal static string DetailHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210372, 12); }
         internal static string ReadSlice150504Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150504, 28); }
-        internal static string dzl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201014, 14); }
+        internal static string PacketsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201014, 14); }
         internal static string ReadSlice150054Len32() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 150054, 32); }
-        internal static string drr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210384, 12); }
+        internal static string ConfigHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210384, 12); }
         internal static string ReadSlice149582Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149582, 28); }
-        internal static string dzn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201028, 10); }
+        internal static string TilesType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201028, 10); }
         internal static string ReadSlice149164Len28() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 149164, 28); }
-        internal static string drt() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210396, 8); }
-        internal static string dzo() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201038, 12); }
-        internal static string dru() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210404, 10); }
+        internal static string TextHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210396, 8); }
+        internal static string PanelsType() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 201038, 12); }
+        internal static string PrintHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210404, 10); }
         internal static string ReadSlice128752Len20() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 128752, 20); }
-        internal static string drv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210414, 12); }
+        internal static string OutputHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210414, 12); }
         internal static string ReadSlice121940Len42() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 121940, 42); }
-        internal static string dsw() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210426, 8); }
-        internal static string dsx() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210434, 8); }
-        internal static string dsy() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210442, 8); }
-        internal static string dsz() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210450, 10); }
-        internal static string dtb() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210460, 14); }
-        internal static string dtd() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210474, 14); }
-        internal static string dte() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210488, 12); }
-        internal static string dtf() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210500, 8); }
-        internal static string dth() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210508, 10); }
+        internal static string LineHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210426, 8); }
+        internal static string SpanHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210434, 8); }
+        internal static string LeadHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210442, 8); }
+        internal static string YieldHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210450, 10); }
+        internal static string CounterHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210460, 14); }
+        internal static string DetailsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210474, 14); }
+        internal static string TotalsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210488, 12); }
+        internal static string RowsHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210500, 8); }
+        internal static string LinesHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210508, 10); }
         internal static string DocumentHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210518, 16); }
-        internal static string drg() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210534, 18); }
-        internal static string dri() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210552, 18); }
-        internal static string drj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210570, 22); }
-        internal static string drk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210592, 20); }
-        internal static string drl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210612, 20); }
-        internal static string drm() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210632, 18); }
-        internal static string drn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210650, 18); }
-        internal static string dro() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210668, 24); }
-        internal static string drp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210692, 24); }
-        internal static string dsq() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210716, 26); }
-        internal static string dsr() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210742, 20); }
-        internal static string dss() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210762, 22); }
-        internal static string dst() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210784, 18); }
-        internal static string dsu() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210802, 22); }
-        internal static string dsv() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210824, 18); }
-        internal static string dti() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210842, 38); }
-        internal static string dtj() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210880, 36); }
-        internal static string dtk() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210916, 36); }
-        internal static string dtl() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210952, 32); }
-        internal static string dtm() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210984, 36); }
-        internal static string dtn() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211020, 32); }
-        internal static string dto() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211052, 38); }
-        internal static string dtp() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211090, 22); }
+        internal static string NodesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210534, 18); }
+        internal static string BeamsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210552, 18); }
+        internal static string ColumnsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210570, 22); }
+        internal static string BracesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210592, 20); }
+        internal static string PlatesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210612, 20); }
+        internal static string BoltsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210632, 18); }
+        internal static string WeldsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210650, 18); }
+        internal static string SupportsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210668, 24); }
+        internal static string ElementsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210692, 24); }
+        internal static string SummariesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210716, 26); }
+        internal static string TotalsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210742, 20); }
+        internal static string DetailsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210762, 22); }
+        internal static string NotesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210784, 18); }
+        internal static string FootersListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210802, 22); }
+        internal static string LinesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210824, 18); }
+        internal static string SummaryRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210842, 38); }
+        internal static string TotalsRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210880, 36); }
+        internal static string DetailRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210916, 36); }
+        internal static string NoteRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210952, 32); }
+        internal static string FooterRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 210984, 36); }
+        internal static string LineRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211020, 32); }
+        internal static string CounterRecordsListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211052, 38); }
+        internal static string BatchesListHeader() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 211090, 22); }
         internal static string ReadSlice518Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 518, 30); }
         internal static string ReadSlice65328Len30() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 65328, 30); }
         internal static string LimitKeyOne() { return ((Encoding)textEncoding).GetString((byte[])encodedBytes, 220170, 30); }

@@ -44,7 +44,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Strips.Length; i++)
 				        {
 				            result = AppendStrip(result, DescribeStrip(((Report.CacheStore)record).Strips[i]));
-				            result = AppendStripSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendStripSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Hinges.Length != 0)
@@ -53,7 +53,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Hinges.Length; i++)
 				        {
 				            result = AppendHinge(result, DescribeHinge(((Report.CacheStore)record).Hinges[i]));
-				            result = AppendHingeSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendHingeSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Sections.Length != 0)
@@ -62,7 +62,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Sections.Length; i++)
 				        {
 				            result = AppendSection(result, DescribeSection(((Report.CacheStore)record).Sections[i]));
-				            result = AppendSectionSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendSectionSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Arcs.Length != 0)
@@ -71,7 +71,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Arcs.Length; i++)
 				        {
 				            result = AppendArc(result, DescribeArc(((Report.CacheStore)record).Arcs[i]));
-				            result = AppendArcSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendArcSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Stiffeners.Length != 0)
@@ -80,7 +80,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Stiffeners.Length; i++)
 				        {
 				            result = AppendStiffener(result, DescribeStiffener(((Report.CacheStore)record).Stiffeners[i]));
-				            result = AppendStiffenerSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendStiffenerSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Rods.Length != 0)
@@ -89,7 +89,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Rods.Length; i++)
 				        {
 				            result = AppendRod(result, DescribeRod(((Report.CacheStore)record).Rods[i]));
-				            result = AppendRodSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendRodSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Slabs.Length != 0)
@@ -98,7 +98,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Slabs.Length; i++)
 				        {
 				            result = AppendSlab(result, DescribeSlab(((Report.CacheStore)record).Slabs[i]));
-				            result = AppendSlabSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendSlabSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    if (((Report.CacheStore)record).Anchors.Length != 0)
@@ -107,7 +107,7 @@ namespace Reporting {
 				        for (int i = 0; i < ((Report.CacheStore)record).Anchors.Length; i++)
 				        {
 				            result = AppendAnchor(result, DescribeAnchor(((Report.CacheStore)record).Anchors[i]));
-				            result = AppendAnchorSeparator(result, (string)App.Text.StringTable.drh());
+				            result = AppendAnchorSeparator(result, (string)App.Text.StringTable.LineEnd());
 				        }
 				    }
 				    return result;

@@ -131,74 +131,74 @@ namespace Reporting
                           string text = "";
                           if(((Document)value).Summaries.Length != 0)
                           {
-                            text = AppendSummariesHeader(text, (string)StringTable.dti());
+                            text = AppendSummariesHeader(text, (string)StringTable.SummaryRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Summaries.Count(); index++)
                             {
                                  text = AppendSummary(text, DescribeSummary(((Document)value).Summaries[index]));
-                                 text = AppendSummarySeparator(text, (string)StringTable.drh());
+                                 text = AppendSummarySeparator(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Totals.Length != 0)
                           {
-                            text = AppendTotalsHeader(text, (string)StringTable.dtj());
+                            text = AppendTotalsHeader(text, (string)StringTable.TotalsRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Totals.Count(); index++)
                             {
                                  text = AppendTotal(text, DescribeTotal(((Document)value).Totals[index]));
-                                 text = AppendTotalSeparator(text, (string)StringTable.drh());
+                                 text = AppendTotalSeparator(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Details.Length != 0)
                           {
-                            text = ConcatPart01(text, (string)StringTable.dtk());
+                            text = ConcatPart01(text, (string)StringTable.DetailRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Details.Count(); index++)
                             {
                                  text = ConcatPart02(text, ObjectText01(((Document)value).Details[index]));
-                                 text = ConcatPart03(text, (string)StringTable.drh());
+                                 text = ConcatPart03(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Notes.Length != 0)
                           {
-                            text = ConcatPart04(text, (string)StringTable.dtl());
+                            text = ConcatPart04(text, (string)StringTable.NoteRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Notes.Count(); index++)
                             {
                                  text = ConcatPart05(text, ObjectText02(((Document)value).Notes[index]));
-                                 text = ConcatPart06(text, (string)StringTable.drh());
+                                 text = ConcatPart06(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Footers.Length != 0)
                           {
-                            text = ConcatPart07(text, (string)StringTable.dtm());
+                            text = ConcatPart07(text, (string)StringTable.FooterRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Footers.Count(); index++)
                             {
                                  text = ConcatPart08(text, ObjectText03(((Document)value).Footers[index]));
-                                 text = ConcatPart09(text, (string)StringTable.drh());
+                                 text = ConcatPart09(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Lines.Length != 0)
                           {
-                            text = ConcatPart10(text, (string)StringTable.dtn());
+                            text = ConcatPart10(text, (string)StringTable.LineRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Lines.Count(); index++)
                             {
                                  text = ConcatPart11(text, ObjectText04(((Document)value).Lines[index]));
-                                 text = ConcatPart12(text, (string)StringTable.drh());
+                                 text = ConcatPart12(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Counters.Length != 0)
                           {
-                            text = ConcatPart13(text, (string)StringTable.dto());
+                            text = ConcatPart13(text, (string)StringTable.CounterRecordsListHeader());
                             for(int index = 0; index < ((Document)value).Counters.Count(); index++)
                             {
                                  text = ConcatPart14(text, ObjectText05(((Document)value).Counters[index]));
-                                 text = ConcatPart15(text, (string)StringTable.drh());
+                                 text = ConcatPart15(text, (string)StringTable.LineEnd());
                             }
                           }
                           if(((Document)value).Batches.Length != 0)
                           {
-                            text = ConcatPart16(text, (string)StringTable.dtp());
+                            text = ConcatPart16(text, (string)StringTable.BatchesListHeader());
                             for(int index = 0; index < ((Document)value).Batches.Count(); index++)
                             {
                                  text = ConcatPart17(text, ObjectText06(((Document)value).Batches[index]));
-                                 text = ConcatPart18(text, (string)StringTable.drh());
+                                 text = ConcatPart18(text, (string)StringTable.LineEnd());
                             }
                           }
                         return text;
@@ -342,13 +342,13 @@ namespace Reporting
                         return ConcatPart19(ConcatPart18(ConcatPart17(ConcatPart16(ConcatPart15(ConcatPart14(ConcatPart13(ConcatPart12(
                             ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(ConcatPart06(ConcatPart05(ConcatPart04(
                             ConcatPart03(ConcatPart02(ConcatPart01(Concat(
-                            (string)StringTable.dtf(), FormatField((string)StringTable.dqy(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dtg()), FormatField(((SummaryRecord)value).Columns, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dth()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
-                            FormatField(((SummaryRecord)value).Sheets, -1)), FormatField(((SummaryRecord)value).Copies, -1)), FormatField(((SummaryRecord)value).Width, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((SummaryRecord)value).Height, (string)StringTable.dqs(), -1, false)), FormatField(((SummaryRecord)value).Depth, -1)), FormatField(((SummaryRecord)value).Slots, -1)),
+                            (string)StringTable.RowsHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((SummaryRecord)value).Rows, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.ColumnsTag()), FormatField(((SummaryRecord)value).Columns, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.LinesHeader()), FormatField(((SummaryRecord)value).Lines, -1)), FormatField(((SummaryRecord)value).Pages, -1)),
+                            FormatField(((SummaryRecord)value).Sheets, -1)), FormatField(((SummaryRecord)value).Copies, -1)), FormatField(((SummaryRecord)value).Width, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((SummaryRecord)value).Height, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((SummaryRecord)value).Depth, -1)), FormatField(((SummaryRecord)value).Slots, -1)),
                             FormatField(((SummaryRecord)value).Groups, -1)), FormatField(((SummaryRecord)value).Bundles, -1)), FormatField(((SummaryRecord)value).Tally, -1)), FormatField(((SummaryRecord)value).Weight,
-                            (string)StringTable.dqs(), -1, false)), (string)StringTable.drq());
+                            (string)StringTable.DecimalFormat(), -1, false)), (string)StringTable.NewLine());
                     }
                 }
 
@@ -396,7 +396,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dte(), FormatField((string)StringTable.dqy(), -1)), FormatField(((TotalsRecord)value).Count, -1)), ObjectText(((TotalsRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.TotalsHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((TotalsRecord)value).Count, -1)), ObjectText(((TotalsRecord)value).Counter));
                     }
                 }
 
@@ -444,7 +444,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtd(), FormatField((string)StringTable.dqy(), -1)), FormatField(((DetailRecord)value).Count, -1)), ObjectText(((DetailRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.DetailsHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((DetailRecord)value).Count, -1)), ObjectText(((DetailRecord)value).Counter));
                     }
                 }
 
@@ -492,7 +492,7 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.dqy(), -1)), FormatField(((NoteRecord)value).Count, -1)), ObjectText(((NoteRecord)value).Counter));
+                        return ConcatPart02(ConcatPart01(Concat((string)StringTable.CounterHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((NoteRecord)value).Count, -1)), ObjectText(((NoteRecord)value).Counter));
                     }
                 }
 
@@ -554,9 +554,9 @@ namespace Reporting
                     }
                     internal static string Render(Object value)
                     {
-                        return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.dtb(), FormatField((string)StringTable.dqy(), -1)),
-                            FormatField(((FooterRecord)value).Count, -1)), ObjectText(((FooterRecord)value).Counter)), (string)StringTable.dtc()), FormatField(((FooterRecord)value).Total, -1)),
-                            (string)StringTable.drq());
+                        return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat((string)StringTable.CounterHeader(), FormatField((string)StringTable.RecordVersion(), -1)),
+                            FormatField(((FooterRecord)value).Count, -1)), ObjectText(((FooterRecord)value).Counter)), (string)StringTable.BatchKey()), FormatField(((FooterRecord)value).Total, -1)),
+                            (string)StringTable.NewLine());
                     }
                 }
 
@@ -803,20 +803,20 @@ namespace Reporting
                             ConcatPart22(ConcatPart21(ConcatPart20(ConcatPart19(ConcatPart18(ConcatPart17(ConcatPart16(ConcatPart15(
                             ConcatPart14(ConcatPart13(ConcatPart12(ConcatPart11(ConcatPart10(ConcatPart09(ConcatPart08(ConcatPart07(
                             ConcatPart06(ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat(
-                            (string)StringTable.dsw(), FormatField((string)StringTable.dqy(), -1)), FormatField(((LineRecord)value).Sequence, -1)), FormatField(((LineRecord)value).Rank, -1)),
-                            FormatField(((LineRecord)value).Grade, -1)), (string)StringTable.drq()), (string)StringTable.dsx()), FormatField(((LineRecord)value).Code, -1)),
-                            FormatField(((LineRecord)value).Span, -1)), FormatField(((LineRecord)value).Scale, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Multiplier,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Offset, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Factor,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Shift, -1)), FormatField(((LineRecord)value).Stage, -1)), FormatField(((LineRecord)value).Cycle, -1)),
+                            (string)StringTable.LineHeader(), FormatField((string)StringTable.RecordVersion(), -1)), FormatField(((LineRecord)value).Sequence, -1)), FormatField(((LineRecord)value).Rank, -1)),
+                            FormatField(((LineRecord)value).Grade, -1)), (string)StringTable.NewLine()), (string)StringTable.SpanHeader()), FormatField(((LineRecord)value).Code, -1)),
+                            FormatField(((LineRecord)value).Span, -1)), FormatField(((LineRecord)value).Scale, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Multiplier,
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Offset, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Factor,
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Shift, -1)), FormatField(((LineRecord)value).Stage, -1)), FormatField(((LineRecord)value).Cycle, -1)),
                             FormatField(((LineRecord)value).Pass, -1)), FormatField(((LineRecord)value).Tier, -1)), FormatField(((LineRecord)value).Tally, -1)), FormatField(((LineRecord)value).Margin,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Padding, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Caption, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dsy()), FormatField(((LineRecord)value).Lead, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((LineRecord)value).Trail, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Flag, -1)), FormatField(((LineRecord)value).Gain,
-                            (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Loss, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Level, -1)),
-                            (string)StringTable.drq()), (string)StringTable.dsz()), FormatField(((LineRecord)value).Yield, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((LineRecord)value).Drift, (string)StringTable.dqs(), -1, false)), FormatField(((LineRecord)value).Skew, (string)StringTable.dqs(), -1, false)),
-                            (string)StringTable.drq()), (string)StringTable.dta()), FormatField(((LineRecord)value).Ratio, (string)StringTable.dqs(), -1, false)),
-                            FormatField(((LineRecord)value).Marker, -1)), (string)StringTable.drq());
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Padding, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Caption, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.LeadHeader()), FormatField(((LineRecord)value).Lead, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((LineRecord)value).Trail, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Flag, -1)), FormatField(((LineRecord)value).Gain,
+                            (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Loss, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Level, -1)),
+                            (string)StringTable.NewLine()), (string)StringTable.YieldHeader()), FormatField(((LineRecord)value).Yield, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((LineRecord)value).Drift, (string)StringTable.DecimalFormat(), -1, false)), FormatField(((LineRecord)value).Skew, (string)StringTable.DecimalFormat(), -1, false)),
+                            (string)StringTable.NewLine()), (string)StringTable.MaterialKey()), FormatField(((LineRecord)value).Ratio, (string)StringTable.DecimalFormat(), -1, false)),
+                            FormatField(((LineRecord)value).Marker, -1)), (string)StringTable.NewLine());
                     }
                 }
 
@@ -879,7 +879,7 @@ namespace Reporting
                     internal static string Render(Object value)
                     {
                         return ConcatPart05(ConcatPart04(ConcatPart03(ConcatPart02(ConcatPart01(Concat("", FormatField(((CounterRecord)value).First, -1)), FormatField(((CounterRecord)value).Second, -1)), FormatField(((CounterRecord)value).Third, -1)),
-                            FormatField(((CounterRecord)value).Fourth, -1)), FormatField(((CounterRecord)value).Fifth, -1)), (string)StringTable.drq());
+                            FormatField(((CounterRecord)value).Fourth, -1)), FormatField(((CounterRecord)value).Fifth, -1)), (string)StringTable.NewLine());
                     }
                 }
 
@@ -1059,56 +1059,56 @@ namespace Reporting
                         string text = "";
                         if(((Batch)value).Summaries.Length != 0)
                         {
-                          text = Concat(text, (string)StringTable.dsq());
+                          text = Concat(text, (string)StringTable.SummariesListHeader());
                           for(int index = 0; index < ((Batch)value).Summaries.Count(); index++)
                           {
                                 text = ConcatPart01(text, ToText(((Batch)value).Summaries[index]));
-                                text = ConcatPart02(text, (string)StringTable.drh());
+                                text = ConcatPart02(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Totals.Length != 0)
                         {
-                          text = ConcatPart03(text, (string)StringTable.dsr());
+                          text = ConcatPart03(text, (string)StringTable.TotalsListHeader());
                           for(int index = 0; index < ((Batch)value).Totals.Count(); index++)
                           {
                                 text = ConcatPart04(text, ToText01(((Batch)value).Totals[index]));
-                                text = ConcatPart05(text, (string)StringTable.drh());
+                                text = ConcatPart05(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Details.Length != 0)
                         {
-                          text = ConcatPart06(text, (string)StringTable.dss());
+                          text = ConcatPart06(text, (string)StringTable.DetailsListHeader());
                           for(int index = 0; index < ((Batch)value).Details.Count(); index++)
                           {
                                 text = ConcatPart07(text, ToText02(((Batch)value).Details[index]));
-                                text = ConcatPart08(text, (string)StringTable.drh());
+                                text = ConcatPart08(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Notes.Length != 0)
                         {
-                          text = ConcatPart09(text, (string)StringTable.dst());
+                          text = ConcatPart09(text, (string)StringTable.NotesListHeader());
                           for(int index = 0; index < ((Batch)value).Notes.Count(); index++)
                           {
                                 text = ConcatPart10(text, ToText03(((Batch)value).Notes[index]));
-                                text = ConcatPart11(text, (string)StringTable.drh());
+                                text = ConcatPart11(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Footers.Length != 0)
                         {
-                          text = ConcatPart12(text, (string)StringTable.dsu());
+                          text = ConcatPart12(text, (string)StringTable.FootersListHeader());
                           for(int index = 0; index < ((Batch)value).Footers.Count(); index++)
                           {
                                 text = ConcatPart13(text, ToText04(((Batch)value).Footers[index]));
-                                text = ConcatPart14(text, (string)StringTable.drh());
+                                text = ConcatPart14(text, (string)StringTable.LineEnd());
                           }
                         }
                         if(((Batch)value).Lines.Length != 0)
                         {
-                          text = ConcatPart15(text, (string)StringTable.dsv());
+                          text = ConcatPart15(text, (string)StringTable.LinesListHeader());
                           for(int index = 0; index < ((Batch)value).Lines.Count(); index++)
                           {
                                 text = ConcatPart16(text, ToText05(((Batch)value).Lines[index]));
-                                text = ConcatPart17(text, (string)StringTable.drh());
+                                text = ConcatPart17(text, (string)StringTable.LineEnd());
                           }
                         }
                         return text;
