@@ -747,8 +747,8 @@ namespace Reporting
 						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.aha, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahb, ref message)) return false;
 						j += 2;
-						rec.Insignia.ahc = 0;
-						Array.Resize(ref rec.Insignia.ahd, rec.Insignia.ahc);
+						rec.Insignia.GemCount = 0;
+						Array.Resize(ref rec.Insignia.Gems, rec.Insignia.GemCount);
 						item = -1;
 					}
 					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
@@ -756,16 +756,16 @@ namespace Reporting
 						if (!secondList)
 						{
 							item++;
-							Array.Resize(ref rec.Insignia.ahd, item + 1);
-							rec.Insignia.ahd[item] = new Records2.Gem();
-							if (!FieldParser.ng(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
+							Array.Resize(ref rec.Insignia.Gems, item + 1);
+							rec.Insignia.Gems[item] = new Records2.Gem();
+							if (!FieldParser.ng(tokens[j], ref rec.Insignia.Gems[item].Label, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.ahd[item].Grade, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahd[item].Clarity, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.ahd[item].Luster, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.ahd[item].Purity, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Insignia.ahd[item].Sparkle, ref message)) return false;
-							rec.Insignia.ahc++;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.Gems[item].Grade, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.Gems[item].Clarity, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.Gems[item].Luster, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.Gems[item].Purity, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 5], ref rec.Insignia.Gems[item].Sparkle, ref message)) return false;
+							rec.Insignia.GemCount++;
 							j += 5;
 						}
 						else if (secondList && !thirdList)
@@ -796,10 +796,10 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice78414Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.ahe.Checksum, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.ahe.Length, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.ahe.Padding, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.ahe.Scale, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Insignia.Footer.Checksum, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Insignia.Footer.Length, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Insignia.Footer.Padding, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Insignia.Footer.Scale, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice71528Len4())

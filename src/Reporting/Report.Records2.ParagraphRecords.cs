@@ -1650,11 +1650,11 @@ namespace Reporting
 
 					internal double ahb;
 
-					internal int ahc;
+					internal int GemCount;
 
-					internal Gem[] ahd = new Gem[0];
+					internal Gem[] Gems = new Gem[0];
 
-					internal FooterInfo ahe = new FooterInfo();
+					internal FooterInfo Footer = new FooterInfo();
 				}
 
 				internal int Rank;
@@ -1708,12 +1708,12 @@ namespace Reporting
 							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
 						}
 						text += next + (string)StringTable.ReadSlice116964Len6() + Report.FormatField(c.Insignia.aha, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(c.Insignia.ahb, (string)StringTable.ReadNumberFormat(), -1, false);
-						for (int i = 0; i < c.Insignia.ahc; i++)
+						for (int i = 0; i < c.Insignia.GemCount; i++)
 						{
-							Report.Records2.Gem gem = c.Insignia.ahd[i];
+							Report.Records2.Gem gem = c.Insignia.Gems[i];
 							text += next + gem.Label + Report.FormatField(gem.Grade, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Clarity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Luster, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Purity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Sparkle, (string)StringTable.ReadNumberFormat(), -1, false);
 						}
-						text += next + c.Insignia.ahe.ToString();
+						text += next + c.Insignia.Footer.ToString();
 						text += next + (string)StringTable.ReadSlice71528Len4() + Report.FormatField(c.Keepsake.Weight, (string)StringTable.ReadNumberFormat(), -1, false);
 						for (int i = 0; i < c.Keepsake.ItemCount; i++)
 						{
