@@ -942,27 +942,27 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice17950Len6())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.dou, ref message)) return false;
-						if (!CheckItemCount(ref tokens, rows[i], rec.Header.dou, j + 1, ref message)) return false;
-						Array.Resize(ref rec.Header.dov, rec.Header.dou);
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.CaptionCount, ref message)) return false;
+						if (!CheckItemCount(ref tokens, rows[i], rec.Header.CaptionCount, j + 1, ref message)) return false;
+						Array.Resize(ref rec.Header.Captions, rec.Header.CaptionCount);
 						item = -1;
 						j += 1;
 					}
 					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
 					{
-						if (rec.Header.dov == null || item + 1 >= rec.Header.dov.Length)
+						if (rec.Header.Captions == null || item + 1 >= rec.Header.Captions.Length)
 						{
 							SectionLoader.AppendMessage(rows[i], ref message);
 							return false;
 						}
 						item++;
-						rec.Header.dov[item] = new Records2.Caption();
-						if (!FieldParser.ng(tokens[j], ref rec.Header.dov[item].Symbol, ref message)) return false;
+						rec.Header.Captions[item] = new Records2.Caption();
+						if (!FieldParser.ng(tokens[j], ref rec.Header.Captions[item].Symbol, ref message)) return false;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.dov[item].Potency, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Header.dov[item].Stability, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Header.dov[item].Resonance, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Header.dov[item].Echo, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Header.Captions[item].Potency, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Header.Captions[item].Stability, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Header.Captions[item].Resonance, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Header.Captions[item].Echo, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice528Len10())

@@ -1766,9 +1766,9 @@ namespace Reporting
 				{
 					internal double dor, dos, dot;
 
-					internal int dou;
+					internal int CaptionCount;
 
-					internal Caption[] dov;
+					internal Caption[] Captions;
 				}
 
 				internal class FrameStats
@@ -1820,10 +1820,10 @@ namespace Reporting
 						string next = (string)StringTable.drc() + (string)StringTable.drq();
 						string text = (string)StringTable.eal() + Report.FormatField(1, -1) + Report.FormatField(f.Identifier, -1) + Report.FormatField(f.Title, -1) + Report.FormatField(f.Sequence, -1) + Report.FormatField(f.Flags, -1) + Report.FormatField(f.Mode, -1) + Report.FormatField(f.Amount, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Priority, -1);
 						text += next + (string)StringTable.dvp() + Report.FormatField(f.Header.dor, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dos, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dot, (string)StringTable.ReadNumberFormat(), -1, false);
-						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.dou, -1);
-						for (int i = 0; i < f.Header.dou; i++)
+						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.CaptionCount, -1);
+						for (int i = 0; i < f.Header.CaptionCount; i++)
 						{
-							text += next + f.Header.dov[i].ToString();
+							text += next + f.Header.Captions[i].ToString();
 						}
 						text += next + (string)StringTable.ReadSlice528Len10() + Report.FormatField(f.Stats.dow, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dox, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.doy, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice68752Len10() + Report.FormatField(f.Stats.doz, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpa, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpd, (string)StringTable.ReadNumberFormat(), -1, false);
