@@ -48,7 +48,7 @@ public class Records2Tests
 
         // 梁継手の各パス
         var d = new Report.Records2.Batch { Title = "B1" };
-        d.Passes[0].acz = "PLAIN";
+        d.Passes[0].Keyword = "PLAIN";
         Assert.Equal("BATCH,1,0,B1,0,0,0,0,0,0\r\nPLAIN,0,0,0\r\n,0,0,0\r\n,0,0,0", d.ToString());
     }
 
@@ -96,7 +96,7 @@ public class Records2Tests
         Assert.Equal(4, c.Segments[0].Channel.Header.Slots[0].Echo);
         Assert.Equal(0.5, c.Segments[0].Channel.Trailer.Scale);
         Assert.Equal(3, c.Phase);
-        Assert.Equal(4, a.PrimaryPart.Cells[0].Passes[0].adf.aek.Items[0].Echo);
+        Assert.Equal(4, a.PrimaryPart.Cells[0].Passes[0].PlainPart.FirstList.Items[0].Echo);
         Assert.Equal(6, a.PrimaryPart.Cells[0].Layers[0].afk[1]);
         Assert.Equal(10, a.PrimaryPart.Sections[0].Code);
         Assert.Equal(1.5, a.PrimaryPart.Groups[0].Path.Radius);

@@ -449,7 +449,7 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice65348Len10() || token == (string)StringTable.ReadSlice27700Len8())
 					{
 						bool isModular = token == (string)StringTable.ReadSlice27700Len8();
-						if (!FieldParser.ng(tokens[j], ref rec.Passes[slot].acz, ref message)) return false;
+						if (!FieldParser.ng(tokens[j], ref rec.Passes[slot].Keyword, ref message)) return false;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ada, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adb, ref message)) return false;
@@ -459,10 +459,10 @@ namespace Reporting
 					}
 					else if (token == (string)StringTable.ReadSlice17950Len6())
 					{
-						Array.Resize(ref rec.Passes[slot].ade.adg.adm, 0);
-						Array.Resize(ref rec.Passes[slot].ade.adh.adq, 0);
-						Array.Resize(ref rec.Passes[slot].adf.aek.Items, 0);
-						Array.Resize(ref rec.Passes[slot].adf.ael.Items, 0);
+						Array.Resize(ref rec.Passes[slot].ModularPart.Skills.Items, 0);
+						Array.Resize(ref rec.Passes[slot].ModularPart.Gems.Items, 0);
+						Array.Resize(ref rec.Passes[slot].PlainPart.FirstList.Items, 0);
+						Array.Resize(ref rec.Passes[slot].PlainPart.SecondList.Items, 0);
 					}
 					else if (token == (string)StringTable.ReadSlice116964Len6())
 					{
@@ -470,21 +470,21 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adg.adj, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adg.adk, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ade.adg.adl, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ModularPart.Skills.adj, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ModularPart.Skills.adk, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ModularPart.Skills.adl, ref message)) return false;
 							j += 7;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].ade.adg.adm, item + 1);
+							Array.Resize(ref rec.Passes[slot].ModularPart.Skills.Items, item + 1);
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.Weight, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.ItemCount, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].PlainPart.FirstList.Weight, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].PlainPart.FirstList.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
+							Array.Resize(ref rec.Passes[slot].PlainPart.FirstList.Items, item + 1);
 						}
 					}
 					else if (token == (string)StringTable.ReadSlice134642Len8())
@@ -493,21 +493,21 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adh.adn, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adh.ado, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ade.adh.adp, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ModularPart.Gems.adn, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ModularPart.Gems.ado, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ModularPart.Gems.adp, ref message)) return false;
 							j += 7;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].ade.adh.adq, item + 1);
+							Array.Resize(ref rec.Passes[slot].ModularPart.Gems.Items, item + 1);
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.Weight, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.ItemCount, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].PlainPart.SecondList.Weight, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].PlainPart.SecondList.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
+							Array.Resize(ref rec.Passes[slot].PlainPart.SecondList.Items, item + 1);
 						}
 					}
 					else if (token == (string)StringTable.dqu() || token == (string)StringTable.dqv() || token == (string)StringTable.dqw())
@@ -518,30 +518,30 @@ namespace Reporting
 							{
 								if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
 								item++;
-								Array.Resize(ref rec.Passes[slot].ade.adg.adm, item + 1);
-								rec.Passes[slot].ade.adg.adm[item] = new Records2.Skill();
-								rec.Passes[slot].ade.adg.adm[item].Title = tokens[j];
-								if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ade.adg.adm[item].Cooldown, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adg.adm[item].Range, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ade.adg.adm[item].Cost, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ade.adg.adm[item].Power, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adg.adm[item].Delay, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 6], ref rec.Passes[slot].ade.adg.adm[item].Radius, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ade.adg.adm[item].Charges, ref message)) return false;
+								Array.Resize(ref rec.Passes[slot].ModularPart.Skills.Items, item + 1);
+								rec.Passes[slot].ModularPart.Skills.Items[item] = new Records2.Skill();
+								rec.Passes[slot].ModularPart.Skills.Items[item].Title = tokens[j];
+								if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ModularPart.Skills.Items[item].Cooldown, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ModularPart.Skills.Items[item].Range, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ModularPart.Skills.Items[item].Cost, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ModularPart.Skills.Items[item].Power, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ModularPart.Skills.Items[item].Delay, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 6], ref rec.Passes[slot].ModularPart.Skills.Items[item].Radius, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 7], ref rec.Passes[slot].ModularPart.Skills.Items[item].Charges, ref message)) return false;
 								j += 7;
 							}
 							else
 							{
 								if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
 								item++;
-								Array.Resize(ref rec.Passes[slot].ade.adh.adq, item + 1);
-								rec.Passes[slot].ade.adh.adq[item] = new Records2.Gem();
-								rec.Passes[slot].ade.adh.adq[item].Label = tokens[j];
-								if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ade.adh.adq[item].Grade, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adh.adq[item].Clarity, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ade.adh.adq[item].Luster, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ade.adh.adq[item].Purity, ref message)) return false;
-								if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adh.adq[item].Sparkle, ref message)) return false;
+								Array.Resize(ref rec.Passes[slot].ModularPart.Gems.Items, item + 1);
+								rec.Passes[slot].ModularPart.Gems.Items[item] = new Records2.Gem();
+								rec.Passes[slot].ModularPart.Gems.Items[item].Label = tokens[j];
+								if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ModularPart.Gems.Items[item].Grade, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ModularPart.Gems.Items[item].Clarity, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ModularPart.Gems.Items[item].Luster, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ModularPart.Gems.Items[item].Purity, ref message)) return false;
+								if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ModularPart.Gems.Items[item].Sparkle, ref message)) return false;
 								j += 5;
 							}
 						}
@@ -549,26 +549,26 @@ namespace Reporting
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							item++;
-							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
-							rec.Passes[slot].adf.aek.Items[item] = new Records2.Caption();
-							rec.Passes[slot].adf.aek.Items[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.aek.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aek.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.aek.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aek.Items[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Passes[slot].PlainPart.FirstList.Items, item + 1);
+							rec.Passes[slot].PlainPart.FirstList.Items[item] = new Records2.Caption();
+							rec.Passes[slot].PlainPart.FirstList.Items[item].Symbol = tokens[j];
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							item++;
-							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
-							rec.Passes[slot].adf.ael.Items[item] = new Records2.Caption();
-							rec.Passes[slot].adf.ael.Items[item].Symbol = tokens[j];
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.ael.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.ael.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.ael.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.ael.Items[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Passes[slot].PlainPart.SecondList.Items, item + 1);
+							rec.Passes[slot].PlainPart.SecondList.Items[item] = new Records2.Caption();
+							rec.Passes[slot].PlainPart.SecondList.Items[item].Symbol = tokens[j];
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 					}
@@ -579,20 +579,20 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ade.adi.adr, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ade.adi.ads, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ade.adi.adt, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ade.adi.adu, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ade.adi.adv, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].ModularPart.ExtraValues.adr, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].ModularPart.ExtraValues.ads, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].ModularPart.ExtraValues.adt, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].ModularPart.ExtraValues.adu, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 5], ref rec.Passes[slot].ModularPart.ExtraValues.adv, ref message)) return false;
 							j += 5;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].adf.aem.aet, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].adf.aem.aeu, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].adf.aem.aev, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].adf.aem.aew, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 1], ref rec.Passes[slot].PlainPart.ExtraValues.aet, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 2], ref rec.Passes[slot].PlainPart.ExtraValues.aeu, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 3], ref rec.Passes[slot].PlainPart.ExtraValues.aev, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 4], ref rec.Passes[slot].PlainPart.ExtraValues.aew, ref message)) return false;
 							j += 4;
 						}
 					}

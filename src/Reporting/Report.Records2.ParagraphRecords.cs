@@ -1889,14 +1889,14 @@ namespace Reporting
 					{
 						internal double adj, adk, adl;
 
-						internal Skill[] adm = new Skill[0];
+						internal Skill[] Items = new Skill[0];
 					}
 
 					internal class GemList
 					{
 						internal double adn, ado, adp;
 
-						internal Gem[] adq = new Gem[0];
+						internal Gem[] Items = new Gem[0];
 					}
 
 					internal class Extra
@@ -1904,11 +1904,11 @@ namespace Reporting
 						internal double adr, ads, adt, adu, adv;
 					}
 
-					internal SkillList adg = new SkillList();
+					internal SkillList Skills = new SkillList();
 
-					internal GemList adh = new GemList();
+					internal GemList Gems = new GemList();
 
-					internal Extra adi = new Extra();
+					internal Extra ExtraValues = new Extra();
 				}
 
 				internal class Plain
@@ -1918,20 +1918,20 @@ namespace Reporting
 						internal double aet, aeu, aev, aew;
 					}
 
-					internal Summary2 aek = new Summary2();
+					internal Summary2 FirstList = new Summary2();
 
-					internal Summary2 ael = new Summary2();
+					internal Summary2 SecondList = new Summary2();
 
-					internal Extra aem = new Extra();
+					internal Extra ExtraValues = new Extra();
 				}
 
-				internal string acz = "";
+				internal string Keyword = "";
 
 				internal double ada, adb, adc;
 
-				internal Modular ade = new Modular();
+				internal Modular ModularPart = new Modular();
 
-				internal Plain adf = new Plain();
+				internal Plain PlainPart = new Plain();
 
 				public override string ToString()
 				{
@@ -1942,7 +1942,7 @@ namespace Reporting
 				{
 					internal static string Format(object record)
 					{
-						return ((Report.Records2.Pass)record).acz + Report.FormatField(((Report.Records2.Pass)record).ada, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adc, (string)StringTable.ReadNumberFormat(), -1, false);
+						return ((Report.Records2.Pass)record).Keyword + Report.FormatField(((Report.Records2.Pass)record).ada, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adc, (string)StringTable.ReadNumberFormat(), -1, false);
 					}
 				}
 			}
