@@ -18,12 +18,12 @@ namespace Reporting
                         if (((Paragraph)obj).Cells.Length != 0)
                         {
                             text = (string)StringTable.ReadText54328Len16();
-                            int num = 0;
-                            while (num < ((Paragraph)obj).Cells.Length)
+                            int i = 0;
+                            while (i < ((Paragraph)obj).Cells.Length)
                             {
-                                text += ((Paragraph)obj).Cells[num].ToString();
+                                text += ((Paragraph)obj).Cells[i].ToString();
                                 text += (string)StringTable.drh();
-                                num++;
+                                i++;
                             }
                         }
                         if (((Paragraph)obj).Rows.Length != 0)
@@ -31,61 +31,61 @@ namespace Reporting
                             text += (string)StringTable.ReadText169968Len18();
                             for (int i = 0; i < ((Paragraph)obj).Rows.Length; i++)
                             {
-                                text += ItemToText1((object)((Paragraph)obj).Rows[i]);
+                                text += ItemToText1(((Paragraph)obj).Rows[i]);
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Paragraph)obj).Columns.Length != 0)
                         {
                             text += (string)StringTable.ReadText169738Len28();
-                            for (int j = 0; j < ((Paragraph)obj).Columns.Length; j++)
+                            for (int i = 0; i < ((Paragraph)obj).Columns.Length; i++)
                             {
-                                text += ItemToText2((object)((Paragraph)obj).Columns[j]);
+                                text += ItemToText2(((Paragraph)obj).Columns[i]);
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Paragraph)obj).Labels.Length != 0)
                         {
                             text += (string)StringTable.ReadText169380Len20();
-                            for (int k = 0; k < ((Paragraph)obj).Labels.Length; k++)
+                            for (int i = 0; i < ((Paragraph)obj).Labels.Length; i++)
                             {
-                                text += ItemToText3((object)((Paragraph)obj).Labels[k]);
+                                text += ItemToText3(((Paragraph)obj).Labels[i]);
                                 text += (string)StringTable.ReadText122590Len10();
                             }
                         }
                         if (((Paragraph)obj).Sections.Length != 0)
                         {
                             text += (string)StringTable.ReadText169116Len22();
-                            for (int l = 0; l < ((Paragraph)obj).Sections.Length; l++)
+                            for (int i = 0; i < ((Paragraph)obj).Sections.Length; i++)
                             {
-                                text += ItemToText4((object)((Paragraph)obj).Sections[l]);
+                                text += ItemToText4(((Paragraph)obj).Sections[i]);
                                 text += (string)StringTable.ReadText122590Len10();
                             }
                         }
                         if (((Paragraph)obj).Groups.Length != 0)
                         {
                             text += (string)StringTable.ReadText168808Len16();
-                            for (int m = 0; m < ((Paragraph)obj).Groups.Length; m++)
+                            for (int i = 0; i < ((Paragraph)obj).Groups.Length; i++)
                             {
-                                text += ItemToText5((object)((Paragraph)obj).Groups[m]);
+                                text += ItemToText5(((Paragraph)obj).Groups[i]);
                                 text += (string)StringTable.drh();
                             }
                         }
                         if (((Paragraph)obj).Tags.Length != 0)
                         {
                             text += (string)StringTable.ReadText95688Len20();
-                            for (int n = 0; n < ((Paragraph)obj).Tags.Length; n++)
+                            for (int i = 0; i < ((Paragraph)obj).Tags.Length; i++)
                             {
-                                text += ItemToText6((object)((Paragraph)obj).Tags[n]);
+                                text += ItemToText6(((Paragraph)obj).Tags[i]);
                             }
                             text += (string)StringTable.drh();
                         }
                         if (((Paragraph)obj).Blocks.Length != 0)
                         {
                             text += (string)StringTable.ReadText168464Len24();
-                            for (int num2 = 0; num2 < ((Paragraph)obj).Blocks.Length; num2++)
+                            for (int i = 0; i < ((Paragraph)obj).Blocks.Length; i++)
                             {
-                                text += ItemToText7((object)((Paragraph)obj).Blocks[num2]);
+                                text += ItemToText7(((Paragraph)obj).Blocks[i]);
                                 text += (string)StringTable.drq();
                             }
                         }
@@ -120,43 +120,37 @@ namespace Reporting
                     {
                         this.slotCount = this.Rows.Length + 1;
                         Array.Resize<MarkRecord>(ref this.Rows, this.slotCount);
-                        int num = this.slotCount - 1;
-                        this.Rows[num] = row;
+                        this.Rows[this.slotCount - 1] = row;
                     }
                     if (column != null)
                     {
                         this.slotCount = this.Columns.Length + 1;
                         Array.Resize<Note>(ref this.Columns, this.slotCount);
-                        int num2 = this.slotCount - 1;
-                        this.Columns[num2] = column;
+                        this.Columns[this.slotCount - 1] = column;
                     }
                     if (cell != null)
                     {
                         this.slotCount = this.Cells.Length + 1;
                         Array.Resize<Tag>(ref this.Cells, this.slotCount);
-                        int num3 = this.slotCount - 1;
-                        this.Cells[num3] = cell;
+                        this.Cells[this.slotCount - 1] = cell;
                     }
                     if (image != null)
                     {
                         this.slotCount = this.Images.Length + 1;
                         Array.Resize<Box>(ref this.Images, this.slotCount);
-                        int num4 = this.slotCount - 1;
-                        this.Images[num4] = image;
+                        this.Images[this.slotCount - 1] = image;
                     }
                     if (link != null)
                     {
                         this.slotCount = this.Links.Length + 1;
                         Array.Resize<Grid>(ref this.Links, this.slotCount);
-                        int num5 = this.slotCount - 1;
-                        this.Links[num5] = link;
+                        this.Links[this.slotCount - 1] = link;
                     }
                     if (note != null)
                     {
                         this.slotCount = this.Notes.Length + 1;
                         Array.Resize<Grid>(ref this.Notes, this.slotCount);
-                        int num6 = this.slotCount - 1;
-                        this.Notes[num6] = note;
+                        this.Notes[this.slotCount - 1] = note;
                     }
                 }
 
@@ -173,12 +167,12 @@ namespace Reporting
                         if (((SecondaryBlock)obj).Rows.Length != 0)
                         {
                             text = (string)StringTable.ReadText46046Len26();
-                            int num = 0;
-                            while (num < ((SecondaryBlock)obj).Rows.Length)
+                            int i = 0;
+                            while (i < ((SecondaryBlock)obj).Rows.Length)
                             {
-                                text += ((SecondaryBlock)obj).Rows[num].ToString();
+                                text += ((SecondaryBlock)obj).Rows[i].ToString();
                                 text += (string)StringTable.drq();
-                                num++;
+                                i++;
                             }
                         }
                         if (((SecondaryBlock)obj).Columns.Length != 0)
@@ -193,36 +187,36 @@ namespace Reporting
                         if (((SecondaryBlock)obj).Cells.Length != 0)
                         {
                             text += (string)StringTable.ReadText167618Len24();
-                            for (int j = 0; j < ((SecondaryBlock)obj).Cells.Length; j++)
+                            for (int i = 0; i < ((SecondaryBlock)obj).Cells.Length; i++)
                             {
-                                text += ((SecondaryBlock)obj).Cells[j].ToString();
+                                text += ((SecondaryBlock)obj).Cells[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((SecondaryBlock)obj).Images.Length != 0)
                         {
                             text += (string)StringTable.ReadText167322Len24();
-                            for (int k = 0; k < ((SecondaryBlock)obj).Images.Length; k++)
+                            for (int i = 0; i < ((SecondaryBlock)obj).Images.Length; i++)
                             {
-                                text += ((SecondaryBlock)obj).Images[k].ToString();
+                                text += ((SecondaryBlock)obj).Images[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((SecondaryBlock)obj).Links.Length != 0)
                         {
                             text += (string)StringTable.ReadText167098Len32();
-                            for (int l = 0; l < ((SecondaryBlock)obj).Links.Length; l++)
+                            for (int i = 0; i < ((SecondaryBlock)obj).Links.Length; i++)
                             {
-                                text += ((SecondaryBlock)obj).Links[l].ToString();
+                                text += ((SecondaryBlock)obj).Links[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((SecondaryBlock)obj).Notes.Length != 0)
                         {
                             text += (string)StringTable.ReadText166794Len32();
-                            for (int m = 0; m < ((SecondaryBlock)obj).Notes.Length; m++)
+                            for (int i = 0; i < ((SecondaryBlock)obj).Notes.Length; i++)
                             {
-                                text += ((SecondaryBlock)obj).Notes[m].ToString();
+                                text += ((SecondaryBlock)obj).Notes[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
@@ -279,120 +273,103 @@ namespace Reporting
                     {
                         this.slotCount = this.Sections.Length + 1;
                         Array.Resize<Marker2>(ref this.Sections, this.slotCount);
-                        int num = this.slotCount - 1;
-                        this.Sections[num] = section;
+                        this.Sections[this.slotCount - 1] = section;
                     }
                     if (header != null)
                     {
                         this.slotCount = this.Headers.Length + 1;
                         Array.Resize<SummaryRecord>(ref this.Headers, this.slotCount);
-                        int num2 = this.slotCount - 1;
-                        this.Headers[num2] = header;
+                        this.Headers[this.slotCount - 1] = header;
                     }
                     if (track != null)
                     {
                         this.slotCount = this.Tracks.Length + 1;
                         Array.Resize<TrackRecord>(ref this.Tracks, this.slotCount);
-                        int num3 = this.slotCount - 1;
-                        this.Tracks[num3] = track;
+                        this.Tracks[this.slotCount - 1] = track;
                     }
                     if (total != null)
                     {
                         this.slotCount = this.Totals.Length + 1;
                         Array.Resize<TotalsRecord>(ref this.Totals, this.slotCount);
-                        int num4 = this.slotCount - 1;
-                        this.Totals[num4] = total;
+                        this.Totals[this.slotCount - 1] = total;
                     }
                     if (metric != null)
                     {
                         this.slotCount = this.Metrics.Length + 1;
                         Array.Resize<MetricRecord>(ref this.Metrics, this.slotCount);
-                        int num5 = this.slotCount - 1;
-                        this.Metrics[num5] = metric;
+                        this.Metrics[this.slotCount - 1] = metric;
                     }
                     if (bucket != null)
                     {
                         this.slotCount = this.Buckets.Length + 1;
                         Array.Resize<BucketRecord>(ref this.Buckets, this.slotCount);
-                        int num6 = this.slotCount - 1;
-                        this.Buckets[num6] = bucket;
+                        this.Buckets[this.slotCount - 1] = bucket;
                     }
                     if (index != null)
                     {
                         this.slotCount = this.Indexes.Length + 1;
                         Array.Resize<IndexRecord>(ref this.Indexes, this.slotCount);
-                        int num7 = this.slotCount - 1;
-                        this.Indexes[num7] = index;
+                        this.Indexes[this.slotCount - 1] = index;
                     }
                     if (channel != null)
                     {
                         this.slotCount = this.Channels.Length + 1;
                         Array.Resize<ChannelRecord>(ref this.Channels, this.slotCount);
-                        int num8 = this.slotCount - 1;
-                        this.Channels[num8] = channel;
+                        this.Channels[this.slotCount - 1] = channel;
                     }
                     if (rate != null)
                     {
                         this.slotCount = this.Rates.Length + 1;
                         Array.Resize<RateRecord>(ref this.Rates, this.slotCount);
-                        int num9 = this.slotCount - 1;
-                        this.Rates[num9] = rate;
+                        this.Rates[this.slotCount - 1] = rate;
                     }
                     if (list != null)
                     {
                         this.slotCount = this.Lists.Length + 1;
                         Array.Resize<ListRecord>(ref this.Lists, this.slotCount);
-                        int num10 = this.slotCount - 1;
-                        this.Lists[num10] = list;
+                        this.Lists[this.slotCount - 1] = list;
                     }
                     if (link != null)
                     {
                         this.slotCount = this.Links.Length + 1;
                         Array.Resize<LinkRecord>(ref this.Links, this.slotCount);
-                        int num11 = this.slotCount - 1;
-                        this.Links[num11] = link;
+                        this.Links[this.slotCount - 1] = link;
                     }
                     if (score != null)
                     {
                         this.slotCount = this.Scores.Length + 1;
                         Array.Resize<ScoreRecord>(ref this.Scores, this.slotCount);
-                        int num12 = this.slotCount - 1;
-                        this.Scores[num12] = score;
+                        this.Scores[this.slotCount - 1] = score;
                     }
                     if (slot != null)
                     {
                         this.slotCount = this.Slots.Length + 1;
                         Array.Resize<SlotRecord>(ref this.Slots, this.slotCount);
-                        int num13 = this.slotCount - 1;
-                        this.Slots[num13] = slot;
+                        this.Slots[this.slotCount - 1] = slot;
                     }
                     if (selection != null)
                     {
                         this.slotCount = this.Selections.Length + 1;
                         Array.Resize<SelectionRecord>(ref this.Selections, this.slotCount);
-                        int num14 = this.slotCount - 1;
-                        this.Selections[num14] = selection;
+                        this.Selections[this.slotCount - 1] = selection;
                     }
                     if (secondarySelection != null)
                     {
                         this.slotCount = this.SecondarySelections.Length + 1;
                         Array.Resize<SelectionRecord>(ref this.SecondarySelections, this.slotCount);
-                        int num15 = this.slotCount - 1;
-                        this.SecondarySelections[num15] = secondarySelection;
+                        this.SecondarySelections[this.slotCount - 1] = secondarySelection;
                     }
                     if (limit != null)
                     {
                         this.slotCount = this.Limits.Length + 1;
                         Array.Resize<LimitRecord>(ref this.Limits, this.slotCount);
-                        int num16 = this.slotCount - 1;
-                        this.Limits[num16] = limit;
+                        this.Limits[this.slotCount - 1] = limit;
                     }
                     if (bounds != null)
                     {
                         this.slotCount = this.Bounds.Length + 1;
                         Array.Resize<BoundsRecord>(ref this.Bounds, this.slotCount);
-                        int num17 = this.slotCount - 1;
-                        this.Bounds[num17] = bounds;
+                        this.Bounds[this.slotCount - 1] = bounds;
                     }
                 }
 
@@ -434,135 +411,135 @@ namespace Reporting
                         if (((Document)obj).Headers.Length != 0)
                         {
                             text += (string)StringTable.ReadText166212Len26();
-                            for (int j = 0; j < ((Document)obj).Headers.Length; j++)
+                            for (int i = 0; i < ((Document)obj).Headers.Length; i++)
                             {
-                                text += ((Document)obj).Headers[j].ToString();
+                                text += ((Document)obj).Headers[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Tracks.Length != 0)
                         {
                             text += (string)StringTable.ReadText165934Len24();
-                            for (int k = 0; k < ((Document)obj).Tracks.Length; k++)
+                            for (int i = 0; i < ((Document)obj).Tracks.Length; i++)
                             {
-                                text += ((Document)obj).Tracks[k].ToString();
+                                text += ((Document)obj).Tracks[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Totals.Length != 0)
                         {
                             text += (string)StringTable.ReadText165758Len24();
-                            for (int l = 0; l < ((Document)obj).Totals.Length; l++)
+                            for (int i = 0; i < ((Document)obj).Totals.Length; i++)
                             {
-                                text += ((Document)obj).Totals[l].ToString();
+                                text += ((Document)obj).Totals[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Metrics.Length != 0)
                         {
                             text += (string)StringTable.ReadText165512Len30();
-                            for (int m = 0; m < ((Document)obj).Metrics.Length; m++)
+                            for (int i = 0; i < ((Document)obj).Metrics.Length; i++)
                             {
-                                text += ((Document)obj).Metrics[m].ToString();
+                                text += ((Document)obj).Metrics[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Buckets.Length != 0)
                         {
                             text += (string)StringTable.ReadText165130Len24();
-                            for (int n = 0; n < ((Document)obj).Buckets.Length; n++)
+                            for (int i = 0; i < ((Document)obj).Buckets.Length; i++)
                             {
-                                text += ((Document)obj).Buckets[n].ToString();
+                                text += ((Document)obj).Buckets[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Indexes.Length != 0)
                         {
                             text += (string)StringTable.ReadText164870Len26();
-                            for (int num = 0; num < ((Document)obj).Indexes.Length; num++)
+                            for (int i = 0; i < ((Document)obj).Indexes.Length; i++)
                             {
-                                text += ((Document)obj).Indexes[num].ToString();
+                                text += ((Document)obj).Indexes[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Channels.Length != 0)
                         {
                             text += (string)StringTable.ReadText164588Len30();
-                            for (int num2 = 0; num2 < ((Document)obj).Channels.Length; num2++)
+                            for (int i = 0; i < ((Document)obj).Channels.Length; i++)
                             {
-                                text += ((Document)obj).Channels[num2].ToString();
+                                text += ((Document)obj).Channels[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Rates.Length != 0)
                         {
                             text += (string)StringTable.ReadText164218Len28();
-                            for (int num3 = 0; num3 < ((Document)obj).Rates.Length; num3++)
+                            for (int i = 0; i < ((Document)obj).Rates.Length; i++)
                             {
-                                text += ((Document)obj).Rates[num3].ToString();
+                                text += ((Document)obj).Rates[i].ToString();
                                 text += (string)StringTable.drh();
                             }
                         }
                         if (((Document)obj).Lists.Length != 0)
                         {
                             text += (string)StringTable.ReadText163898Len26();
-                            for (int num4 = 0; num4 < ((Document)obj).Lists.Length; num4++)
+                            for (int i = 0; i < ((Document)obj).Lists.Length; i++)
                             {
-                                text += ((Document)obj).Lists[num4].ToString();
+                                text += ((Document)obj).Lists[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Links.Length != 0)
                         {
                             text += (string)StringTable.ReadText163662Len28();
-                            for (int num5 = 0; num5 < ((Document)obj).Links.Length; num5++)
+                            for (int i = 0; i < ((Document)obj).Links.Length; i++)
                             {
-                                text += ((Document)obj).Links[num5].ToString();
+                                text += ((Document)obj).Links[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Scores.Length != 0)
                         {
                             text += (string)StringTable.ReadText163370Len28();
-                            for (int num6 = 0; num6 < ((Document)obj).Scores.Length; num6++)
+                            for (int i = 0; i < ((Document)obj).Scores.Length; i++)
                             {
-                                text += ((Document)obj).Scores[num6].ToString();
+                                text += ((Document)obj).Scores[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Slots.Length != 0)
                         {
                             text += (string)StringTable.ReadText163050Len28();
-                            for (int num7 = 0; num7 < ((Document)obj).Slots.Length; num7++)
+                            for (int i = 0; i < ((Document)obj).Slots.Length; i++)
                             {
-                                text += ((Document)obj).Slots[num7].ToString();
+                                text += ((Document)obj).Slots[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Selections.Length != 0)
                         {
                             text += (string)StringTable.ReadText162758Len28();
-                            for (int num8 = 0; num8 < ((Document)obj).Selections.Length; num8++)
+                            for (int i = 0; i < ((Document)obj).Selections.Length; i++)
                             {
-                                text += ((Document)obj).Selections[num8].ToString();
+                                text += ((Document)obj).Selections[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).SecondarySelections.Length != 0)
                         {
                             text += (string)StringTable.ReadText170326Len28();
-                            for (int num9 = 0; num9 < ((Document)obj).SecondarySelections.Length; num9++)
+                            for (int i = 0; i < ((Document)obj).SecondarySelections.Length; i++)
                             {
-                                text += ((Document)obj).SecondarySelections[num9].ToString();
+                                text += ((Document)obj).SecondarySelections[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
                         if (((Document)obj).Limits.Length != 0)
                         {
                             text += (string)StringTable.ReadText161986Len26();
-                            for (int num10 = 0; num10 < ((Document)obj).Limits.Length; num10++)
+                            for (int i = 0; i < ((Document)obj).Limits.Length; i++)
                             {
-                                text += ((Document)obj).Limits[num10].ToString();
+                                text += ((Document)obj).Limits[i].ToString();
                                 text += (string)StringTable.drq();
                             }
                         }
@@ -605,22 +582,19 @@ namespace Reporting
                     {
                         this.slotCount = this.Entries.Length + 1;
                         Array.Resize<ConfigRecord>(ref this.Entries, this.slotCount);
-                        int num = this.slotCount - 1;
-                        this.Entries[num] = entry;
+                        this.Entries[this.slotCount - 1] = entry;
                     }
                     if (group != null)
                     {
                         this.slotCount = this.Groups.Length + 1;
                         Array.Resize<Options>(ref this.Groups, this.slotCount);
-                        int num2 = this.slotCount - 1;
-                        this.Groups[num2] = group;
+                        this.Groups[this.slotCount - 1] = group;
                     }
                     if (marker != null)
                     {
                         this.slotCount = this.Markers.Length + 1;
                         Array.Resize<Summary>(ref this.Markers, this.slotCount);
-                        int num3 = this.slotCount - 1;
-                        this.Markers[num3] = marker;
+                        this.Markers[this.slotCount - 1] = marker;
                     }
                     if (tuning != null)
                     {
@@ -630,43 +604,37 @@ namespace Reporting
                     {
                         this.slotCount = this.Indexes.Length + 1;
                         Array.Resize<IndexLists>(ref this.Indexes, this.slotCount);
-                        int num4 = this.slotCount - 1;
-                        this.Indexes[num4] = indexList;
+                        this.Indexes[this.slotCount - 1] = indexList;
                     }
                     if (linkList != null)
                     {
                         this.slotCount = this.Links.Length + 1;
                         Array.Resize<LinkLists>(ref this.Links, this.slotCount);
-                        int num5 = this.slotCount - 1;
-                        this.Links[num5] = linkList;
+                        this.Links[this.slotCount - 1] = linkList;
                     }
                     if (series != null)
                     {
                         this.slotCount = this.SeriesItems.Length + 1;
                         Array.Resize<Series>(ref this.SeriesItems, this.slotCount);
-                        int num6 = this.slotCount - 1;
-                        this.SeriesItems[num6] = series;
+                        this.SeriesItems[this.slotCount - 1] = series;
                     }
                     if (coefficients != null)
                     {
                         this.slotCount = this.Coefficients.Length + 1;
                         Array.Resize<CoefficientTable>(ref this.Coefficients, this.slotCount);
-                        int num7 = this.slotCount - 1;
-                        this.Coefficients[num7] = coefficients;
+                        this.Coefficients[this.slotCount - 1] = coefficients;
                     }
                     if (schedule != null)
                     {
                         this.slotCount = this.Schedules.Length + 1;
                         Array.Resize<Schedule>(ref this.Schedules, this.slotCount);
-                        int num8 = this.slotCount - 1;
-                        this.Schedules[num8] = schedule;
+                        this.Schedules[this.slotCount - 1] = schedule;
                     }
                     if (container != null)
                     {
                         this.slotCount = this.Containers.Length + 1;
                         Array.Resize<Container2>(ref this.Containers, this.slotCount);
-                        int num9 = this.slotCount - 1;
-                        this.Containers[num9] = container;
+                        this.Containers[this.slotCount - 1] = container;
                     }
                 }
 
