@@ -378,20 +378,20 @@ namespace Reporting
                     return DocumentFormatter.FormatDocument(this);
                 }
 
-                internal bool TryFindEntry(int ID, out Marker2 R)
+                internal bool TryFindEntry(int code, out Marker2 marker)
                 {
-                    bool flag = false;
-                    R = new Marker2();
+                    bool found = false;
+                    marker = new Marker2();
                     for (int i = 0; i < this.Sections.Count<Marker2>(); i++)
                     {
-                        if (this.Sections[i].Code == ID)
+                        if (this.Sections[i].Code == code)
                         {
-                            R = this.Sections[i];
-                            flag = true;
+                            marker = this.Sections[i];
+                            found = true;
                             break;
                         }
                     }
-                    return flag;
+                    return found;
                 }
 
                 internal class DocumentFormatter
@@ -643,17 +643,17 @@ namespace Reporting
                     return CatalogFormatter.Serialize(this);
                 }
 
-                internal bool TryFindMarker(int ID, out Summary TableG)
+                internal bool TryFindMarker(int kind, out Summary marker)
                 {
                     for (int i = 0; i < this.Markers.Count<Summary>(); i++)
                     {
-                        if (this.Markers[i].Kind == ID)
+                        if (this.Markers[i].Kind == kind)
                         {
-                            TableG = this.Markers[i];
+                            marker = this.Markers[i];
                             return true;
                         }
                     }
-                    TableG = new Summary();
+                    marker = new Summary();
                     return false;
                 }
 
@@ -670,18 +670,18 @@ namespace Reporting
                     }
                     else if (CatalogFormatter.IsEqualText(lang, (string)StringTable.ReadText154Len2()))
                     {
-                        Options data2;
-                        if (this.TryFind(group, (string)StringTable.ReadText154Len2(), prop_id, out data2))
+                        Options data;
+                        if (this.TryFind(group, (string)StringTable.ReadText154Len2(), prop_id, out data))
                         {
-                            text = data2.Identifier;
+                            text = data.Identifier;
                         }
                     }
                     else if (CatalogFormatter.MatchesText(lang, (string)StringTable.ReadText55754Len2()))
                     {
-                        ConfigRecord data3;
-                        if (this.TryFind(group, prop_id, out data3))
+                        ConfigRecord entry;
+                        if (this.TryFind(group, prop_id, out entry))
                         {
-                            text = data3.Label;
+                            text = entry.Label;
                         }
                     }
                     return text;
