@@ -15,48 +15,48 @@ namespace Reporting
 		{
 			internal partial class Catalog
 			{
-				internal double ComputeDelta(Summary dto, string sColumnName, int nIndex)
+				internal double ComputeDelta(Summary group, string sColumnName, int nIndex)
 				{
 					double result = 0.0;
 
 					if (sColumnName == Convert.ToString(StringTable.ReadText62Len2())
 						|| sColumnName == Convert.ToString(StringTable.ReadText474Len2()))
 					{
-						if (nIndex > dto.Extent)
+						if (nIndex > group.Extent)
 						{
 							return result;
 						}
-						if (nIndex == dto.Extent)
+						if (nIndex == group.Extent)
 						{
 							result = 0.0;
 							return result;
 						}
-						Options mincho;
-						Options mincho2;
-						if (this.TryFind(dto, Convert.ToString(StringTable.ReadText62Len2()), nIndex, out mincho) 
-							&& this.TryFind(dto, Convert.ToString(StringTable.ReadText62Len2()), nIndex + 1, out mincho2))
+						Options option;
+						Options nextOption;
+						if (this.TryFind(group, Convert.ToString(StringTable.ReadText62Len2()), nIndex, out option) 
+							&& this.TryFind(group, Convert.ToString(StringTable.ReadText62Len2()), nIndex + 1, out nextOption))
 						{
-							result = mincho2.Gain - mincho.Gain;
+							result = nextOption.Gain - option.Gain;
 						}
 					}
 					else if (sColumnName == Convert.ToString(StringTable.ReadText154Len2()) 
 						|| sColumnName == Convert.ToString(StringTable.ReadText11436Len2()))
 					{
-						if (nIndex > dto.Total)
+						if (nIndex > group.Total)
 						{
 							return result;
 						}
-						if (nIndex == dto.Total)
+						if (nIndex == group.Total)
 						{
 							result = 0.0;
 							return result;
 						}
-						Options mincho;
-						Options mincho2;
-						if (this.TryFind(dto, Convert.ToString(StringTable.ReadText154Len2()), nIndex, out mincho) 
-							&& this.TryFind(dto, Convert.ToString(StringTable.ReadText154Len2()), nIndex + 1, out mincho2))
+						Options option;
+						Options nextOption;
+						if (this.TryFind(group, Convert.ToString(StringTable.ReadText154Len2()), nIndex, out option) 
+							&& this.TryFind(group, Convert.ToString(StringTable.ReadText154Len2()), nIndex + 1, out nextOption))
 						{
-							result = mincho2.Bias - mincho.Bias;
+							result = nextOption.Bias - option.Bias;
 						}
 					}
 					else if (sColumnName == Convert.ToString(StringTable.ReadText55754Len2()) 
@@ -72,12 +72,12 @@ namespace Reporting
 						}
 						else
 						{
-							ConfigRecord nin;
-							ConfigRecord nin2;
-							if (this.TryFind(dto, nIndex, out nin) 
-								&& this.TryFind(dto, nIndex + 1, out nin2))
+							ConfigRecord entry;
+							ConfigRecord nextEntry;
+							if (this.TryFind(group, nIndex, out entry) 
+								&& this.TryFind(group, nIndex + 1, out nextEntry))
 							{
-								result = nin2.Start - nin.Start;
+								result = nextEntry.Start - entry.Start;
 							}
 						}
 					}
@@ -85,50 +85,50 @@ namespace Reporting
 					return result;
 				}
 
-				internal bool TryFind(Summary dto, string sColumnName, int nIndex, out Options maDataA)
+				internal bool TryFind(Summary group, string sColumnName, int nIndex, out Options option)
 				{
-					int num = 0;
+					int flag = 0;
 					if (sColumnName == Convert.ToString(StringTable.ReadText62Len2()))
 					{
-						if (nIndex >= 1 && nIndex <= Enumerable.Count<int>(dto.Header.Bits))
+						if (nIndex >= 1 && nIndex <= Enumerable.Count<int>(group.Header.Bits))
 						{
-							num = dto.Header.Bits[nIndex - 1];
+							flag = group.Header.Bits[nIndex - 1];
 						}
 					}
 					else if (sColumnName == Convert.ToString(StringTable.ReadText154Len2()) && 
-						nIndex >= 1 && nIndex <= Enumerable.Count<int>(dto.Footer.Bits))
+						nIndex >= 1 && nIndex <= Enumerable.Count<int>(group.Footer.Bits))
 					{
-						num = dto.Footer.Bits[nIndex - 1];
+						flag = group.Footer.Bits[nIndex - 1];
 					}
-					if (num >= 1)
+					if (flag >= 1)
 					{
 						for (int i = 0; i < Enumerable.Count<Options>(this.Groups); i++)
 						{
-							if (this.Groups[i].Flag == num)
+							if (this.Groups[i].Flag == flag)
 							{
-								maDataA = this.Groups[i];
+								option = this.Groups[i];
 								return true;
 							}
 						}
 					}
 
-					maDataA = new Options();
+					option = new Options();
 
 					return false;
 				}
 
-				internal bool TryFind(Summary dto, int nIndex, out ConfigRecord mcD)
+				internal bool TryFind(Summary group, int nIndex, out ConfigRecord entry)
 				{
 					for (int i = 0; i < Enumerable.Count<ConfigRecord>(this.Entries); i++)
 					{
-						if ((this.Entries[i].Retries == 0 || this.Entries[i].Retries == dto.Kind) && this.Entries[i].Timeout == nIndex)
+						if ((this.Entries[i].Retries == 0 || this.Entries[i].Retries == group.Kind) && this.Entries[i].Timeout == nIndex)
 						{
-							mcD = this.Entries[i];
+							entry = this.Entries[i];
 							return true;
 						}
 					}
 
-					mcD = new ConfigRecord();
+					entry = new ConfigRecord();
 
 					return false;
 				}
