@@ -60,7 +60,7 @@ public class Records2Tests
         Assert.Equal(a.ToString(), a.Clone().ToString());
         var b = new Report.Records2.PaneRecord { Mode = 2 };
         b.Stages[0].Left = 4;
-        b.Stages[1].StartPoint.Y3 = 5;
+        b.Stages[1].StartPoint.Y = 5;
         b.Segments[0].Index = 6;
         b.Segments[0].Channel.Gain = 1.5;
         b.Timings[0].Release = 2.5;
@@ -92,7 +92,7 @@ public class Records2Tests
         Assert.Contains("\r\nSECTIONLIST,0,2,1,1,2,350,350,19,1,1,H-350x350x12x19,SCOLUMN,SN490B\r\n", a.ToString());
 
         Report.Records2.PaneRecord c = a.PrimaryPart.Labels[0];
-        Assert.Equal(6, c.Stages[0].EndPoint.Z3);
+        Assert.Equal(6, c.Stages[0].EndPoint.Z);
         Assert.Equal(4, c.Segments[0].Channel.Header.Slots[0].Echo);
         Assert.Equal(0.5, c.Segments[0].Channel.Trailer.Scale);
         Assert.Equal(3, c.Phase);

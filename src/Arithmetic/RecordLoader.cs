@@ -192,8 +192,8 @@ namespace Reporting
 							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].Energy, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].EndTime, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].Flag, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z, ref message)) return false;
 
 							rec.Stages[stage].PeakLevel = 0.0;
 							rec.Stages[stage].MaxLevel = 0.0;
@@ -202,10 +202,10 @@ namespace Reporting
 							rec.Stages[stage].Samples = 2;
 							rec.Stages[stage].Power = 2.0 * rec.Stages[stage].Roll + (rec.Stages[stage].Right - 1) * rec.Stages[stage].Pan;
 							rec.Stages[stage].Variance = 2.0 * (2.0 * rec.Stages[stage].Roll + (rec.Stages[stage].Bottom - 1) * rec.Stages[stage].Tilt) + 10.0;
-							rec.Stages[stage].StartPoint.X4 = rec.Stages[stage].Left * (rec.Stages[stage].Top == 2 ? 4 : 2);
-							rec.Stages[stage].EndPoint.X4 = rec.Stages[stage].Right * rec.Stages[stage].Bottom;
-							rec.Stages[stage].EndPoint.Y3 = rec.Stages[stage].StartPoint.Y3;
-							rec.Stages[stage].EndPoint.Z3 = rec.Stages[stage].StartPoint.Z3;
+							rec.Stages[stage].StartPoint.X = rec.Stages[stage].Left * (rec.Stages[stage].Top == 2 ? 4 : 2);
+							rec.Stages[stage].EndPoint.X = rec.Stages[stage].Right * rec.Stages[stage].Bottom;
+							rec.Stages[stage].EndPoint.Y = rec.Stages[stage].StartPoint.Y;
+							rec.Stages[stage].EndPoint.Z = rec.Stages[stage].StartPoint.Z;
 
 							j += 17;
 						}
@@ -225,12 +225,12 @@ namespace Reporting
 							if (!FieldParser.ng(tokens[j + 11], ref rec.Stages[stage].Variance, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 12], ref rec.Stages[stage].LowBound, ref message)) return false;
 							if (!FieldParser.ng(tokens[j + 13], ref rec.Stages[stage].HighBound, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].StartPoint.X4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].EndPoint.X4, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y3, ref message)) return false;
-							if (!FieldParser.ng(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z3, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 14], ref rec.Stages[stage].StartPoint.X, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 17], ref rec.Stages[stage].EndPoint.X, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y, ref message)) return false;
+							if (!FieldParser.ng(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z, ref message)) return false;
 
 							j += 19;
 						}

@@ -579,8 +579,8 @@ namespace Reporting
 					builder.Append(Report.FormatField(this.Energy, (string)StringTable.dqs(), -1, false));
 					builder.Append(Report.FormatField(this.EndTime, (string)StringTable.dqs(), -1, false));
 					builder.Append(Report.FormatField(this.Flag, -1));
-					builder.Append(Report.FormatField(this.StartPoint.Y3, -1));
-					builder.Append(Report.FormatField(this.StartPoint.Z3, -1));
+					builder.Append(Report.FormatField(this.StartPoint.Y, -1));
+					builder.Append(Report.FormatField(this.StartPoint.Z, -1));
 					return builder.ToString();
 				}
 			}
@@ -588,22 +588,22 @@ namespace Reporting
 			[Serializable]
 			internal class IntTriple
 			{
-				internal int X4;
+				internal int X;
 
-				internal int Y3;
+				internal int Y;
 
-				internal int Z3;
+				internal int Z;
 
 				internal IntTriple()
 				{
-					this.X4 = 0;
-					this.Y3 = 0;
-					this.Z3 = 0;
+					this.X = 0;
+					this.Y = 0;
+					this.Z = 0;
 				}
 
 				public override string ToString()
 				{
-					return Report.FormatField(this.X4, -1) + Report.FormatField(this.Y3, -1) + Report.FormatField(this.Z3, -1);
+					return Report.FormatField(this.X, -1) + Report.FormatField(this.Y, -1) + Report.FormatField(this.Z, -1);
 				}
 			}
 
