@@ -1162,10 +1162,10 @@ namespace Reporting
 						entry++;
 						Array.Resize(ref rec.Entries, entry + 1);
 						rec.Entries[entry] = new Records2.Shape();
-						if (!FieldParser.ng(tokens[j + 1], ref rec.Entries[entry].X5, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 2], ref rec.Entries[entry].Y4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 3], ref rec.Entries[entry].Z4, ref message)) return false;
-						if (!FieldParser.ng(tokens[j + 4], ref rec.Entries[entry].W3, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 1], ref rec.Entries[entry].X, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 2], ref rec.Entries[entry].Y, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 3], ref rec.Entries[entry].Z, ref message)) return false;
+						if (!FieldParser.ng(tokens[j + 4], ref rec.Entries[entry].W, ref message)) return false;
 						if (!FieldParser.ng(tokens[j + 5], ref rec.Entries[entry].Angle, ref message)) return false;
 						j += 5;
 					}

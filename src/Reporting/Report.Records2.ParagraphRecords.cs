@@ -302,13 +302,13 @@ namespace Reporting
 
 			internal class Shape
 			{
-				internal double X5;
+				internal double X;
 
-				internal double Y4;
+				internal double Y;
 
-				internal double Z4;
+				internal double Z;
 
-				internal double W3;
+				internal double W;
 
 				internal double Angle;
 
@@ -324,10 +324,10 @@ namespace Reporting
 
 				internal Shape()
 				{
-					this.X5 = 0.0;
-					this.Y4 = 0.0;
-					this.Z4 = 0.0;
-					this.W3 = 0.0;
+					this.X = 0.0;
+					this.Y = 0.0;
+					this.Z = 0.0;
+					this.W = 0.0;
 					this.Angle = 0.0;
 					this.Origin = new Path2();
 					this.Start = new Path2();
@@ -454,7 +454,7 @@ namespace Reporting
 
 					internal static string FormatShape(object record)
 					{
-						return AppendTail(AppendClose(AppendPadding(AppendLineBreak(AppendBlockBreak(AppendAnchorSection(AppendControlSection(AppendEndSection(AppendStartSection(AppendOriginSection(AppendAngleValue(AppendWValue(AppendZValue(AppendYValue(AppendXValue(AppendFirstValue((string)StringTable.ReadSlice28708Len8(), Report.FormatField(((Report.Records2.Shape)record).X5, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Y4, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Z4, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).W3, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Angle, (string)StringTable.ReadNumberFormat(), -1, false)), (string)StringTable.ReadSlice171870Len4()), FormatPath((object)((Report.Records2.Shape)record).Origin)), (string)StringTable.ReadSlice126390Len4()), FormatStart((object)((Report.Records2.Shape)record).Start)), (string)StringTable.ReadSlice171798Len4()), FormatOrigin((object)((Report.Records2.Shape)record).End)), (string)StringTable.ReadSlice171778Len4()), FormatEnd((object)((Report.Records2.Shape)record).Control)), (string)StringTable.ReadSlice171728Len4()), FormatAnchor((object)((Report.Records2.Shape)record).Anchor)), (string)StringTable.ReadText9282Len2());
+						return AppendTail(AppendClose(AppendPadding(AppendLineBreak(AppendBlockBreak(AppendAnchorSection(AppendControlSection(AppendEndSection(AppendStartSection(AppendOriginSection(AppendAngleValue(AppendWValue(AppendZValue(AppendYValue(AppendXValue(AppendFirstValue((string)StringTable.ReadSlice28708Len8(), Report.FormatField(((Report.Records2.Shape)record).X, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Y, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Z, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).W, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Angle, (string)StringTable.ReadNumberFormat(), -1, false)), (string)StringTable.ReadSlice171870Len4()), FormatPath((object)((Report.Records2.Shape)record).Origin)), (string)StringTable.ReadSlice126390Len4()), FormatStart((object)((Report.Records2.Shape)record).Start)), (string)StringTable.ReadSlice171798Len4()), FormatOrigin((object)((Report.Records2.Shape)record).End)), (string)StringTable.ReadSlice171778Len4()), FormatEnd((object)((Report.Records2.Shape)record).Control)), (string)StringTable.ReadSlice171728Len4()), FormatAnchor((object)((Report.Records2.Shape)record).Anchor)), (string)StringTable.ReadText9282Len2());
 					}
 				}
 			}
