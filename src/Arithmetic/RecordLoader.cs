@@ -1559,9 +1559,9 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[3], ref rec.Level, ref message)) return false;
 				if (!FieldParser.ng(tokens[4], ref rec.Rank, ref message)) return false;
 				if (!FieldParser.ng(tokens[5], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.X6, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Y5, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Z5, ref message)) return false;
+				if (!FieldParser.ng(tokens[6], ref rec.X, ref message)) return false;
+				if (!FieldParser.ng(tokens[7], ref rec.Y, ref message)) return false;
+				if (!FieldParser.ng(tokens[8], ref rec.Z, ref message)) return false;
 				if (!FieldParser.ng(tokens[9], ref rec.Start, ref message)) return false;
 				if (!FieldParser.ng(tokens[10], ref rec.End, ref message)) return false;
 				if (!FieldParser.ng(tokens[11], ref rec.Title, ref message)) return false;

@@ -430,9 +430,9 @@ namespace Reporting
                         Marker2 marker = SectionLoader.Model.Records.TertiaryPart.Sections.ToList().Find((Marker2 a) => a.Code == Index);
                         if (marker != null)
                         {
-                            array[0] = marker.X6;
-                            array[1] = marker.Y5;
-                            array[2] = marker.Z5;
+                            array[0] = marker.X;
+                            array[1] = marker.Y;
+                            array[2] = marker.Z;
                         }
                         return array;
                     }

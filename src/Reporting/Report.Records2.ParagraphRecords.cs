@@ -1378,11 +1378,11 @@ namespace Reporting
 
 				internal int Index;
 
-				internal double X6;
+				internal double X;
 
-				internal double Y5;
+				internal double Y;
 
-				internal double Z5;
+				internal double Z;
 
 				internal int Start;
 
@@ -1400,9 +1400,9 @@ namespace Reporting
 					this.Level = 0;
 					this.Rank = 0;
 					this.Index = 0;
-					this.X6 = 0.0;
-					this.Y5 = 0.0;
-					this.Z5 = 0.0;
+					this.X = 0.0;
+					this.Y = 0.0;
+					this.Z = 0.0;
 					this.Start = 0;
 					this.End = 0;
 					this.Title = "";
@@ -1421,9 +1421,9 @@ namespace Reporting
 					{
 						return new double[3]
 						{
-							this.X6,
-							this.Y5,
-							this.Z5
+							this.X,
+							this.Y,
+							this.Z
 						};
 					}
 				}
@@ -1501,7 +1501,7 @@ namespace Reporting
 
 					internal static string FormatMarker(object record)
 					{
-						return AppendFooter(AppendLabel(AppendTitle(AppendEnd(AppendStart(AppendZ(AppendY(AppendX(AppendIndex(AppendRank(AppendLevel(AppendCode(AppendHeader((string)StringTable.ReadText143504Len22(), Report.FormatField((string)StringTable.ReadRecordKey(), -1)), Report.FormatField(((Report.Records2.Marker2)record).Code, -1)), Report.FormatField(((Report.Records2.Marker2)record).Level, -1)), Report.FormatField(((Report.Records2.Marker2)record).Rank, -1)), Report.FormatField(((Report.Records2.Marker2)record).Index, -1)), Report.FormatField(((Report.Records2.Marker2)record).X6, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Y5, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Z5, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Start, -1)), Report.FormatField(((Report.Records2.Marker2)record).End, -1)), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Title), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Subtitle), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Footer);
+						return AppendFooter(AppendLabel(AppendTitle(AppendEnd(AppendStart(AppendZ(AppendY(AppendX(AppendIndex(AppendRank(AppendLevel(AppendCode(AppendHeader((string)StringTable.ReadText143504Len22(), Report.FormatField((string)StringTable.ReadRecordKey(), -1)), Report.FormatField(((Report.Records2.Marker2)record).Code, -1)), Report.FormatField(((Report.Records2.Marker2)record).Level, -1)), Report.FormatField(((Report.Records2.Marker2)record).Rank, -1)), Report.FormatField(((Report.Records2.Marker2)record).Index, -1)), Report.FormatField(((Report.Records2.Marker2)record).X, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Y, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Z, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Start, -1)), Report.FormatField(((Report.Records2.Marker2)record).End, -1)), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Title), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Subtitle), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Footer);
 					}
 				}
 			}

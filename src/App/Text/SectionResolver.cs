@@ -190,7 +190,7 @@ namespace App.Text
 		if (a.Records.TertiaryPart.TryFindEntry(c, out f))
 		{
 			// 断面コード
-			g = b.SectionCodes.CodeOf(f.X6, f.Y5, f.Z5);
+			g = b.SectionCodes.CodeOf(f.X, f.Y, f.Z);
 
 			// 鋼材材質、板厚区分
 			for (int h = 0; h < a.Records.ExtraPart.Entries.Count(); h++)
@@ -204,7 +204,7 @@ namespace App.Text
 				double j = a.Records.ExtraPart.Entries[h].End;
 				if (j < 1.7e+308) { j = a.Records.ExtraPart.Entries[h].Start + j; }
 
-				if (i <= f.Z5 && f.Z5 < j)
+				if (i <= f.Z && f.Z < j)
 				{
 					d = a.Records.ExtraPart.Entries[h].Label;
 					e = a.Records.ExtraPart.Entries[h].Mode;
