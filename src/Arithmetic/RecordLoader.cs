@@ -1586,10 +1586,10 @@ namespace Reporting
 				if (!FieldParser.ng(tokens[3], ref rec.Level, ref message)) return false;
 				if (!FieldParser.ng(tokens[4], ref rec.Rank, ref message)) return false;
 				if (!FieldParser.ng(tokens[5], ref rec.Index, ref message)) return false;
-				if (!FieldParser.ng(tokens[6], ref rec.X3, ref message)) return false;
-				if (!FieldParser.ng(tokens[7], ref rec.Y2, ref message)) return false;
-				if (!FieldParser.ng(tokens[8], ref rec.Z2, ref message)) return false;
-				if (!FieldParser.ng(tokens[9], ref rec.W2, ref message)) return false;
+				if (!FieldParser.ng(tokens[6], ref rec.X, ref message)) return false;
+				if (!FieldParser.ng(tokens[7], ref rec.Y, ref message)) return false;
+				if (!FieldParser.ng(tokens[8], ref rec.Z, ref message)) return false;
+				if (!FieldParser.ng(tokens[9], ref rec.W, ref message)) return false;
 				if (!FieldParser.ng(tokens[10], ref rec.Count, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries((Records2.Marker2)null, rec, (Records2.TrackRecord)null, (Records2.TotalsRecord)null, (Records2.MetricRecord)null, (Records2.BucketRecord)null, (Records2.IndexRecord)null, (Records2.ChannelRecord)null, (Records2.RateRecord)null, (Records2.ListRecord)null, (Records2.LinkRecord)null, (Records2.ScoreRecord)null, (Records2.SlotRecord)null, (Records2.SelectionRecord)null, (Records2.SelectionRecord)null, (Records2.LimitRecord)null, (Records2.BoundsRecord)null);
 			}

@@ -68,10 +68,10 @@ namespace Reporting
                         text = Join2(text, FormatField(record.Level, -1));
                         text = Join3(text, StringTable.ReadFieldGap() as string);
                         text = Join4(text, FormatField(record.Index, -1));
-                        text = Join5(text, FormatField(record.X3, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join6(text, FormatField(record.Y2, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join7(text, FormatField(record.Z2, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join8(text, FormatField(record.W2, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join5(text, FormatField(record.X, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join6(text, FormatField(record.Y, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join7(text, FormatField(record.Z, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join8(text, FormatField(record.W, StringTable.ReadNumberFormat() as string, -1, false));
                         text = Join9(text, FormatField(record.Count, -1));
                         return text;
                     }

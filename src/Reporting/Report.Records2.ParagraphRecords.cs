@@ -1516,13 +1516,13 @@ namespace Reporting
 
 				internal int Index;
 
-				internal double X3;
+				internal double X;
 
-				internal double Y2;
+				internal double Y;
 
-				internal double Z2;
+				internal double Z;
 
-				internal double W2;
+				internal double W;
 
 				internal int Count;
 
@@ -1532,10 +1532,10 @@ namespace Reporting
 					this.Level = 0;
 					this.Rank = 0;
 					this.Index = 0;
-					this.X3 = 0.0;
-					this.Y2 = 0.0;
-					this.Z2 = 0.0;
-					this.W2 = 0.0;
+					this.X = 0.0;
+					this.Y = 0.0;
+					this.Z = 0.0;
+					this.W = 0.0;
 					this.Count = 0;
 				}
 
