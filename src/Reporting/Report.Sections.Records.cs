@@ -450,17 +450,17 @@ namespace Reporting {
             }
             internal class Bucket {
                 internal int Index;
-                internal double X9;
-                internal double Y8;
-                internal double Z8;
+                internal double X;
+                internal double Y;
+                internal double Z;
                 internal double Pitch;
                 internal double Yaw;
                 internal double Roll;
                 internal Bucket() {
                     Index = 0;
-                    X9 = 0;
-                    Y8 = 0;
-                    Z8 = 0;
+                    X = 0;
+                    Y = 0;
+                    Z = 0;
                     Pitch = 0;
                     Yaw = 0;
                     Roll = 0;
@@ -474,7 +474,7 @@ namespace Reporting {
                     static string AppendText4(string left, string right) => left + right;
                     static string AppendText5(string left, string right) => left + right;
                     static string AppendText6(string left, string right) => left + right;
-                    internal static string Render(object item) => AppendText6(AppendText5(AppendText4(AppendText3(AppendText2(AppendText1(Append("", Report.FormatField(((Report.Sections.Bucket)item).Index, -1)), Report.FormatField(((Report.Sections.Bucket)item).X9, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Y8, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Z8, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Pitch, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Yaw, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Roll, (string)StringTable.dqs(), -1, false));
+                    internal static string Render(object item) => AppendText6(AppendText5(AppendText4(AppendText3(AppendText2(AppendText1(Append("", Report.FormatField(((Report.Sections.Bucket)item).Index, -1)), Report.FormatField(((Report.Sections.Bucket)item).X, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Y, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Z, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Pitch, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Yaw, (string)StringTable.dqs(), -1, false)), Report.FormatField(((Report.Sections.Bucket)item).Roll, (string)StringTable.dqs(), -1, false));
                 }
             }
             internal class Sample {
