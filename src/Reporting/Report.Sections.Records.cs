@@ -87,25 +87,25 @@ namespace Reporting {
                     static string AppendText12(string left, string right) => left + right;
                     static string AppendText13(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += (string)StringTable.ReadText99094Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
-                        v = AppendText1(v, Report.FormatField(((Report.Sections.Account)item).Code, -1));
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Account)item).Label, -1));
-                        v = AppendText3(v, Report.FormatField(((Report.Sections.Account)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
-                        v = AppendText5(v, (string)StringTable.ReadText41110Len8());
-                        v = AppendText6(v, Report.FormatField(((Report.Sections.Account)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        var text = "";
+                        text += (string)StringTable.ReadText99094Len40();
+                        text = Append(text, Report.FormatField((string)StringTable.dqy(), -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Account)item).Code, -1));
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Account)item).Label, -1));
+                        text = AppendText3(text, Report.FormatField(((Report.Sections.Account)item).Level, -1));
+                        text = AppendText4(text, (string)StringTable.drq());
+                        text = AppendText5(text, (string)StringTable.ReadText41110Len8());
+                        text = AppendText6(text, Report.FormatField(((Report.Sections.Account)item).Lines.Count(), -1));
+                        text = AppendText7(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Account)item).Lines.Count(); i++) {
-                            v = AppendText8(v, ToText(((Report.Sections.Account)item).Lines[i]));
+                            text = AppendText8(text, ToText(((Report.Sections.Account)item).Lines[i]));
                         }
-                        v = AppendText9(v, (string)StringTable.ReadText41140Len8());
-                        v = AppendText10(v, Report.FormatField(((Report.Sections.Account)item).Width, -1));
-                        v = AppendText11(v, Report.FormatField(((Report.Sections.Account)item).Height, -1));
-                        v = AppendText12(v, Report.FormatField(((Report.Sections.Account)item).Depth, -1));
-                        v = AppendText13(v, (string)StringTable.drq());
-                        return v;
+                        text = AppendText9(text, (string)StringTable.ReadText41140Len8());
+                        text = AppendText10(text, Report.FormatField(((Report.Sections.Account)item).Width, -1));
+                        text = AppendText11(text, Report.FormatField(((Report.Sections.Account)item).Height, -1));
+                        text = AppendText12(text, Report.FormatField(((Report.Sections.Account)item).Depth, -1));
+                        text = AppendText13(text, (string)StringTable.drq());
+                        return text;
                     }
                 }
             }
@@ -135,20 +135,20 @@ namespace Reporting {
                     static string ToText(object value) => value.ToString();
                     static string AppendText8(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += (string)StringTable.ReadText99616Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
-                        v = AppendText1(v, Report.FormatField(((Report.Sections.Shipment)item).Code, -1));
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Shipment)item).Label, -1));
-                        v = AppendText3(v, Report.FormatField(((Report.Sections.Shipment)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
-                        v = AppendText5(v, (string)StringTable.ReadText41110Len8());
-                        v = AppendText6(v, Report.FormatField(((Report.Sections.Shipment)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        var text = "";
+                        text += (string)StringTable.ReadText99616Len40();
+                        text = Append(text, Report.FormatField((string)StringTable.dqy(), -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Shipment)item).Code, -1));
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Shipment)item).Label, -1));
+                        text = AppendText3(text, Report.FormatField(((Report.Sections.Shipment)item).Level, -1));
+                        text = AppendText4(text, (string)StringTable.drq());
+                        text = AppendText5(text, (string)StringTable.ReadText41110Len8());
+                        text = AppendText6(text, Report.FormatField(((Report.Sections.Shipment)item).Lines.Count(), -1));
+                        text = AppendText7(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Shipment)item).Lines.Count(); i++) {
-                            v = AppendText8(v, ToText(((Report.Sections.Shipment)item).Lines[i]));
+                            text = AppendText8(text, ToText(((Report.Sections.Shipment)item).Lines[i]));
                         }
-                        return v;
+                        return text;
                     }
                 }
             }
@@ -192,28 +192,28 @@ namespace Reporting {
                     static string AppendText15(string left, string right) => left + right;
                     static string AppendText16(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += (string)StringTable.ReadText99094Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
-                        v = AppendText1(v, Report.FormatField(((Report.Sections.Receipt)item).Code, -1));
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Receipt)item).Label, -1));
-                        v = AppendText3(v, Report.FormatField(((Report.Sections.Receipt)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
-                        v = AppendText5(v, (string)StringTable.ReadText41110Len8());
-                        v = AppendText6(v, Report.FormatField(((Report.Sections.Receipt)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        var text = "";
+                        text += (string)StringTable.ReadText99094Len40();
+                        text = Append(text, Report.FormatField((string)StringTable.dqy(), -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Receipt)item).Code, -1));
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Receipt)item).Label, -1));
+                        text = AppendText3(text, Report.FormatField(((Report.Sections.Receipt)item).Level, -1));
+                        text = AppendText4(text, (string)StringTable.drq());
+                        text = AppendText5(text, (string)StringTable.ReadText41110Len8());
+                        text = AppendText6(text, Report.FormatField(((Report.Sections.Receipt)item).Lines.Count(), -1));
+                        text = AppendText7(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Receipt)item).Lines.Count(); i++) {
-                            v = AppendText8(v, ToText(((Report.Sections.Receipt)item).Lines[i]));
+                            text = AppendText8(text, ToText(((Report.Sections.Receipt)item).Lines[i]));
                         }
-                        v = AppendText9(v, (string)StringTable.ReadText41140Len8());
-                        v = AppendText10(v, Report.FormatField(((Report.Sections.Receipt)item).Width, -1));
-                        v = AppendText11(v, Report.FormatField(((Report.Sections.Receipt)item).Height, -1));
-                        v = AppendText12(v, Report.FormatField(((Report.Sections.Receipt)item).Depth, -1));
-                        v = AppendText13(v, (string)StringTable.drq());
-                        v = AppendText14(v, (string)StringTable.ReadText110006Len8());
-                        v = AppendText15(v, Report.FormatField(((Report.Sections.Receipt)item).Ratio, (string)StringTable.dqs(), -1, false));
-                        v = AppendText16(v, (string)StringTable.drq());
-                        return v;
+                        text = AppendText9(text, (string)StringTable.ReadText41140Len8());
+                        text = AppendText10(text, Report.FormatField(((Report.Sections.Receipt)item).Width, -1));
+                        text = AppendText11(text, Report.FormatField(((Report.Sections.Receipt)item).Height, -1));
+                        text = AppendText12(text, Report.FormatField(((Report.Sections.Receipt)item).Depth, -1));
+                        text = AppendText13(text, (string)StringTable.drq());
+                        text = AppendText14(text, (string)StringTable.ReadText110006Len8());
+                        text = AppendText15(text, Report.FormatField(((Report.Sections.Receipt)item).Ratio, (string)StringTable.dqs(), -1, false));
+                        text = AppendText16(text, (string)StringTable.drq());
+                        return text;
                     }
                 }
             }
@@ -246,23 +246,23 @@ namespace Reporting {
                     static string AppendText10(string left, string right) => left + right;
                     static string AppendText11(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += (string)StringTable.ReadText99616Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
-                        v = AppendText1(v, Report.FormatField(((Report.Sections.Payment)item).Code, -1));
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Payment)item).Label, -1));
-                        v = AppendText3(v, Report.FormatField(((Report.Sections.Payment)item).Level, -1));
-                        v = AppendText4(v, (string)StringTable.drq());
-                        v = AppendText5(v, (string)StringTable.ReadText41110Len8());
-                        v = AppendText6(v, Report.FormatField(((Report.Sections.Payment)item).Lines.Count(), -1));
-                        v = AppendText7(v, (string)StringTable.drq());
+                        var text = "";
+                        text += (string)StringTable.ReadText99616Len40();
+                        text = Append(text, Report.FormatField((string)StringTable.dqy(), -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Payment)item).Code, -1));
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Payment)item).Label, -1));
+                        text = AppendText3(text, Report.FormatField(((Report.Sections.Payment)item).Level, -1));
+                        text = AppendText4(text, (string)StringTable.drq());
+                        text = AppendText5(text, (string)StringTable.ReadText41110Len8());
+                        text = AppendText6(text, Report.FormatField(((Report.Sections.Payment)item).Lines.Count(), -1));
+                        text = AppendText7(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Payment)item).Lines.Count(); i++) {
-                            v = AppendText8(v, ToText(((Report.Sections.Payment)item).Lines[i]));
+                            text = AppendText8(text, ToText(((Report.Sections.Payment)item).Lines[i]));
                         }
-                        v = AppendText9(v, (string)StringTable.ReadText110006Len8());
-                        v = AppendText10(v, Report.FormatField(((Report.Sections.Payment)item).Ratio, (string)StringTable.dqs(), -1, false));
-                        v = AppendText11(v, (string)StringTable.drq());
-                        return v;
+                        text = AppendText9(text, (string)StringTable.ReadText110006Len8());
+                        text = AppendText10(text, Report.FormatField(((Report.Sections.Payment)item).Ratio, (string)StringTable.dqs(), -1, false));
+                        text = AppendText11(text, (string)StringTable.drq());
+                        return text;
                     }
                 }
             }
@@ -310,24 +310,24 @@ namespace Reporting {
                     static string ToText(object value) => value.ToString();
                     static string AppendText12(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += (string)StringTable.ReadText5648Len40();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
-                        v = AppendText1(v, Report.FormatField(((Report.Sections.Statement)item).Code, -1));
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Statement)item).Name, -1));
-                        v = AppendText3(v, Report.FormatField(((Report.Sections.Statement)item).Note, -1));
-                        v = AppendText4(v, Report.FormatField(((Report.Sections.Statement)item).Total, (string)StringTable.dqs(), -1, false));
-                        v = AppendText5(v, Report.FormatField(((Report.Sections.Statement)item).Tier, -1));
-                        v = AppendText6(v, Report.FormatField(((Report.Sections.Statement)item).Count, -1));
-                        v = AppendText7(v, Report.FormatField(((Report.Sections.Statement)item).Weight, -1));
-                        v = AppendText8(v, (string)StringTable.drq());
-                        v = AppendText9(v, (string)StringTable.dsk());
-                        v = AppendText10(v, Report.FormatField(((Report.Sections.Statement)item).Details.Count(), -1));
-                        v = AppendText11(v, (string)StringTable.drq());
+                        var text = "";
+                        text += (string)StringTable.ReadText5648Len40();
+                        text = Append(text, Report.FormatField((string)StringTable.dqy(), -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Statement)item).Code, -1));
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Statement)item).Name, -1));
+                        text = AppendText3(text, Report.FormatField(((Report.Sections.Statement)item).Note, -1));
+                        text = AppendText4(text, Report.FormatField(((Report.Sections.Statement)item).Total, (string)StringTable.dqs(), -1, false));
+                        text = AppendText5(text, Report.FormatField(((Report.Sections.Statement)item).Tier, -1));
+                        text = AppendText6(text, Report.FormatField(((Report.Sections.Statement)item).Count, -1));
+                        text = AppendText7(text, Report.FormatField(((Report.Sections.Statement)item).Weight, -1));
+                        text = AppendText8(text, (string)StringTable.drq());
+                        text = AppendText9(text, (string)StringTable.dsk());
+                        text = AppendText10(text, Report.FormatField(((Report.Sections.Statement)item).Details.Count(), -1));
+                        text = AppendText11(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Statement)item).Details.Count(); i++) {
-                            v = AppendText12(v, ToText(((Report.Sections.Statement)item).Details[i]));
+                            text = AppendText12(text, ToText(((Report.Sections.Statement)item).Details[i]));
                         }
-                        return v;
+                        return text;
                     }
                 }
             }
@@ -382,32 +382,32 @@ namespace Reporting {
                     static string ToTextValue(object value) => value.ToString();
                     static string AppendText18(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += (string)StringTable.ReadText98128Len54();
-                        v = Append(v, Report.FormatField((string)StringTable.dqy(), -1));
-                        v = AppendText1(v, Report.FormatField(((Report.Sections.Contract)item).Code, -1));
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Contract)item).Revision, -1));
-                        v = AppendText3(v, Report.FormatField(((Report.Sections.Contract)item).Term, -1));
-                        v = AppendText4(v, Report.FormatField(((Report.Sections.Contract)item).Year, -1));
-                        v = AppendText5(v, Report.FormatField(((Report.Sections.Contract)item).Month, -1));
-                        v = AppendText6(v, Report.FormatField(((Report.Sections.Contract)item).Day, -1));
-                        v = AppendText7(v, Report.FormatField(((Report.Sections.Contract)item).Hour, -1));
-                        v = AppendText8(v, Report.FormatField(((Report.Sections.Contract)item).Minute, -1));
-                        v = AppendText9(v, Report.FormatField(((Report.Sections.Contract)item).Second, -1));
-                        v = AppendText10(v, (string)StringTable.drq());
-                        v = AppendText11(v, (string)StringTable.ReadText41110Len8());
-                        v = AppendText12(v, Report.FormatField(((Report.Sections.Contract)item).Clauses.Count(), -1));
-                        v = AppendText13(v, (string)StringTable.drq());
+                        var text = "";
+                        text += (string)StringTable.ReadText98128Len54();
+                        text = Append(text, Report.FormatField((string)StringTable.dqy(), -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Contract)item).Code, -1));
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Contract)item).Revision, -1));
+                        text = AppendText3(text, Report.FormatField(((Report.Sections.Contract)item).Term, -1));
+                        text = AppendText4(text, Report.FormatField(((Report.Sections.Contract)item).Year, -1));
+                        text = AppendText5(text, Report.FormatField(((Report.Sections.Contract)item).Month, -1));
+                        text = AppendText6(text, Report.FormatField(((Report.Sections.Contract)item).Day, -1));
+                        text = AppendText7(text, Report.FormatField(((Report.Sections.Contract)item).Hour, -1));
+                        text = AppendText8(text, Report.FormatField(((Report.Sections.Contract)item).Minute, -1));
+                        text = AppendText9(text, Report.FormatField(((Report.Sections.Contract)item).Second, -1));
+                        text = AppendText10(text, (string)StringTable.drq());
+                        text = AppendText11(text, (string)StringTable.ReadText41110Len8());
+                        text = AppendText12(text, Report.FormatField(((Report.Sections.Contract)item).Clauses.Count(), -1));
+                        text = AppendText13(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Contract)item).Clauses.Count(); i++) {
-                            v = AppendText14(v, ToText(((Report.Sections.Contract)item).Clauses[i]));
+                            text = AppendText14(text, ToText(((Report.Sections.Contract)item).Clauses[i]));
                         }
-                        v = AppendText15(v, (string)StringTable.ReadText77700Len8());
-                        v = AppendText16(v, Report.FormatField(((Report.Sections.Contract)item).Amendments.Count(), -1));
-                        v = AppendText17(v, (string)StringTable.drq());
+                        text = AppendText15(text, (string)StringTable.ReadText77700Len8());
+                        text = AppendText16(text, Report.FormatField(((Report.Sections.Contract)item).Amendments.Count(), -1));
+                        text = AppendText17(text, (string)StringTable.drq());
                         for (var i = 0; i < ((Report.Sections.Contract)item).Amendments.Count(); i++) {
-                            v = AppendText18(v, ToTextValue(((Report.Sections.Contract)item).Amendments[i]));
+                            text = AppendText18(text, ToTextValue(((Report.Sections.Contract)item).Amendments[i]));
                         }
-                        return v;
+                        return text;
                     }
                 }
             }
@@ -539,44 +539,44 @@ namespace Reporting {
                     static string AppendText28(string left, string right) => left + right;
                     static string AppendText29(string left, string right) => left + right;
                     internal static string Render(object item) {
-                        var v = "";
-                        v += Report.FormatField(((Report.Sections.Sample)item).Kind, -1);
-                        v = AppendText1(v, (string)StringTable.drq());
-                        v = AppendText2(v, Report.FormatField(((Report.Sections.Sample)item).Version, -1));
+                        var text = "";
+                        text += Report.FormatField(((Report.Sections.Sample)item).Kind, -1);
+                        text = AppendText1(text, (string)StringTable.drq());
+                        text = AppendText2(text, Report.FormatField(((Report.Sections.Sample)item).Version, -1));
                         if (((Report.Sections.Sample)item).Kind == 1 || ((Report.Sections.Sample)item).Kind == 5) {
-                            v = AppendText3(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText4(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
-                            v = AppendText5(v, (string)StringTable.ReadText138668Len12());
-                            v = AppendText6(v, (string)StringTable.drq());
+                            text = AppendText3(text, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
+                            text = AppendText4(text, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
+                            text = AppendText5(text, (string)StringTable.ReadText138668Len12());
+                            text = AppendText6(text, (string)StringTable.drq());
                         } else if (((Report.Sections.Sample)item).Kind == 2 || ((Report.Sections.Sample)item).Kind == 4) {
-                            v = AppendText7(v, Report.FormatField(((Report.Sections.Sample)item).Mode, -1));
-                            v = AppendText8(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText9(v, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.dqs(), -1, false));
-                            v = AppendText10(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
-                            v = AppendText11(v, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.dqs(), -1, false));
-                            v = AppendText12(v, (string)StringTable.drq());
+                            text = AppendText7(text, Report.FormatField(((Report.Sections.Sample)item).Mode, -1));
+                            text = AppendText8(text, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
+                            text = AppendText9(text, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.dqs(), -1, false));
+                            text = AppendText10(text, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
+                            text = AppendText11(text, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.dqs(), -1, false));
+                            text = AppendText12(text, (string)StringTable.drq());
                         } else if (((Report.Sections.Sample)item).Kind == 6) {
-                            v = AppendText13(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText14(v, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.dqs(), -1, false));
-                            v = AppendText15(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
-                            v = AppendText16(v, (string)StringTable.ReadText138562Len8());
-                            v = AppendText17(v, (string)StringTable.drq());
+                            text = AppendText13(text, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
+                            text = AppendText14(text, Report.FormatField(((Report.Sections.Sample)item).Peak, (string)StringTable.dqs(), -1, false));
+                            text = AppendText15(text, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
+                            text = AppendText16(text, (string)StringTable.ReadText138562Len8());
+                            text = AppendText17(text, (string)StringTable.drq());
                         } else if (((Report.Sections.Sample)item).Kind == 7 || ((Report.Sections.Sample)item).Kind == 8) {
-                            v = AppendText18(v, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
-                            v = AppendText19(v, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
-                            v = AppendText20(v, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.dqs(), -1, false));
-                            v = AppendText21(v, Report.FormatField(((Report.Sections.Sample)item).Steps, -1));
-                            v = AppendText22(v, (string)StringTable.drc());
-                            v = AppendText23(v, (string)StringTable.drq());
+                            text = AppendText18(text, Report.FormatField(((Report.Sections.Sample)item).Start, (string)StringTable.dqs(), -1, false));
+                            text = AppendText19(text, Report.FormatField(((Report.Sections.Sample)item).End, (string)StringTable.dqs(), -1, false));
+                            text = AppendText20(text, Report.FormatField(((Report.Sections.Sample)item).Sustain, (string)StringTable.dqs(), -1, false));
+                            text = AppendText21(text, Report.FormatField(((Report.Sections.Sample)item).Steps, -1));
+                            text = AppendText22(text, (string)StringTable.drc());
+                            text = AppendText23(text, (string)StringTable.drq());
                         } else if (((Report.Sections.Sample)item).Kind == 9) {
-                            v = AppendText24(v, Report.FormatField(((Report.Sections.Sample)item).Min, (string)StringTable.dqs(), -1, false));
-                            v = AppendText25(v, Report.FormatField(((Report.Sections.Sample)item).Max, (string)StringTable.dqs(), -1, false));
-                            v = AppendText26(v, Report.FormatField(((Report.Sections.Sample)item).Mean, (string)StringTable.dqs(), -1, false));
-                            v = AppendText27(v, Report.FormatField(((Report.Sections.Sample)item).Variance, (string)StringTable.dqs(), -1, false));
-                            v = AppendText28(v, Report.FormatField(((Report.Sections.Sample)item).Deviation, (string)StringTable.dqs(), -1, false));
-                            v = AppendText29(v, (string)StringTable.drq());
+                            text = AppendText24(text, Report.FormatField(((Report.Sections.Sample)item).Min, (string)StringTable.dqs(), -1, false));
+                            text = AppendText25(text, Report.FormatField(((Report.Sections.Sample)item).Max, (string)StringTable.dqs(), -1, false));
+                            text = AppendText26(text, Report.FormatField(((Report.Sections.Sample)item).Mean, (string)StringTable.dqs(), -1, false));
+                            text = AppendText27(text, Report.FormatField(((Report.Sections.Sample)item).Variance, (string)StringTable.dqs(), -1, false));
+                            text = AppendText28(text, Report.FormatField(((Report.Sections.Sample)item).Deviation, (string)StringTable.dqs(), -1, false));
+                            text = AppendText29(text, (string)StringTable.drq());
                         }
-                        return v;
+                        return text;
                     }
                 }
             }
