@@ -284,7 +284,7 @@ namespace Reporting
 					set
 					{
 						this.BaseTier = value;
-						this.Ratio = (double)value;
+						this.Ratio = value;
 					}
 				}
 
@@ -903,7 +903,7 @@ namespace Reporting
 						return value.ToString();
 					}
 
-					internal static string BuildLoadout(object record)
+					internal static string Format(object record)
 					{
 						Report.Records2.Batch batch = (Report.Records2.Batch)record;
 						string text = Join((string)StringTable.dtc(), Report.FormatField(1, -1));
@@ -962,7 +962,7 @@ namespace Reporting
 					set
 					{
 						this.BaseLevel = value;
-						this.Ratio = (double)value;
+						this.Ratio = value;
 					}
 				}
 
@@ -996,7 +996,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return Report.Records2.Batch.BatchFormatter.BuildLoadout(this);
+					return Report.Records2.Batch.BatchFormatter.Format(this);
 				}
 			}
 		}
