@@ -220,8 +220,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText142164Len20() as string);
+                    string text = StringTable.ReadText142164Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Lower, -1);
                     text += FormatField(Upper, -1);
@@ -266,8 +265,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText141992Len20() as string);
+                    string text = StringTable.ReadText141992Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Head, -1);
                     text += FormatField(Tail, -1);
@@ -310,8 +308,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText141724Len20() as string);
+                    string text = StringTable.ReadText141724Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Baseline, -1);
                     text = text + FormatField(Multiplier, -1) + (StringTable.ReadText69000Len4() as string);
@@ -353,8 +350,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText140830Len28() as string);
+                    string text = StringTable.ReadText140830Len28() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(OwnerId, -1);
                     text += (StringTable.ReadText69000Len4() as string);
@@ -631,8 +627,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText130486Len34() as string);
+                    string text = StringTable.ReadText130486Len34() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Anchor, -1);
                     text += (StringTable.ReadFieldGap() as string);
@@ -674,8 +669,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText141554Len20() as string);
+                    string text = StringTable.ReadText141554Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += (StringTable.ReadFieldGap() as string);
                     text += (StringTable.ReadFieldGap() as string);
@@ -744,8 +738,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadSlice141408Len24() as string);
+                    string text = StringTable.ReadSlice141408Len24() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(MinValue, -1);
                     text += FormatField(MaxValue, -1);
