@@ -56,7 +56,7 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsC((string)StringTable.ReadText9282Len2(), Joiner.PadRightText((object)value, width));
+				result = Joiner.JoinStringsC((string)StringTable.ReadText9282Len2(), Joiner.PadRightText(value, width));
 			}
 			return result;
 		}
@@ -74,7 +74,7 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsF((string)StringTable.ReadText9282Len2(), Joiner.PadLeftText((object)value.ToString(), width));
+				result = Joiner.JoinStringsF((string)StringTable.ReadText9282Len2(), Joiner.PadLeftText(value.ToString(), width));
 			}
 			return result;
 		}
@@ -94,7 +94,7 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsI((string)StringTable.ReadText9282Len2(), Joiner.PadLeftTextB((object)text, width));
+				result = Joiner.JoinStringsI((string)StringTable.ReadText9282Len2(), Joiner.PadLeftTextB(text, width));
 			}
 			return result;
 		}

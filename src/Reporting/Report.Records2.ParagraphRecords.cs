@@ -156,7 +156,7 @@ namespace Reporting
 						text = AppendItemsHeader(text, (string)StringTable.ReadItemSeparator());
 						for (int i = 0; i < ((Report.Records2.Summary2)record).ItemCount; i++)
 						{
-							text = AppendItem(text, FormatItem((object)((Report.Records2.Summary2)record).Items[i]));
+							text = AppendItem(text, FormatItem(((Report.Records2.Summary2)record).Items[i]));
 							text = AppendItemSeparator(text, (string)StringTable.ReadItemSeparator());
 						}
 						return text;
@@ -292,7 +292,7 @@ namespace Reporting
 						text = AppendEntriesHeader(text, (string)StringTable.ReadText9282Len2());
 						for (int i = 0; i < ((Report.Records2.Ledger)record).Count; i++)
 						{
-							text = AppendEntry((object)text, (object)((Report.Records2.Ledger)record).Entries[i]);
+							text = AppendEntry(text, ((Report.Records2.Ledger)record).Entries[i]);
 						}
 						text = AppendFooter(text, (string)StringTable.ReadRecordEnd());
 						return text;
@@ -454,7 +454,7 @@ namespace Reporting
 
 					internal static string FormatShape(object record)
 					{
-						return AppendTail(AppendClose(AppendPadding(AppendLineBreak(AppendBlockBreak(AppendAnchorSection(AppendControlSection(AppendEndSection(AppendStartSection(AppendOriginSection(AppendAngleValue(AppendWValue(AppendZValue(AppendYValue(AppendXValue(AppendFirstValue((string)StringTable.ReadSlice28708Len8(), Report.FormatField(((Report.Records2.Shape)record).X, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Y, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Z, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).W, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Angle, (string)StringTable.ReadNumberFormat(), -1, false)), (string)StringTable.ReadSlice171870Len4()), FormatPath((object)((Report.Records2.Shape)record).Origin)), (string)StringTable.ReadSlice126390Len4()), FormatStart((object)((Report.Records2.Shape)record).Start)), (string)StringTable.ReadSlice171798Len4()), FormatOrigin((object)((Report.Records2.Shape)record).End)), (string)StringTable.ReadSlice171778Len4()), FormatEnd((object)((Report.Records2.Shape)record).Control)), (string)StringTable.ReadSlice171728Len4()), FormatAnchor((object)((Report.Records2.Shape)record).Anchor)), (string)StringTable.ReadText9282Len2());
+						return AppendTail(AppendClose(AppendPadding(AppendLineBreak(AppendBlockBreak(AppendAnchorSection(AppendControlSection(AppendEndSection(AppendStartSection(AppendOriginSection(AppendAngleValue(AppendWValue(AppendZValue(AppendYValue(AppendXValue(AppendFirstValue((string)StringTable.ReadSlice28708Len8(), Report.FormatField(((Report.Records2.Shape)record).X, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Y, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Z, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).W, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Angle, (string)StringTable.ReadNumberFormat(), -1, false)), (string)StringTable.ReadSlice171870Len4()), FormatPath(((Report.Records2.Shape)record).Origin)), (string)StringTable.ReadSlice126390Len4()), FormatStart(((Report.Records2.Shape)record).Start)), (string)StringTable.ReadSlice171798Len4()), FormatOrigin(((Report.Records2.Shape)record).End)), (string)StringTable.ReadSlice171778Len4()), FormatEnd(((Report.Records2.Shape)record).Control)), (string)StringTable.ReadSlice171728Len4()), FormatAnchor(((Report.Records2.Shape)record).Anchor)), (string)StringTable.ReadText9282Len2());
 					}
 				}
 			}
@@ -519,7 +519,7 @@ namespace Reporting
 						for (int i = 0; i < ((Report.Records2.Path2)record).Count; i++)
 						{
 							text = AppendCountSeparator(text, (string)StringTable.ReadText9282Len2());
-							text = AppendSegment(text, FormatSegment((object)((Report.Records2.Path2)record).Segments[i]));
+							text = AppendSegment(text, FormatSegment(((Report.Records2.Path2)record).Segments[i]));
 						}
 						return text;
 					}
@@ -1326,7 +1326,7 @@ namespace Reporting
 
 					internal static string FormatWrapper(object record)
 					{
-						return AppendBody((string)StringTable.ReadText139912Len20(), FormatBody((object)((Report.Records2.Wrapper)record).Body));
+						return AppendBody((string)StringTable.ReadText139912Len20(), FormatBody(((Report.Records2.Wrapper)record).Body));
 					}
 				}
 			}
@@ -1363,7 +1363,7 @@ namespace Reporting
 
 					internal static string FormatContainer(object record)
 					{
-						return AppendPanel((string)StringTable.ReadText139540Len20(), FormatPanel((object)((Report.Records2.Container)record).Panel));
+						return AppendPanel((string)StringTable.ReadText139540Len20(), FormatPanel(((Report.Records2.Container)record).Panel));
 					}
 				}
 			}
