@@ -1248,79 +1248,68 @@ namespace Reporting
                     {
                         itemCount = Cells.Length + 1;
                         System.Array.Resize(ref Cells, itemCount);
-                        int index = itemCount - 1;
-                        Cells[index] = cell;
+                        Cells[itemCount - 1] = cell;
 
                     }
                     if (!(row == null))
                     {
                         itemCount = Rows.Length + 1;
                         System.Array.Resize(ref Rows, itemCount);
-                        int index = itemCount - 1;
-                        Rows[index] = row;
+                        Rows[itemCount - 1] = row;
                     }
                     if (!(column == null))
                     {
                         itemCount = Columns.Length + 1;
                         System.Array.Resize(ref Columns, itemCount);
-                        int index = itemCount - 1;
-                        Columns[index] = column;
+                        Columns[itemCount - 1] = column;
                     }
                     if (!(label == null))
                     {
                         itemCount = Labels.Length + 1;
                         System.Array.Resize(ref Labels, itemCount);
-                        int index = itemCount - 1;
-                        Labels[index] = label;
+                        Labels[itemCount - 1] = label;
                     }
                     if (!(section == null))
                     {
                         itemCount = Sections.Length + 1;
                         System.Array.Resize(ref Sections, itemCount);
-                        int index = itemCount - 1;
-                        Sections[index] = section;
+                        Sections[itemCount - 1] = section;
                     }
                     if (!(group == null))
                     {
                         itemCount = Groups.Length + 1;
                         System.Array.Resize(ref Groups, itemCount);
-                        int index = itemCount - 1;
-                        Groups[index] = group;
+                        Groups[itemCount - 1] = group;
                     }
                     if (!(tag == null))
                     {
                         itemCount = Tags.Length + 1;
                         System.Array.Resize(ref Tags, itemCount);
-                        int index = itemCount - 1;
-                        Tags[index] = tag;
+                        Tags[itemCount - 1] = tag;
                     }
                     if (!(block == null))
                     {
                         itemCount = Blocks.Length + 1;
                         System.Array.Resize(ref Blocks, itemCount);
-                        int index = itemCount - 1;
-                        Blocks[index] = block;
+                        Blocks[itemCount - 1] = block;
                     }
                     if (!(range == null))
                     {
                         itemCount = Ranges.Length + 1;
                         System.Array.Resize(ref Ranges, itemCount);
-                        int index = itemCount - 1;
-                        Ranges[index] = range;
+                        Ranges[itemCount - 1] = range;
                     }
                     if (!(slot == null))
                     {
                         itemCount = Slots.Length + 1;
                         System.Array.Resize(ref Slots, itemCount);
-                        int index = itemCount - 1;
-                        Slots[index] = slot;
+                        Slots[itemCount - 1] = slot;
                     }
                     if (!(mark == null))
                     {
                         itemCount = Marks.Length + 1;
                         System.Array.Resize(ref Marks, itemCount);
-                        int index = itemCount - 1;
-                        Marks[index] = mark;
+                        Marks[itemCount - 1] = mark;
                     }
                 }
                 public override string ToString()
