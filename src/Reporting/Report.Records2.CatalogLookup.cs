@@ -677,8 +677,7 @@ namespace Reporting
 
 					internal static string Serialize(object value)
 					{
-						string text = "";
-						text = Convert.ToString(StringTable.ReadText92678Len44());
+						string text = Convert.ToString(StringTable.ReadText92678Len44());
 						text = Report.Records3.SheetHeader.TotalsWriter.Append(text, Report.FormatField(Convert.ToString(StringTable.dqy()), -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Append4(text, Report.FormatField(((Report.Records3.SheetHeader)value).Wins, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Extend(text, Convert.ToString(StringTable.drq()));
@@ -1099,8 +1098,7 @@ namespace Reporting
 
 					internal static string Serialize(object value)
 					{
-						string text = "";
-						text = Convert.ToString(StringTable.ReadText29478Len26());
+						string text = Convert.ToString(StringTable.ReadText29478Len26());
 						text = Report.Records3.Record.RecordFormatter.Append(text, Report.FormatField(Convert.ToString(StringTable.dqy()), -1));
 						text = Report.Records3.Record.RecordFormatter.Append5(text, Report.FormatField(((Report.Records3.Record)value).Id, -1));
 						text = Report.Records3.Record.RecordFormatter.Extend(text, Report.FormatField(((Report.Records3.Record)value).Label, -1));
@@ -1376,8 +1374,7 @@ namespace Reporting
 
 					internal static string Serialize(object value)
 					{
-						string text = "";
-						text = Convert.ToString(StringTable.ReadText91588Len20());
+						string text = Convert.ToString(StringTable.ReadText91588Len20());
 						text = Report.Records3.Footer.FooterFormatter.Append(text, Report.FormatField(Convert.ToString(StringTable.dqy()), -1));
 						text = Report.Records3.Footer.FooterFormatter.Append6(text, Report.FormatField(((Report.Records3.Footer)value).Pages, -1));
 						text = Report.Records3.Footer.FooterFormatter.Extend(text, Report.FormatField(((Report.Records3.Footer)value).Lines, -1));

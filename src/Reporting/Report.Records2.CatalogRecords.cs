@@ -18,8 +18,7 @@ namespace Reporting
                     /// </summary>
                     internal static string Format(object that)
                     {
-                        string dest = "";
-                        dest = (string)StringTable.dta();
+                        string dest = (string)StringTable.dta();
                         dest = Join(dest, Report.FormatField(StringTable.dqy(), -1));
                         dest = Join1(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Title, -1));
                         dest = Join2(dest, Report.FormatField(((Report.Records2.ConfigRecord)that).Mode, -1));
@@ -309,8 +308,7 @@ namespace Reporting
                     /// </summary>
                     internal static string Format(object that)
                     {
-                        string dest = "";
-                        dest = (string)StringTable.ReadText138908Len24();
+                        string dest = (string)StringTable.ReadText138908Len24();
                         dest = AppendStart(dest, Report.FormatField(StringTable.dqy(), -1));
                         dest = AppendPart1(dest, Report.FormatField(((Report.Records2.IndexLists)that).PrimaryCount, -1));
                         dest = AppendPart2(dest, Report.FormatField(((Report.Records2.IndexLists)that).PrimaryLength, -1));
@@ -450,8 +448,7 @@ namespace Reporting
                     /// </summary>
                     internal static string Format(object that)
                     {
-                        string dest = "";
-                        dest = (string)StringTable.ReadText130106Len24();
+                        string dest = (string)StringTable.ReadText130106Len24();
                         dest = AppendStart(dest, Report.FormatField(StringTable.dqy(), -1));
                         dest = AppendPart1(dest, Report.FormatField(((Report.Records2.LinkLists)that).PrimaryCount, -1));
                         dest = AppendPart2(dest, Report.FormatField(((Report.Records2.LinkLists)that).PrimaryLength, -1));

@@ -277,8 +277,7 @@ namespace Reporting
 
 					internal static string FormatLedger(object record)
 					{
-						string text = "";
-						text = (string)StringTable.ReadSlice28708Len8();
+						string text = (string)StringTable.ReadSlice28708Len8();
 						text = AppendHeader(text, Report.FormatField(1, -1));
 						text = AppendId(text, Report.FormatField(((Report.Records2.Ledger)record).Id, -1));
 						text = AppendName(text, Report.FormatField(((Report.Records2.Ledger)record).Name, -1));
@@ -513,8 +512,7 @@ namespace Reporting
 
 					internal static string FormatPath(object record)
 					{
-						string text = "";
-						text = Report.FormatField(((Report.Records2.Path2)record).Radius, (string)StringTable.ReadNumberFormat(), -1, false);
+						string text = Report.FormatField(((Report.Records2.Path2)record).Radius, (string)StringTable.ReadNumberFormat(), -1, false);
 						text = AppendCount(text, Report.FormatField(((Report.Records2.Path2)record).Count, -1));
 						for (int i = 0; i < ((Report.Records2.Path2)record).Count; i++)
 						{
@@ -1265,8 +1263,7 @@ namespace Reporting
 
 					internal static string FormatGrid(object record)
 					{
-						string text = "";
-						text = ((Report.Records2.Grid)record).Title;
+						string text = ((Report.Records2.Grid)record).Title;
 						text = AppendHeader(text, Report.FormatField((string)StringTable.ReadRecordKey(), -1));
 						text = AppendId(text, Report.FormatField(((Report.Records2.Grid)record).Id, -1));
 						text = AppendName(text, Report.FormatField(((Report.Records2.Grid)record).Name, -1));
