@@ -192,8 +192,8 @@ namespace Reporting
 							if (!FieldParser.Parse(tokens[j + 13], ref rec.Stages[stage].Energy, ref message)) return false;
 							if (!FieldParser.Parse(tokens[j + 14], ref rec.Stages[stage].EndTime, ref message)) return false;
 							if (!FieldParser.Parse(tokens[j + 15], ref rec.Stages[stage].Flag, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 16], ref rec.Stages[stage].StartPoint.Y, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 17], ref rec.Stages[stage].StartPoint.Z, ref message)) return false;
 
 							rec.Stages[stage].PeakLevel = 0.0;
 							rec.Stages[stage].MaxLevel = 0.0;
@@ -202,10 +202,10 @@ namespace Reporting
 							rec.Stages[stage].Samples = 2;
 							rec.Stages[stage].Power = 2.0 * rec.Stages[stage].Roll + (rec.Stages[stage].Right - 1) * rec.Stages[stage].Pan;
 							rec.Stages[stage].Variance = 2.0 * (2.0 * rec.Stages[stage].Roll + (rec.Stages[stage].Bottom - 1) * rec.Stages[stage].Tilt) + 10.0;
-							rec.Stages[stage].StartPoint.X4 = rec.Stages[stage].Left * (rec.Stages[stage].Top == 2 ? 4 : 2);
-							rec.Stages[stage].EndPoint.X4 = rec.Stages[stage].Right * rec.Stages[stage].Bottom;
-							rec.Stages[stage].EndPoint.Y3 = rec.Stages[stage].StartPoint.Y3;
-							rec.Stages[stage].EndPoint.Z3 = rec.Stages[stage].StartPoint.Z3;
+							rec.Stages[stage].StartPoint.X = rec.Stages[stage].Left * (rec.Stages[stage].Top == 2 ? 4 : 2);
+							rec.Stages[stage].EndPoint.X = rec.Stages[stage].Right * rec.Stages[stage].Bottom;
+							rec.Stages[stage].EndPoint.Y = rec.Stages[stage].StartPoint.Y;
+							rec.Stages[stage].EndPoint.Z = rec.Stages[stage].StartPoint.Z;
 
 							j += 17;
 						}
@@ -225,12 +225,12 @@ namespace Reporting
 							if (!FieldParser.Parse(tokens[j + 11], ref rec.Stages[stage].Variance, ref message)) return false;
 							if (!FieldParser.Parse(tokens[j + 12], ref rec.Stages[stage].LowBound, ref message)) return false;
 							if (!FieldParser.Parse(tokens[j + 13], ref rec.Stages[stage].HighBound, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 14], ref rec.Stages[stage].StartPoint.X4, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y3, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z3, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 17], ref rec.Stages[stage].EndPoint.X4, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y3, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z3, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 14], ref rec.Stages[stage].StartPoint.X, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 15], ref rec.Stages[stage].StartPoint.Y, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 16], ref rec.Stages[stage].StartPoint.Z, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 17], ref rec.Stages[stage].EndPoint.X, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 18], ref rec.Stages[stage].EndPoint.Y, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 19], ref rec.Stages[stage].EndPoint.Z, ref message)) return false;
 
 							j += 19;
 						}
@@ -449,7 +449,7 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice65348Len10() || token == (string)StringTable.ReadSlice27700Len8())
 					{
 						bool isModular = token == (string)StringTable.ReadSlice27700Len8();
-						if (!FieldParser.Parse(tokens[j], ref rec.Passes[slot].acz, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j], ref rec.Passes[slot].Keyword, ref message)) return false;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 3, ref message)) return false;
 						if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ada, ref message)) return false;
 						if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adb, ref message)) return false;
@@ -459,10 +459,10 @@ namespace Reporting
 					}
 					else if (token == (string)StringTable.ReadSlice17950Len6())
 					{
-						Array.Resize(ref rec.Passes[slot].ade.adg.adm, 0);
-						Array.Resize(ref rec.Passes[slot].ade.adh.adq, 0);
-						Array.Resize(ref rec.Passes[slot].adf.aek.Items, 0);
-						Array.Resize(ref rec.Passes[slot].adf.ael.Items, 0);
+						Array.Resize(ref rec.Passes[slot].ModularPart.Skills.Items, 0);
+						Array.Resize(ref rec.Passes[slot].ModularPart.Gems.Items, 0);
+						Array.Resize(ref rec.Passes[slot].PlainPart.FirstList.Items, 0);
+						Array.Resize(ref rec.Passes[slot].PlainPart.SecondList.Items, 0);
 					}
 					else if (token == (string)StringTable.ReadSlice116964Len6())
 					{
@@ -470,21 +470,21 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adg.adj, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adg.adk, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ade.adg.adl, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ModularPart.Skills.adj, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ModularPart.Skills.adk, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ModularPart.Skills.adl, ref message)) return false;
 							j += 7;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].ade.adg.adm, item + 1);
+							Array.Resize(ref rec.Passes[slot].ModularPart.Skills.Items, item + 1);
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.aek.Weight, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.aek.ItemCount, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].PlainPart.FirstList.Weight, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].PlainPart.FirstList.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
+							Array.Resize(ref rec.Passes[slot].PlainPart.FirstList.Items, item + 1);
 						}
 					}
 					else if (token == (string)StringTable.ReadSlice134642Len8())
@@ -493,21 +493,21 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adh.adn, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adh.ado, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ade.adh.adp, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ModularPart.Gems.adn, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ModularPart.Gems.ado, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ModularPart.Gems.adp, ref message)) return false;
 							j += 7;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].ade.adh.adq, item + 1);
+							Array.Resize(ref rec.Passes[slot].ModularPart.Gems.Items, item + 1);
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.ael.Weight, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.ael.ItemCount, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].PlainPart.SecondList.Weight, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].PlainPart.SecondList.ItemCount, ref message)) return false;
 							j += 4;
 							item = -1;
-							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
+							Array.Resize(ref rec.Passes[slot].PlainPart.SecondList.Items, item + 1);
 						}
 					}
 					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
@@ -518,30 +518,30 @@ namespace Reporting
 							{
 								if (!SectionLoader.CheckMinimumCount(ref tokens, j + 7, ref message)) return false;
 								item++;
-								Array.Resize(ref rec.Passes[slot].ade.adg.adm, item + 1);
-								rec.Passes[slot].ade.adg.adm[item] = new Records2.Skill();
-								rec.Passes[slot].ade.adg.adm[item].Title = tokens[j];
-								if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ade.adg.adm[item].Cooldown, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adg.adm[item].Range, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ade.adg.adm[item].Cost, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ade.adg.adm[item].Power, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adg.adm[item].Delay, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 6], ref rec.Passes[slot].ade.adg.adm[item].Radius, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ade.adg.adm[item].Charges, ref message)) return false;
+								Array.Resize(ref rec.Passes[slot].ModularPart.Skills.Items, item + 1);
+								rec.Passes[slot].ModularPart.Skills.Items[item] = new Records2.Skill();
+								rec.Passes[slot].ModularPart.Skills.Items[item].Title = tokens[j];
+								if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ModularPart.Skills.Items[item].Cooldown, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ModularPart.Skills.Items[item].Range, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ModularPart.Skills.Items[item].Cost, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ModularPart.Skills.Items[item].Power, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ModularPart.Skills.Items[item].Delay, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 6], ref rec.Passes[slot].ModularPart.Skills.Items[item].Radius, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 7], ref rec.Passes[slot].ModularPart.Skills.Items[item].Charges, ref message)) return false;
 								j += 7;
 							}
 							else
 							{
 								if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
 								item++;
-								Array.Resize(ref rec.Passes[slot].ade.adh.adq, item + 1);
-								rec.Passes[slot].ade.adh.adq[item] = new Records2.Gem();
-								rec.Passes[slot].ade.adh.adq[item].Label = tokens[j];
-								if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ade.adh.adq[item].Grade, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adh.adq[item].Clarity, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ade.adh.adq[item].Luster, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ade.adh.adq[item].Purity, ref message)) return false;
-								if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adh.adq[item].Sparkle, ref message)) return false;
+								Array.Resize(ref rec.Passes[slot].ModularPart.Gems.Items, item + 1);
+								rec.Passes[slot].ModularPart.Gems.Items[item] = new Records2.Gem();
+								rec.Passes[slot].ModularPart.Gems.Items[item].Label = tokens[j];
+								if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ModularPart.Gems.Items[item].Grade, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ModularPart.Gems.Items[item].Clarity, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ModularPart.Gems.Items[item].Luster, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ModularPart.Gems.Items[item].Purity, ref message)) return false;
+								if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ModularPart.Gems.Items[item].Sparkle, ref message)) return false;
 								j += 5;
 							}
 						}
@@ -549,26 +549,26 @@ namespace Reporting
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							item++;
-							Array.Resize(ref rec.Passes[slot].adf.aek.Items, item + 1);
-							rec.Passes[slot].adf.aek.Items[item] = new Records2.Caption();
-							rec.Passes[slot].adf.aek.Items[item].Symbol = tokens[j];
-							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].adf.aek.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.aek.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adf.aek.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.aek.Items[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Passes[slot].PlainPart.FirstList.Items, item + 1);
+							rec.Passes[slot].PlainPart.FirstList.Items[item] = new Records2.Caption();
+							rec.Passes[slot].PlainPart.FirstList.Items[item].Symbol = tokens[j];
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].PlainPart.FirstList.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
 							item++;
-							Array.Resize(ref rec.Passes[slot].adf.ael.Items, item + 1);
-							rec.Passes[slot].adf.ael.Items[item] = new Records2.Caption();
-							rec.Passes[slot].adf.ael.Items[item].Symbol = tokens[j];
-							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].adf.ael.Items[item].Potency, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.ael.Items[item].Stability, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adf.ael.Items[item].Resonance, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.ael.Items[item].Echo, ref message)) return false;
+							Array.Resize(ref rec.Passes[slot].PlainPart.SecondList.Items, item + 1);
+							rec.Passes[slot].PlainPart.SecondList.Items[item] = new Records2.Caption();
+							rec.Passes[slot].PlainPart.SecondList.Items[item].Symbol = tokens[j];
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Potency, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Stability, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Resonance, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].PlainPart.SecondList.Items[item].Echo, ref message)) return false;
 							j += 4;
 						}
 					}
@@ -579,20 +579,20 @@ namespace Reporting
 						if (modular)
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ade.adi.adr, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ade.adi.ads, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ade.adi.adt, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ade.adi.adu, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ade.adi.adv, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].ModularPart.ExtraValues.adr, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].ModularPart.ExtraValues.ads, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].ModularPart.ExtraValues.adt, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].ModularPart.ExtraValues.adu, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Passes[slot].ModularPart.ExtraValues.adv, ref message)) return false;
 							j += 5;
 						}
 						else
 						{
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].adf.aem.aet, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].adf.aem.aeu, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].adf.aem.aev, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].adf.aem.aew, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Passes[slot].PlainPart.ExtraValues.aet, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Passes[slot].PlainPart.ExtraValues.aeu, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Passes[slot].PlainPart.ExtraValues.aev, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Passes[slot].PlainPart.ExtraValues.aew, ref message)) return false;
 							j += 4;
 						}
 					}
@@ -747,8 +747,8 @@ namespace Reporting
 						if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.aha, ref message)) return false;
 						if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.ahb, ref message)) return false;
 						j += 2;
-						rec.Insignia.ahc = 0;
-						Array.Resize(ref rec.Insignia.ahd, rec.Insignia.ahc);
+						rec.Insignia.GemCount = 0;
+						Array.Resize(ref rec.Insignia.Gems, rec.Insignia.GemCount);
 						item = -1;
 					}
 					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
@@ -756,16 +756,16 @@ namespace Reporting
 						if (!secondList)
 						{
 							item++;
-							Array.Resize(ref rec.Insignia.ahd, item + 1);
-							rec.Insignia.ahd[item] = new Records2.Gem();
-							if (!FieldParser.Parse(tokens[j], ref rec.Insignia.ahd[item].Label, ref message)) return false;
+							Array.Resize(ref rec.Insignia.Gems, item + 1);
+							rec.Insignia.Gems[item] = new Records2.Gem();
+							if (!FieldParser.Parse(tokens[j], ref rec.Insignia.Gems[item].Label, ref message)) return false;
 							if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.ahd[item].Grade, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.ahd[item].Clarity, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 3], ref rec.Insignia.ahd[item].Luster, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 4], ref rec.Insignia.ahd[item].Purity, ref message)) return false;
-							if (!FieldParser.Parse(tokens[j + 5], ref rec.Insignia.ahd[item].Sparkle, ref message)) return false;
-							rec.Insignia.ahc++;
+							if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.Gems[item].Grade, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.Gems[item].Clarity, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 3], ref rec.Insignia.Gems[item].Luster, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 4], ref rec.Insignia.Gems[item].Purity, ref message)) return false;
+							if (!FieldParser.Parse(tokens[j + 5], ref rec.Insignia.Gems[item].Sparkle, ref message)) return false;
+							rec.Insignia.GemCount++;
 							j += 5;
 						}
 						else if (secondList && !thirdList)
@@ -796,10 +796,10 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice78414Len10())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 5, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.ahe.Checksum, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.ahe.Length, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 3], ref rec.Insignia.ahe.Padding, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 4], ref rec.Insignia.ahe.Scale, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Insignia.Footer.Checksum, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Insignia.Footer.Length, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Insignia.Footer.Padding, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Insignia.Footer.Scale, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice71528Len4())
@@ -942,27 +942,27 @@ namespace Reporting
 					else if (token == (string)StringTable.ReadSlice17950Len6())
 					{
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 1, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.dou, ref message)) return false;
-						if (!CheckItemCount(ref tokens, rows[i], rec.Header.dou, j + 1, ref message)) return false;
-						Array.Resize(ref rec.Header.dov, rec.Header.dou);
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.CaptionCount, ref message)) return false;
+						if (!CheckItemCount(ref tokens, rows[i], rec.Header.CaptionCount, j + 1, ref message)) return false;
+						Array.Resize(ref rec.Header.Captions, rec.Header.CaptionCount);
 						item = -1;
 						j += 1;
 					}
 					else if (token == (string)StringTable.FirstSymbol() || token == (string)StringTable.SecondSymbol() || token == (string)StringTable.ThirdSymbol())
 					{
-						if (rec.Header.dov == null || item + 1 >= rec.Header.dov.Length)
+						if (rec.Header.Captions == null || item + 1 >= rec.Header.Captions.Length)
 						{
 							SectionLoader.AppendMessage(rows[i], ref message);
 							return false;
 						}
 						item++;
-						rec.Header.dov[item] = new Records2.Caption();
-						if (!FieldParser.Parse(tokens[j], ref rec.Header.dov[item].Symbol, ref message)) return false;
+						rec.Header.Captions[item] = new Records2.Caption();
+						if (!FieldParser.Parse(tokens[j], ref rec.Header.Captions[item].Symbol, ref message)) return false;
 						if (!SectionLoader.CheckMinimumCount(ref tokens, j + 4, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.dov[item].Potency, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 2], ref rec.Header.dov[item].Stability, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 3], ref rec.Header.dov[item].Resonance, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 4], ref rec.Header.dov[item].Echo, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Header.Captions[item].Potency, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Header.Captions[item].Stability, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Header.Captions[item].Resonance, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Header.Captions[item].Echo, ref message)) return false;
 						j += 4;
 					}
 					else if (token == (string)StringTable.ReadSlice528Len10())
@@ -1162,10 +1162,10 @@ namespace Reporting
 						entry++;
 						Array.Resize(ref rec.Entries, entry + 1);
 						rec.Entries[entry] = new Records2.Shape();
-						if (!FieldParser.Parse(tokens[j + 1], ref rec.Entries[entry].X5, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 2], ref rec.Entries[entry].Y4, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 3], ref rec.Entries[entry].Z4, ref message)) return false;
-						if (!FieldParser.Parse(tokens[j + 4], ref rec.Entries[entry].W3, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 1], ref rec.Entries[entry].X, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 2], ref rec.Entries[entry].Y, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 3], ref rec.Entries[entry].Z, ref message)) return false;
+						if (!FieldParser.Parse(tokens[j + 4], ref rec.Entries[entry].W, ref message)) return false;
 						if (!FieldParser.Parse(tokens[j + 5], ref rec.Entries[entry].Angle, ref message)) return false;
 						j += 5;
 					}
@@ -1559,9 +1559,9 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[3], ref rec.Level, ref message)) return false;
 				if (!FieldParser.Parse(tokens[4], ref rec.Rank, ref message)) return false;
 				if (!FieldParser.Parse(tokens[5], ref rec.Index, ref message)) return false;
-				if (!FieldParser.Parse(tokens[6], ref rec.X6, ref message)) return false;
-				if (!FieldParser.Parse(tokens[7], ref rec.Y5, ref message)) return false;
-				if (!FieldParser.Parse(tokens[8], ref rec.Z5, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.X, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Y, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Z, ref message)) return false;
 				if (!FieldParser.Parse(tokens[9], ref rec.Start, ref message)) return false;
 				if (!FieldParser.Parse(tokens[10], ref rec.End, ref message)) return false;
 				if (!FieldParser.Parse(tokens[11], ref rec.Title, ref message)) return false;
@@ -1586,10 +1586,10 @@ namespace Reporting
 				if (!FieldParser.Parse(tokens[3], ref rec.Level, ref message)) return false;
 				if (!FieldParser.Parse(tokens[4], ref rec.Rank, ref message)) return false;
 				if (!FieldParser.Parse(tokens[5], ref rec.Index, ref message)) return false;
-				if (!FieldParser.Parse(tokens[6], ref rec.X3, ref message)) return false;
-				if (!FieldParser.Parse(tokens[7], ref rec.Y2, ref message)) return false;
-				if (!FieldParser.Parse(tokens[8], ref rec.Z2, ref message)) return false;
-				if (!FieldParser.Parse(tokens[9], ref rec.W2, ref message)) return false;
+				if (!FieldParser.Parse(tokens[6], ref rec.X, ref message)) return false;
+				if (!FieldParser.Parse(tokens[7], ref rec.Y, ref message)) return false;
+				if (!FieldParser.Parse(tokens[8], ref rec.Z, ref message)) return false;
+				if (!FieldParser.Parse(tokens[9], ref rec.W, ref message)) return false;
 				if (!FieldParser.Parse(tokens[10], ref rec.Count, ref message)) return false;
 				SectionLoader.Model.Records.TertiaryPart.AddEntries(null, rec, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
 			}

@@ -156,7 +156,7 @@ namespace Reporting
 						text = AppendItemsHeader(text, (string)StringTable.ReadItemSeparator());
 						for (int i = 0; i < ((Report.Records2.Summary2)record).ItemCount; i++)
 						{
-							text = AppendItem(text, FormatItem((object)((Report.Records2.Summary2)record).Items[i]));
+							text = AppendItem(text, FormatItem(((Report.Records2.Summary2)record).Items[i]));
 							text = AppendItemSeparator(text, (string)StringTable.ReadItemSeparator());
 						}
 						return text;
@@ -277,8 +277,7 @@ namespace Reporting
 
 					internal static string FormatLedger(object record)
 					{
-						string text = "";
-						text = (string)StringTable.ReadSlice28708Len8();
+						string text = (string)StringTable.ReadSlice28708Len8();
 						text = AppendHeader(text, Report.FormatField(1, -1));
 						text = AppendId(text, Report.FormatField(((Report.Records2.Ledger)record).Id, -1));
 						text = AppendName(text, Report.FormatField(((Report.Records2.Ledger)record).Name, -1));
@@ -292,7 +291,7 @@ namespace Reporting
 						text = AppendEntriesHeader(text, (string)StringTable.ReadText9282Len2());
 						for (int i = 0; i < ((Report.Records2.Ledger)record).Count; i++)
 						{
-							text = AppendEntry((object)text, (object)((Report.Records2.Ledger)record).Entries[i]);
+							text = AppendEntry(text, ((Report.Records2.Ledger)record).Entries[i]);
 						}
 						text = AppendFooter(text, (string)StringTable.ReadRecordEnd());
 						return text;
@@ -302,13 +301,13 @@ namespace Reporting
 
 			internal class Shape
 			{
-				internal double X5;
+				internal double X;
 
-				internal double Y4;
+				internal double Y;
 
-				internal double Z4;
+				internal double Z;
 
-				internal double W3;
+				internal double W;
 
 				internal double Angle;
 
@@ -324,10 +323,10 @@ namespace Reporting
 
 				internal Shape()
 				{
-					this.X5 = 0.0;
-					this.Y4 = 0.0;
-					this.Z4 = 0.0;
-					this.W3 = 0.0;
+					this.X = 0.0;
+					this.Y = 0.0;
+					this.Z = 0.0;
+					this.W = 0.0;
 					this.Angle = 0.0;
 					this.Origin = new Path2();
 					this.Start = new Path2();
@@ -454,7 +453,7 @@ namespace Reporting
 
 					internal static string FormatShape(object record)
 					{
-						return AppendTail(AppendClose(AppendPadding(AppendLineBreak(AppendBlockBreak(AppendAnchorSection(AppendControlSection(AppendEndSection(AppendStartSection(AppendOriginSection(AppendAngleValue(AppendWValue(AppendZValue(AppendYValue(AppendXValue(AppendFirstValue((string)StringTable.ReadSlice28708Len8(), Report.FormatField(((Report.Records2.Shape)record).X5, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Y4, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Z4, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).W3, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Angle, (string)StringTable.ReadNumberFormat(), -1, false)), (string)StringTable.ReadSlice171870Len4()), FormatPath((object)((Report.Records2.Shape)record).Origin)), (string)StringTable.ReadSlice126390Len4()), FormatStart((object)((Report.Records2.Shape)record).Start)), (string)StringTable.ReadSlice171798Len4()), FormatOrigin((object)((Report.Records2.Shape)record).End)), (string)StringTable.ReadSlice171778Len4()), FormatEnd((object)((Report.Records2.Shape)record).Control)), (string)StringTable.ReadSlice171728Len4()), FormatAnchor((object)((Report.Records2.Shape)record).Anchor)), (string)StringTable.ReadText9282Len2());
+						return AppendTail(AppendClose(AppendPadding(AppendLineBreak(AppendBlockBreak(AppendAnchorSection(AppendControlSection(AppendEndSection(AppendStartSection(AppendOriginSection(AppendAngleValue(AppendWValue(AppendZValue(AppendYValue(AppendXValue(AppendFirstValue((string)StringTable.ReadSlice28708Len8(), Report.FormatField(((Report.Records2.Shape)record).X, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Y, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Z, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).W, (string)StringTable.ReadNumberFormat(), -1, false)), Report.FormatField(((Report.Records2.Shape)record).Angle, (string)StringTable.ReadNumberFormat(), -1, false)), (string)StringTable.ReadSlice171870Len4()), FormatPath(((Report.Records2.Shape)record).Origin)), (string)StringTable.ReadSlice126390Len4()), FormatStart(((Report.Records2.Shape)record).Start)), (string)StringTable.ReadSlice171798Len4()), FormatOrigin(((Report.Records2.Shape)record).End)), (string)StringTable.ReadSlice171778Len4()), FormatEnd(((Report.Records2.Shape)record).Control)), (string)StringTable.ReadSlice171728Len4()), FormatAnchor(((Report.Records2.Shape)record).Anchor)), (string)StringTable.ReadText9282Len2());
 					}
 				}
 			}
@@ -513,13 +512,12 @@ namespace Reporting
 
 					internal static string FormatPath(object record)
 					{
-						string text = "";
-						text = Report.FormatField(((Report.Records2.Path2)record).Radius, (string)StringTable.ReadNumberFormat(), -1, false);
+						string text = Report.FormatField(((Report.Records2.Path2)record).Radius, (string)StringTable.ReadNumberFormat(), -1, false);
 						text = AppendCount(text, Report.FormatField(((Report.Records2.Path2)record).Count, -1));
 						for (int i = 0; i < ((Report.Records2.Path2)record).Count; i++)
 						{
 							text = AppendCountSeparator(text, (string)StringTable.ReadText9282Len2());
-							text = AppendSegment(text, FormatSegment((object)((Report.Records2.Path2)record).Segments[i]));
+							text = AppendSegment(text, FormatSegment(((Report.Records2.Path2)record).Segments[i]));
 						}
 						return text;
 					}
@@ -1265,8 +1263,7 @@ namespace Reporting
 
 					internal static string FormatGrid(object record)
 					{
-						string text = "";
-						text = ((Report.Records2.Grid)record).Title;
+						string text = ((Report.Records2.Grid)record).Title;
 						text = AppendHeader(text, Report.FormatField((string)StringTable.ReadRecordKey(), -1));
 						text = AppendId(text, Report.FormatField(((Report.Records2.Grid)record).Id, -1));
 						text = AppendName(text, Report.FormatField(((Report.Records2.Grid)record).Name, -1));
@@ -1326,7 +1323,7 @@ namespace Reporting
 
 					internal static string FormatWrapper(object record)
 					{
-						return AppendBody((string)StringTable.ReadText139912Len20(), FormatBody((object)((Report.Records2.Wrapper)record).Body));
+						return AppendBody((string)StringTable.ReadText139912Len20(), FormatBody(((Report.Records2.Wrapper)record).Body));
 					}
 				}
 			}
@@ -1363,7 +1360,7 @@ namespace Reporting
 
 					internal static string FormatContainer(object record)
 					{
-						return AppendPanel((string)StringTable.ReadText139540Len20(), FormatPanel((object)((Report.Records2.Container)record).Panel));
+						return AppendPanel((string)StringTable.ReadText139540Len20(), FormatPanel(((Report.Records2.Container)record).Panel));
 					}
 				}
 			}
@@ -1378,11 +1375,11 @@ namespace Reporting
 
 				internal int Index;
 
-				internal double X6;
+				internal double X;
 
-				internal double Y5;
+				internal double Y;
 
-				internal double Z5;
+				internal double Z;
 
 				internal int Start;
 
@@ -1400,9 +1397,9 @@ namespace Reporting
 					this.Level = 0;
 					this.Rank = 0;
 					this.Index = 0;
-					this.X6 = 0.0;
-					this.Y5 = 0.0;
-					this.Z5 = 0.0;
+					this.X = 0.0;
+					this.Y = 0.0;
+					this.Z = 0.0;
 					this.Start = 0;
 					this.End = 0;
 					this.Title = "";
@@ -1421,9 +1418,9 @@ namespace Reporting
 					{
 						return new double[3]
 						{
-							this.X6,
-							this.Y5,
-							this.Z5
+							this.X,
+							this.Y,
+							this.Z
 						};
 					}
 				}
@@ -1501,7 +1498,7 @@ namespace Reporting
 
 					internal static string FormatMarker(object record)
 					{
-						return AppendFooter(AppendLabel(AppendTitle(AppendEnd(AppendStart(AppendZ(AppendY(AppendX(AppendIndex(AppendRank(AppendLevel(AppendCode(AppendHeader((string)StringTable.ReadText143504Len22(), Report.FormatField((string)StringTable.ReadRecordKey(), -1)), Report.FormatField(((Report.Records2.Marker2)record).Code, -1)), Report.FormatField(((Report.Records2.Marker2)record).Level, -1)), Report.FormatField(((Report.Records2.Marker2)record).Rank, -1)), Report.FormatField(((Report.Records2.Marker2)record).Index, -1)), Report.FormatField(((Report.Records2.Marker2)record).X6, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Y5, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Z5, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Start, -1)), Report.FormatField(((Report.Records2.Marker2)record).End, -1)), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Title), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Subtitle), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Footer);
+						return AppendFooter(AppendLabel(AppendTitle(AppendEnd(AppendStart(AppendZ(AppendY(AppendX(AppendIndex(AppendRank(AppendLevel(AppendCode(AppendHeader((string)StringTable.ReadText143504Len22(), Report.FormatField((string)StringTable.ReadRecordKey(), -1)), Report.FormatField(((Report.Records2.Marker2)record).Code, -1)), Report.FormatField(((Report.Records2.Marker2)record).Level, -1)), Report.FormatField(((Report.Records2.Marker2)record).Rank, -1)), Report.FormatField(((Report.Records2.Marker2)record).Index, -1)), Report.FormatField(((Report.Records2.Marker2)record).X, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Y, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Z, (string)StringTable.ReadText171588Len16(), -1, false)), Report.FormatField(((Report.Records2.Marker2)record).Start, -1)), Report.FormatField(((Report.Records2.Marker2)record).End, -1)), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Title), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Subtitle), (string)StringTable.ReadText9282Len2(), ((Report.Records2.Marker2)record).Footer);
 					}
 				}
 			}
@@ -1516,13 +1513,13 @@ namespace Reporting
 
 				internal int Index;
 
-				internal double X3;
+				internal double X;
 
-				internal double Y2;
+				internal double Y;
 
-				internal double Z2;
+				internal double Z;
 
-				internal double W2;
+				internal double W;
 
 				internal int Count;
 
@@ -1532,10 +1529,10 @@ namespace Reporting
 					this.Level = 0;
 					this.Rank = 0;
 					this.Index = 0;
-					this.X3 = 0.0;
-					this.Y2 = 0.0;
-					this.Z2 = 0.0;
-					this.W2 = 0.0;
+					this.X = 0.0;
+					this.Y = 0.0;
+					this.Z = 0.0;
+					this.W = 0.0;
 					this.Count = 0;
 				}
 
@@ -1650,11 +1647,11 @@ namespace Reporting
 
 					internal double ahb;
 
-					internal int ahc;
+					internal int GemCount;
 
-					internal Gem[] ahd = new Gem[0];
+					internal Gem[] Gems = new Gem[0];
 
-					internal FooterInfo ahe = new FooterInfo();
+					internal FooterInfo Footer = new FooterInfo();
 				}
 
 				internal int Rank;
@@ -1708,12 +1705,12 @@ namespace Reporting
 							text += Report.FormatField(value, (string)StringTable.ReadNumberFormat(), -1, false);
 						}
 						text += next + (string)StringTable.ReadSlice116964Len6() + Report.FormatField(c.Insignia.aha, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(c.Insignia.ahb, (string)StringTable.ReadNumberFormat(), -1, false);
-						for (int i = 0; i < c.Insignia.ahc; i++)
+						for (int i = 0; i < c.Insignia.GemCount; i++)
 						{
-							Report.Records2.Gem gem = c.Insignia.ahd[i];
+							Report.Records2.Gem gem = c.Insignia.Gems[i];
 							text += next + gem.Label + Report.FormatField(gem.Grade, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Clarity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Luster, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Purity, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(gem.Sparkle, (string)StringTable.ReadNumberFormat(), -1, false);
 						}
-						text += next + c.Insignia.ahe.ToString();
+						text += next + c.Insignia.Footer.ToString();
 						text += next + (string)StringTable.ReadSlice71528Len4() + Report.FormatField(c.Keepsake.Weight, (string)StringTable.ReadNumberFormat(), -1, false);
 						for (int i = 0; i < c.Keepsake.ItemCount; i++)
 						{
@@ -1766,9 +1763,9 @@ namespace Reporting
 				{
 					internal double dor, dos, dot;
 
-					internal int dou;
+					internal int CaptionCount;
 
-					internal Caption[] dov;
+					internal Caption[] Captions;
 				}
 
 				internal class FrameStats
@@ -1820,10 +1817,10 @@ namespace Reporting
 						string next = (string)StringTable.Comma() + (string)StringTable.NewLine();
 						string text = (string)StringTable.FrameKey() + Report.FormatField(1, -1) + Report.FormatField(f.Identifier, -1) + Report.FormatField(f.Title, -1) + Report.FormatField(f.Sequence, -1) + Report.FormatField(f.Flags, -1) + Report.FormatField(f.Mode, -1) + Report.FormatField(f.Amount, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Priority, -1);
 						text += next + (string)StringTable.ExtTag() + Report.FormatField(f.Header.dor, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dos, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Header.dot, (string)StringTable.ReadNumberFormat(), -1, false);
-						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.dou, -1);
-						for (int i = 0; i < f.Header.dou; i++)
+						text += next + (string)StringTable.ReadSlice17950Len6() + Report.FormatField(f.Header.CaptionCount, -1);
+						for (int i = 0; i < f.Header.CaptionCount; i++)
 						{
-							text += next + f.Header.dov[i].ToString();
+							text += next + f.Header.Captions[i].ToString();
 						}
 						text += next + (string)StringTable.ReadSlice528Len10() + Report.FormatField(f.Stats.dow, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dox, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.doy, (string)StringTable.ReadNumberFormat(), -1, false);
 						text += next + (string)StringTable.ReadSlice68752Len10() + Report.FormatField(f.Stats.doz, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpa, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpc, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(f.Stats.dpd, (string)StringTable.ReadNumberFormat(), -1, false);
@@ -1889,14 +1886,14 @@ namespace Reporting
 					{
 						internal double adj, adk, adl;
 
-						internal Skill[] adm = new Skill[0];
+						internal Skill[] Items = new Skill[0];
 					}
 
 					internal class GemList
 					{
 						internal double adn, ado, adp;
 
-						internal Gem[] adq = new Gem[0];
+						internal Gem[] Items = new Gem[0];
 					}
 
 					internal class Extra
@@ -1904,11 +1901,11 @@ namespace Reporting
 						internal double adr, ads, adt, adu, adv;
 					}
 
-					internal SkillList adg = new SkillList();
+					internal SkillList Skills = new SkillList();
 
-					internal GemList adh = new GemList();
+					internal GemList Gems = new GemList();
 
-					internal Extra adi = new Extra();
+					internal Extra ExtraValues = new Extra();
 				}
 
 				internal class Plain
@@ -1918,20 +1915,20 @@ namespace Reporting
 						internal double aet, aeu, aev, aew;
 					}
 
-					internal Summary2 aek = new Summary2();
+					internal Summary2 FirstList = new Summary2();
 
-					internal Summary2 ael = new Summary2();
+					internal Summary2 SecondList = new Summary2();
 
-					internal Extra aem = new Extra();
+					internal Extra ExtraValues = new Extra();
 				}
 
-				internal string acz = "";
+				internal string Keyword = "";
 
 				internal double ada, adb, adc;
 
-				internal Modular ade = new Modular();
+				internal Modular ModularPart = new Modular();
 
-				internal Plain adf = new Plain();
+				internal Plain PlainPart = new Plain();
 
 				public override string ToString()
 				{
@@ -1942,7 +1939,7 @@ namespace Reporting
 				{
 					internal static string Format(object record)
 					{
-						return ((Report.Records2.Pass)record).acz + Report.FormatField(((Report.Records2.Pass)record).ada, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adc, (string)StringTable.ReadNumberFormat(), -1, false);
+						return ((Report.Records2.Pass)record).Keyword + Report.FormatField(((Report.Records2.Pass)record).ada, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adb, (string)StringTable.ReadNumberFormat(), -1, false) + Report.FormatField(((Report.Records2.Pass)record).adc, (string)StringTable.ReadNumberFormat(), -1, false);
 					}
 				}
 			}

@@ -68,10 +68,10 @@ namespace Reporting
                         text = Join2(text, FormatField(record.Level, -1));
                         text = Join3(text, StringTable.ReadFieldGap() as string);
                         text = Join4(text, FormatField(record.Index, -1));
-                        text = Join5(text, FormatField(record.X3, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join6(text, FormatField(record.Y2, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join7(text, FormatField(record.Z2, StringTable.ReadNumberFormat() as string, -1, false));
-                        text = Join8(text, FormatField(record.W2, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join5(text, FormatField(record.X, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join6(text, FormatField(record.Y, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join7(text, FormatField(record.Z, StringTable.ReadNumberFormat() as string, -1, false));
+                        text = Join8(text, FormatField(record.W, StringTable.ReadNumberFormat() as string, -1, false));
                         text = Join9(text, FormatField(record.Count, -1));
                         return text;
                     }
@@ -220,8 +220,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText142164Len20() as string);
+                    string text = StringTable.ReadText142164Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Lower, -1);
                     text += FormatField(Upper, -1);
@@ -266,8 +265,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText141992Len20() as string);
+                    string text = StringTable.ReadText141992Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Head, -1);
                     text += FormatField(Tail, -1);
@@ -310,8 +308,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText141724Len20() as string);
+                    string text = StringTable.ReadText141724Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Baseline, -1);
                     text = text + FormatField(Multiplier, -1) + (StringTable.ReadText69000Len4() as string);
@@ -353,8 +350,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText140830Len28() as string);
+                    string text = StringTable.ReadText140830Len28() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(OwnerId, -1);
                     text += (StringTable.ReadText69000Len4() as string);
@@ -430,9 +426,9 @@ namespace Reporting
                         Marker2 marker = SectionLoader.Model.Records.TertiaryPart.Sections.ToList().Find((Marker2 a) => a.Code == Index);
                         if (marker != null)
                         {
-                            array[0] = marker.X6;
-                            array[1] = marker.Y5;
-                            array[2] = marker.Z5;
+                            array[0] = marker.X;
+                            array[1] = marker.Y;
+                            array[2] = marker.Z;
                         }
                         return array;
                     }
@@ -631,8 +627,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText130486Len34() as string);
+                    string text = StringTable.ReadText130486Len34() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(Anchor, -1);
                     text += (StringTable.ReadFieldGap() as string);
@@ -674,8 +669,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadText141554Len20() as string);
+                    string text = StringTable.ReadText141554Len20() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += (StringTable.ReadFieldGap() as string);
                     text += (StringTable.ReadFieldGap() as string);
@@ -744,8 +738,7 @@ namespace Reporting
 
                 public override string ToString()
                 {
-                    string text = "";
-                    text = (StringTable.ReadSlice141408Len24() as string);
+                    string text = StringTable.ReadSlice141408Len24() as string;
                     text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
                     text += FormatField(MinValue, -1);
                     text += FormatField(MaxValue, -1);

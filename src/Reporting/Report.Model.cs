@@ -56,7 +56,7 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsC((string)StringTable.ReadText9282Len2(), Joiner.PadRightText((object)value, width));
+				result = Joiner.JoinStringsC((string)StringTable.ReadText9282Len2(), Joiner.PadRightText(value, width));
 			}
 			return result;
 		}
@@ -74,7 +74,7 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsF((string)StringTable.ReadText9282Len2(), Joiner.PadLeftText((object)value.ToString(), width));
+				result = Joiner.JoinStringsF((string)StringTable.ReadText9282Len2(), Joiner.PadLeftText(value.ToString(), width));
 			}
 			return result;
 		}
@@ -94,7 +94,7 @@ namespace Reporting
 			}
 			else
 			{
-				result = Joiner.JoinStringsI((string)StringTable.ReadText9282Len2(), Joiner.PadLeftTextB((object)text, width));
+				result = Joiner.JoinStringsI((string)StringTable.ReadText9282Len2(), Joiner.PadLeftTextB(text, width));
 			}
 			return result;
 		}
@@ -284,7 +284,7 @@ namespace Reporting
 					set
 					{
 						this.BaseTier = value;
-						this.Ratio = (double)value;
+						this.Ratio = value;
 					}
 				}
 
@@ -579,8 +579,8 @@ namespace Reporting
 					builder.Append(Report.FormatField(this.Energy, (string)StringTable.DecimalFormat(), -1, false));
 					builder.Append(Report.FormatField(this.EndTime, (string)StringTable.DecimalFormat(), -1, false));
 					builder.Append(Report.FormatField(this.Flag, -1));
-					builder.Append(Report.FormatField(this.StartPoint.Y3, -1));
-					builder.Append(Report.FormatField(this.StartPoint.Z3, -1));
+					builder.Append(Report.FormatField(this.StartPoint.Y, -1));
+					builder.Append(Report.FormatField(this.StartPoint.Z, -1));
 					return builder.ToString();
 				}
 			}
@@ -588,22 +588,22 @@ namespace Reporting
 			[Serializable]
 			internal class IntTriple
 			{
-				internal int X4;
+				internal int X;
 
-				internal int Y3;
+				internal int Y;
 
-				internal int Z3;
+				internal int Z;
 
 				internal IntTriple()
 				{
-					this.X4 = 0;
-					this.Y3 = 0;
-					this.Z3 = 0;
+					this.X = 0;
+					this.Y = 0;
+					this.Z = 0;
 				}
 
 				public override string ToString()
 				{
-					return Report.FormatField(this.X4, -1) + Report.FormatField(this.Y3, -1) + Report.FormatField(this.Z3, -1);
+					return Report.FormatField(this.X, -1) + Report.FormatField(this.Y, -1) + Report.FormatField(this.Z, -1);
 				}
 			}
 
@@ -903,7 +903,7 @@ namespace Reporting
 						return value.ToString();
 					}
 
-					internal static string BuildLoadout(object record)
+					internal static string Format(object record)
 					{
 						Report.Records2.Batch batch = (Report.Records2.Batch)record;
 						string text = Join((string)StringTable.BatchKey(), Report.FormatField(1, -1));
@@ -962,7 +962,7 @@ namespace Reporting
 					set
 					{
 						this.BaseLevel = value;
-						this.Ratio = (double)value;
+						this.Ratio = value;
 					}
 				}
 
@@ -996,7 +996,7 @@ namespace Reporting
 
 				public override string ToString()
 				{
-					return Report.Records2.Batch.BatchFormatter.BuildLoadout(this);
+					return Report.Records2.Batch.BatchFormatter.Format(this);
 				}
 			}
 		}
