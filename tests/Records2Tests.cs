@@ -52,6 +52,14 @@ public class Records2Tests
         Assert.Equal("BATCH,1,0,B1,0,0,0,0,0,0\r\nPLAIN,0,0,0\r\n,0,0,0\r\n,0,0,0", d.ToString());
     }
 
+    // 版数や予備の値も文字列に残る
+    [Fact]
+    public void RecordTextKeepsEveryField()
+    {
+        Assert.Contains(",5,6,N,", new Report.Sections.Statement { Code = 5, Revision = 6, Name = "N" }.ToString());
+        Assert.EndsWith(",1,2,3\r\n", new Report.Records3.SheetHeader { DeltaTotal = 1, Extra = 2, ExtraTotal = 3 }.ToString());
+    }
+
     // 複製は元と同じ文字列になり、元と中身を共有しない
     [Fact]
     public void ClonesKeepEveryFieldAndShareNothing()
@@ -101,6 +109,11 @@ public class Records2Tests
         Assert.Equal(10, a.PrimaryPart.Sections[0].Code);
         Assert.Equal(1.5, a.PrimaryPart.Groups[0].Path.Radius);
         Assert.Equal(6, a.PrimaryPart.Rows[0].Gold);
+
+        // 範囲レコードも読んだとおりに書き出す
+        string bounds = App.Text.StringTable.ReadSlice141096Len28() + ",0,1,2,3,4,0.5,1.5,2.5,6";
+        Assert.True(RecordLoader.LoadFile("", ref message, false, bounds), message);
+        Assert.Contains("\r\n" + bounds + "\r\n", a.ToString());
     }
 
     [Theory]

@@ -711,6 +711,7 @@ namespace Reporting
 						text = Report.Records3.SheetHeader.TotalsWriter.Tag(text, Report.FormatField(((Report.Records3.SheetHeader)value).Carryover, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Wrap(text, Report.FormatField(((Report.Records3.SheetHeader)value).Delta, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Pin(text, Report.FormatField(((Report.Records3.SheetHeader)value).DeltaTotal, -1));
+						text = Report.Records3.SheetHeader.TotalsWriter.Fix(text, Report.FormatField(((Report.Records3.SheetHeader)value).Extra, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Fix(text, Report.FormatField(((Report.Records3.SheetHeader)value).ExtraTotal, -1));
 						text = Report.Records3.SheetHeader.TotalsWriter.Join(text, Convert.ToString(StringTable.NewLine()));
 

@@ -772,6 +772,21 @@ namespace Reporting
                     Gamma = 0.0;
                     Revision = 0;
                 }
+
+                public override string ToString()
+                {
+                    string text = StringTable.ReadSlice141096Len28() as string;
+                    text += FormatField(StringTable.ReadRecordPrefix() as string, -1);
+                    text += FormatField(Key, -1);
+                    text += FormatField(Kind, -1);
+                    text += FormatField(Depth, -1);
+                    text += FormatField(Rank, -1);
+                    text += FormatField(Alpha, StringTable.ReadNumberFormat() as string, -1, false);
+                    text += FormatField(Beta, StringTable.ReadNumberFormat() as string, -1, false);
+                    text += FormatField(Gamma, StringTable.ReadNumberFormat() as string, -1, false);
+                    text += FormatField(Revision, -1);
+                    return text;
+                }
             }
         }
     }

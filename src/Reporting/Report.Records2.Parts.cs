@@ -543,6 +543,11 @@ namespace Reporting
                                 text += (string)StringTable.NewLine();
                             }
                         }
+                        for (int i = 0; i < ((Document)obj).Bounds.Length; i++)
+                        {
+                            text += ((Document)obj).Bounds[i].ToString();
+                            text += (string)StringTable.NewLine();
+                        }
                         return text;
                     }
                 }

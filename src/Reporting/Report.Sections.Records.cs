@@ -314,6 +314,7 @@ namespace Reporting {
                         text += (string)StringTable.ReadText5648Len40();
                         text = Append(text, Report.FormatField((string)StringTable.RecordVersion(), -1));
                         text = AppendText1(text, Report.FormatField(((Report.Sections.Statement)item).Code, -1));
+                        text = AppendText1(text, Report.FormatField(((Report.Sections.Statement)item).Revision, -1));
                         text = AppendText2(text, Report.FormatField(((Report.Sections.Statement)item).Name, -1));
                         text = AppendText3(text, Report.FormatField(((Report.Sections.Statement)item).Note, -1));
                         text = AppendText4(text, Report.FormatField(((Report.Sections.Statement)item).Total, (string)StringTable.DecimalFormat(), -1, false));
